@@ -12,7 +12,7 @@ namespace Example.DataSet {
 
 namespace Example {
 	using System;
-	using Example.DataSet;
+	using global::Example.DataSet;
 	using RComponent.DataObject;
 
 	class Example {

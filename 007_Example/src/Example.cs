@@ -1,7 +1,7 @@
 namespace Example
 {
 	using System;
-	using Example.DataSet;
+	using global::Example.DataSet;
 	using RComponent.DataObject;
 	using RComponent.Data.Filtering;
 

@@ -1,0 +1,16 @@
+#!/bin/bash
+# Builds every part and runs the tests (xunit under Mono, in a virtual X display for the forms).
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build build.proj -nologo -v:minimal
+export MONO_IOMAP=all
+summary=$(mktemp)
+status=0
+xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+  tests/bin/Debug/Samples.Tests.dll >"$summary" 2>&1 || status=$?
+cat "$summary"
+# the runner's totals as one closing line
+sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$summary" |
+  { read total errors failed skipped; echo "Tests: $((total - errors - failed - skipped)) passed, $((errors + failed)) failed, $skipped skipped"; }
+rm -f "$summary"
+exit $status

@@ -1,0 +1,11 @@
+// Replaces the vendor's RDataLicense: no key exists here, so every key is refused and the
+// product stays unregistered. Nothing in the samples checks registration, so it does not throw.
+namespace RComponent.DataObject {
+	public sealed class RDataLicense {
+		private RDataLicense() {}
+
+		public static void Register(string product, string key) {
+			// No key is valid here: the call registers nothing.
+		}
+	}
+}
