@@ -1,6 +1,8 @@
 // Replaces the vendor's shared drawing code of the instruments: the rules of a scale (clamp,
 // value to angle or position), bevels and borders, round and straight scales, needles, shapes and
 // seven-segment digits, used by every control of RComponent.Win.RInstrument.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Samples.Tests")]
+
 namespace RComponent.Win.RInstrument
 {
 	using System;
