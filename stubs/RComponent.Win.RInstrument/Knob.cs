@@ -75,7 +75,7 @@ namespace RComponent.Win.RInstrument
 				for (int i = 0; i <= 20; i++)
 				{
 					PointF p = Draw.Polar(c, ledRadius, start + totalAngle * i / 20f);
-					g.FillEllipse(i <= fraction * 20 + 0.001 ? on : off, p.X - 3, p.Y - 3, 6, 6);
+					g.FillEllipse(fraction > 0 && i <= fraction * 20 + 0.001 ? on : off, p.X - 3, p.Y - 3, 6, 6);
 				}
 			float body = ledRadius - 7;
 			RectangleF knob = new RectangleF(c.X - body, c.Y - body, body * 2, body * 2);

@@ -101,8 +101,8 @@ namespace RComponent.Win.RInstrument
 				g.FillEllipse(brush, x, bottom - d, width, d * 2);
 				g.FillRectangle(brush, side);
 			}
-			using (Brush top_ = new SolidBrush(Draw.Blend(color, Color.White, lid ? 0.3f : 0.15f)))
-				g.FillEllipse(top_, x, top - d, width, d * 2);
+			using (Brush lidBrush = new SolidBrush(Draw.Blend(color, Color.White, lid ? 0.3f : 0.15f)))
+				g.FillEllipse(lidBrush, x, top - d, width, d * 2);
 		}
 
 		internal override void DrawFace(Graphics g, Rectangle r)
