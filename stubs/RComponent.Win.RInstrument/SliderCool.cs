@@ -12,7 +12,7 @@ namespace RComponent.Win.RInstrument
 	{
 		private Color activeBarColor = Color.Lime;
 		private BevelStyle barBevel = BevelStyle.Sunken;
-		private int barIndent = 30;
+		private int barIndent = 33;
 		private int barWidth = 14;
 		private Color dangerColor = Color.Red;
 		private Color inactiveBarColor = Color.DimGray;
@@ -245,7 +245,7 @@ namespace RComponent.Win.RInstrument
 			float labelsAt = labelsBefore ? c0 - 3 : c1 + 3;
 			if (labelsBefore == ticksBefore)
 				labelsAt += labelsBefore ? -9 : 9;
-			using (Font font = new Font(Font.FontFamily, 7f))
+			using (Font font = new Font(Font.FontFamily, 6.5f))
 				Draw.Labels(g, Vertical, start, end, labelsAt, labelsBefore ? -1 : 1, labels, font, ForeColor);
 			// the plastic thumb
 			g.SmoothingMode = SmoothingMode.AntiAlias;
