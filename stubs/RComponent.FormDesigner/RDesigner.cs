@@ -19,7 +19,7 @@ namespace RComponent.FormDesigner {
 	using RComponent.FormDesigner.Util;
 
 	public class RDesigner : Component, IMessageFilter {
-		private const int WM_KEYDOWN = 0x100, WM_SYSKEYDOWN = 0x104, WM_MOUSEMOVE = 0x200,
+		private const int WM_NCMOUSEMOVE = 0xA0, WM_KEYDOWN = 0x100, WM_SYSKEYDOWN = 0x104, WM_MOUSEMOVE = 0x200,
 			WM_LBUTTONDOWN = 0x201, WM_LBUTTONUP = 0x202, WM_RBUTTONUP = 0x205;
 		private const int HandleSize = 6;
 
@@ -539,25 +539,33 @@ namespace RComponent.FormDesigner {
 			if (!active || designedForm == null) {
 				return false;
 			}
-			bool mouse = m.Msg >= WM_MOUSEMOVE && m.Msg <= 0x209;
-			bool key = m.Msg >= WM_KEYDOWN && m.Msg <= 0x109;
+			int msg = m.Msg;
+			// the border of a designed control (its non-client area) counts as the control
+			bool border = msg >= WM_NCMOUSEMOVE && msg <= 0xA9;
+			bool mouse = border || (msg >= WM_MOUSEMOVE && msg <= 0x209);
+			bool key = msg >= WM_KEYDOWN && msg <= 0x109;
 			if (!mouse && !key) {
 				return false;
 			}
 			Control target = Control.FromChildHandle(m.HWnd);
-			if (target == null || !Inside(target)) {
+			if (target == null || !Inside(target) || (border && target == designedForm)) {
 				return false;
 			}
 			if (key) {
-				if ((m.Msg == WM_KEYDOWN || m.Msg == WM_SYSKEYDOWN) && KeyDown != null) {
+				if ((msg == WM_KEYDOWN || msg == WM_SYSKEYDOWN) && KeyDown != null) {
 					KeyDown(this, new KeyEventArgs((Keys)(int)m.WParam | Control.ModifierKeys));
 				}
 				// the form itself passes its keys on, so that the menu shortcuts still work
 				return target != designedForm;
 			}
 			int xy = (int)m.LParam;
-			Point screen = target.PointToScreen(new Point((short)(xy & 0xFFFF), (short)(xy >> 16)));
-			switch (m.Msg) {
+			Point screen = new Point((short)(xy & 0xFFFF), (short)(xy >> 16));
+			if (border) {
+				msg += WM_MOUSEMOVE - WM_NCMOUSEMOVE;
+			} else {
+				screen = target.PointToScreen(screen);
+			}
+			switch (msg) {
 				case WM_LBUTTONDOWN: MouseDown(target, screen); break;
 				case WM_MOUSEMOVE: MouseMove(screen); break;
 				case WM_LBUTTONUP: MouseUp(screen); break;
