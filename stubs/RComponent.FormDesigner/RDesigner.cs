@@ -431,7 +431,10 @@ namespace RComponent.FormDesigner {
 					if (Stored(c, p)) {
 						XmlElement property = into.OwnerDocument.CreateElement(DesignLayout.PropertyElement);
 						property.SetAttribute("Name", p.Name);
-						property.InnerText = p.Converter.ConvertToInvariantString(p.GetValue(c));
+						string value = p.Converter.ConvertToInvariantString(p.GetValue(c));
+						if (value != null && value.Length > 0) {
+							property.InnerText = value;
+						}
 						element.AppendChild(property);
 					}
 				}
