@@ -1,10 +1,11 @@
 // Replaces the vendor's RDesigner: a component that makes DesignedForm designable at run time
 // while Active. Its DesignerHost is a System.ComponentModel.Design.DesignSurface (Mono's), which
-// gives the designer host, the selection service and the component change service; a
-// MenuCommandService is added to it for the verbs. The designed controls are components of that
-// host. The mouse work (select, rubber band, move, resize on the grid, placing from the toolbox)
-// is done here, by a message filter that keeps the designed controls from seeing the mouse while
-// designing. The undo history keeps the whole layout as it was before each change.
+// gives the designer host and the component change service; a MenuCommandService is added to it
+// for the verbs, and a selection service of its own (DesignSelection) replaces Mono's. The
+// designed controls are components of that host. The mouse work (select, rubber band, move,
+// resize on the grid, placing from the toolbox) is done here, by a message filter that keeps the
+// designed controls from seeing the mouse while designing. The undo history keeps the whole
+// layout as it was before each change.
 namespace RComponent.FormDesigner {
 	using System;
 	using System.Collections;
@@ -60,7 +61,9 @@ namespace RComponent.FormDesigner {
 			host = (IDesignerHost)surface.GetService(typeof(IDesignerHost));
 			IServiceContainer services = (IServiceContainer)surface.GetService(typeof(IServiceContainer));
 			services.AddService(typeof(IMenuCommandService), new MenuCommandService(surface));
-			selection = (ISelectionService)surface.GetService(typeof(ISelectionService));
+			selection = new DesignSelection();
+			services.RemoveService(typeof(ISelectionService));
+			services.AddService(typeof(ISelectionService), selection);
 			changes = (IComponentChangeService)surface.GetService(typeof(IComponentChangeService));
 			changes.ComponentAdding += new ComponentEventHandler(this.ComponentAdding);
 			changes.ComponentRemoving += new ComponentEventHandler(this.ComponentAdding);
