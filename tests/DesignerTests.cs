@@ -93,12 +93,12 @@ namespace Samples.Tests {
 			Control list = Place("ListBox", 16, 16);
 			Message key = Message.Create(list.Handle, WM_KEYDOWN, (IntPtr)(int)Keys.Delete, IntPtr.Zero);
 			((IMessageFilter)designer).PreFilterMessage(ref key);
-			Assert.Equal(0, Form().Controls.Count);
+			Assert.Empty(Form().Controls);
 			Item("miUndo").PerformClick();
 			Assert.Equal("listBox1", Form().Controls[0].Site.Name);
 			Assert.Equal(new Point(16, 16), Form().Controls[0].Location);
 			Item("miRedo").PerformClick();
-			Assert.Equal(0, Form().Controls.Count);
+			Assert.Empty(Form().Controls);
 		}
 
 		[Fact]
@@ -162,7 +162,7 @@ namespace Samples.Tests {
 			foreach (string form in new string[] { "xml", "text" }) {
 				Drag(Form(), new Point(4, 4), 400, 300);
 				designer.DeleteSelected();
-				Assert.Equal(0, Form().Controls.Count);
+				Assert.Empty(Form().Controls);
 				if (form == "xml") {
 					designer.LayoutXML = xml;
 				} else {
