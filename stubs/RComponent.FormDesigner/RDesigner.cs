@@ -250,8 +250,19 @@ namespace RComponent.FormDesigner {
 
 		public void CopyControlsToClipboard() {
 			ArrayList list = SelectedControls();
-			if (list.Count > 0) {
-				Clipboard.SetText(DesignLayout.ToXml(Store(list)));
+			// a control inside another selected one goes with that one
+			ArrayList outer = new ArrayList();
+			foreach (Control c in list) {
+				Control parent = c.Parent;
+				while (parent != null && !list.Contains(parent)) {
+					parent = parent.Parent;
+				}
+				if (parent == null) {
+					outer.Add(c);
+				}
+			}
+			if (outer.Count > 0) {
+				Clipboard.SetText(DesignLayout.ToXml(Store(outer)));
 			}
 		}
 
@@ -413,18 +424,23 @@ namespace RComponent.FormDesigner {
 
 		// Layout: the designed controls with their properties, nested in their containers
 
+		/// <summary>
+		/// The layout of the given controls, or of all the designed form's controls.
+		/// </summary>
 		private XmlDocument Store(ArrayList only) {
 			XmlDocument layout = new XmlDocument();
 			layout.AppendChild(layout.CreateElement(DesignLayout.Root));
-			if (designedForm != null) {
-				StoreChildren(layout.DocumentElement, designedForm, only);
+			if (only != null) {
+				StoreControls(layout.DocumentElement, only);
+			} else if (designedForm != null) {
+				StoreControls(layout.DocumentElement, designedForm.Controls);
 			}
 			return layout;
 		}
 
-		private void StoreChildren(XmlElement into, Control parent, ArrayList only) {
-			foreach (Control c in parent.Controls) {
-				if (!IsDesigned(c) || (only != null && !only.Contains(c))) {
+		private void StoreControls(XmlElement into, ICollection controls) {
+			foreach (Control c in controls) {
+				if (!IsDesigned(c)) {
 					continue;
 				}
 				XmlElement element = into.OwnerDocument.CreateElement(DesignLayout.ControlElement);
@@ -441,7 +457,7 @@ namespace RComponent.FormDesigner {
 						element.AppendChild(property);
 					}
 				}
-				StoreChildren(element, c, null);
+				StoreControls(element, c.Controls);
 				into.AppendChild(element);
 			}
 		}
