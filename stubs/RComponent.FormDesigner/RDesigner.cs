@@ -485,8 +485,13 @@ namespace RComponent.FormDesigner {
 					XmlElement property = propertyNode as XmlElement;
 					if (property != null && property.Name == DesignLayout.PropertyElement) {
 						PropertyDescriptor p = properties[property.GetAttribute("Name")];
-						if (p != null) {
-							p.SetValue(c, p.Converter.ConvertFromInvariantString(property.InnerText));
+						// a stored value that the control refuses (Mono's ListView gives TileSize 0, 0
+						// and refuses it) leaves that property as it was
+						try {
+							if (p != null) {
+								p.SetValue(c, p.Converter.ConvertFromInvariantString(property.InnerText));
+							}
+						} catch (ArgumentException) {
 						}
 					}
 				}
