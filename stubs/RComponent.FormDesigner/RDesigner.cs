@@ -65,8 +65,8 @@ namespace RComponent.FormDesigner {
 			services.RemoveService(typeof(ISelectionService));
 			services.AddService(typeof(ISelectionService), selection);
 			changes = (IComponentChangeService)surface.GetService(typeof(IComponentChangeService));
-			changes.ComponentAdding += new ComponentEventHandler(this.ComponentAdding);
-			changes.ComponentRemoving += new ComponentEventHandler(this.ComponentAdding);
+			changes.ComponentAdding += new ComponentEventHandler(this.ComponentAddingOrRemoving);
+			changes.ComponentRemoving += new ComponentEventHandler(this.ComponentAddingOrRemoving);
 			changes.ComponentChanging += new ComponentChangingEventHandler(this.ComponentChanging);
 			changes.ComponentChanged += new ComponentChangedEventHandler(this.ComponentChanged);
 			selection.SelectionChanged += new EventHandler(this.SelectionChanged);
@@ -362,7 +362,7 @@ namespace RComponent.FormDesigner {
 			}
 		}
 
-		private void ComponentAdding(object sender, ComponentEventArgs e) {
+		private void ComponentAddingOrRemoving(object sender, ComponentEventArgs e) {
 			if (e.Component is Control && e.Component != host.RootComponent) {
 				Remember();
 			}
