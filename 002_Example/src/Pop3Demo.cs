@@ -7,7 +7,7 @@ namespace Example
 	public class Pop3Demo 
 	{
 
-		private static void Main1() 
+		public static void Main1() 
 		{
         
 			POP3Host host=new POP3Host();

@@ -48,7 +48,7 @@ class Session(socketserver.StreamRequestHandler):
                 self.send(".")
             elif command == "RETR" and argument.isdigit() and 0 < int(argument) <= len(mails):
                 self.send("+OK")
-                for line in mails[int(argument) - 1].split(b"\r\n"):
+                for line in mails[int(argument) - 1].rstrip(b"\r\n").split(b"\r\n"):
                     self.wfile.write((b"." + line if line.startswith(b".") else line) + b"\r\n")
                 self.send(".")
             elif command in ("NOOP", "RSET", "DELE"):

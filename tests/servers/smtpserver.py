@@ -10,7 +10,7 @@ from aiosmtpd.smtp import AuthResult, LoginPassword
 
 def authenticate(server, session, envelope, mechanism, auth_data):
     ok = isinstance(auth_data, LoginPassword) and auth_data.login == b"user1@163.com" and auth_data.password == b"password"
-    return AuthResult(success=ok)
+    return AuthResult(success=ok, handled=False)
 
 
 class Keeper:

@@ -18,6 +18,9 @@ namespace RComponent.Net.smtp
 
 		public void SendMail(Mail mail)
 		{
+			// a placeholder such as "mail address" is no host name: it is not looked up
+			if (System.Uri.CheckHostName(host.HostName) == System.UriHostNameType.Unknown)
+				throw new System.ArgumentException("\"" + host.HostName + "\" is not a host name.");
 			MimeMessage message = new MimeMessage();
 			message.From.Add(new MailboxAddress(mail.Sender.DisplayName, mail.Sender.Address));
 			foreach (MailUser recipient in mail.Recipients)
