@@ -55,6 +55,17 @@ namespace Example.ftp
 			this.ResumeLayout(false);
 		}
 
+		/// <summary>
+		/// FtpForm runs this window "modal on its own thread" so that the main window stays usable;
+		/// Mono's modal loop would disable every window, so the window runs a message loop of its
+		/// own on the calling thread instead.
+		/// </summary>
+		public new DialogResult ShowDialog()
+		{
+			Application.Run(this);
+			return DialogResult;
+		}
+
 		private void OnTrace(object sender, FtpTraceEventArgs e)
 		{
 			if (!IsHandleCreated)

@@ -21,6 +21,7 @@ namespace RComponent.Net.Ftp
 		private DataConnectionType dataConnectionType = DataConnectionType.Auto;
 		private object operationLock = new object();
 		private bool abortRequested;
+		private string workingDirectory;
 
 		public event FtpOperationCompletedEventHandler AbortCompleted;
 		public event FtpTraceEventHandler Trace;
@@ -78,6 +79,8 @@ namespace RComponent.Net.Ftp
 			FluentFTP.FtpClient newClient = new FluentFTP.FtpClient(server, userName, password, port);
 			newClient.LegacyLogger = new Action<FtpTraceLevel, string>(this.OnLog);
 			newClient.Config.DataConnectionType = ToFtpDataConnectionType(dataConnectionType);
+			// ".." is the user's own choice here (parent directory, Change Directory)
+			newClient.Config.SanitizeTraversal = false;
 			try
 			{
 				newClient.Connect();
@@ -155,18 +158,27 @@ namespace RComponent.Net.Ftp
 
 		private object Execute(string operation, string argument1, string argument2)
 		{
+			FluentFTP.FtpClient ftp = client;
 			if (operation == "ABOR")
 			{
 				abortRequested = false;
+				// FluentFTP drops the connection when a transfer is cut off: it is made again, in
+				// the same directory
+				if (ftp != null && !ftp.IsConnected)
+				{
+					ftp.Connect();
+					if (workingDirectory != null)
+						ftp.SetWorkingDirectory(workingDirectory);
+				}
 				return null;
 			}
-			FluentFTP.FtpClient ftp = client;
 			if (ftp == null)
 				throw new InvalidOperationException("Not connected.");
 			switch (operation)
 			{
 				case "PWD":
-					return ftp.GetWorkingDirectory();
+					workingDirectory = ftp.GetWorkingDirectory();
+					return workingDirectory;
 				case "LIST":
 					List<string> lines = ftp.ExecuteDownloadText(argument1 == null ? "LIST" : "LIST " + argument1);
 					// FluentFTP puts a caption line before the reply's lines
