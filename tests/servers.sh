@@ -2,7 +2,7 @@
 # Starts (start) or stops (stop) the servers that part 002's samples and tests talk to, Debian's,
 # on 127.0.0.1 only:
 #   FTP  port 21  pyftpdlib, user "sample" password "sample", folder $DIR/ftp (made anew)
-#   DNS  port 53  dnsmasq, the made-up zone example.test, no upstream server
+#   DNS  port 53  dnsmasq, the made-up zone example.test (A, NS, MX, TXT, CNAME), no upstream server
 #   SMTP port 25  aiosmtpd with AUTH (user1@163.com / password), keeps mails in $DIR/smtp
 #   POP3 port 110 servers/pop3server.py, the mails of servers/mailbox for user1@sohu.com / password
 # $DIR is ${TMPDIR:-/tmp}/samples-servers. start also points pop3.sohu.com at 127.0.0.1 in
@@ -42,8 +42,9 @@ start() {
   echo $! >"$dir/ftp.pid"
   dnsmasq --keep-in-foreground --no-resolv --no-hosts --no-poll --bind-interfaces \
     --listen-address=127.0.0.1 --port=53 --user=root --pid-file="$dir/dns.pid" \
-    --auth-zone=example.test --auth-server=ns.example.test,127.0.0.1 \
+    --local-ttl=300 \
     --host-record=ns.example.test,127.0.0.1 \
+    --dns-rr=example.test,2,026e73076578616d706c65047465737400 \
     --host-record=www.example.test,127.0.0.10 \
     --host-record=mail.example.test,127.0.0.11 \
     --cname=ftp.example.test,www.example.test \
