@@ -4,6 +4,9 @@ set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build build.proj -nologo -v:minimal
 export MONO_IOMAP=all
+# the local servers part 002 talks to (FTP, DNS, SMTP, POP3 on 127.0.0.1), for the test run only
+bash tests/servers.sh start
+trap 'bash tests/servers.sh stop' EXIT
 summary=$(mktemp)
 status=0
 xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \

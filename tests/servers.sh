@@ -40,7 +40,7 @@ start() {
 
   "$python" -m pyftpdlib -i 127.0.0.1 -p 21 -u sample -P sample -d "$dir/ftp" -w >"$dir/ftp.log" 2>&1 &
   echo $! >"$dir/ftp.pid"
-  dnsmasq --keep-in-foreground --no-resolv --no-hosts --no-poll --bind-interfaces \
+  /usr/sbin/dnsmasq --keep-in-foreground --no-resolv --no-hosts --no-poll --bind-interfaces \
     --listen-address=127.0.0.1 --port=53 --user=root --pid-file="$dir/dns.pid" \
     --local-ttl=300 \
     --host-record=ns.example.test,127.0.0.1 \
