@@ -4,6 +4,7 @@ namespace RComponent.Net.smtp
 {
 	public enum SMTPHostAuthType
 	{
+		// 0, a new SMTPHost's value, sends no credentials
 		SMTPAuth = 1
 	}
 }
