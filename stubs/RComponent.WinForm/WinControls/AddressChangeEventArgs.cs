@@ -1,0 +1,23 @@
+// Replaces the vendor's AddressChangeEventArgs: names the field of an IPAddressCtrl that changed.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RComponent.WinForm.WinControls
+{
+	public class AddressChangeEventArgs : EventArgs
+	{
+		private int field;
+
+		public AddressChangeEventArgs(int field)
+		{
+			this.field = field;
+		}
+
+		public int Field
+		{
+			get { return this.field; }
+		}
+	}
+}

@@ -1,0 +1,8 @@
+// Replaces the vendor's DateTextBoxProperty: names the DateTextBox property that changed.
+namespace RComponent.WinForm.WinControls
+{
+	public enum DateTextBoxProperty
+	{
+		Value
+	}
+}

@@ -1,0 +1,61 @@
+// Replaces the vendor's DriveComboBox: a ComboBox listing the drives (here the mounted file systems).
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RComponent.WinForm.WinControls
+{
+	public class DriveComboBox : ComboBox
+	{
+		private Color customBorderColor;
+		private bool disableHotTracking;
+		private bool drawArrowHighlightedOnFixedBorder;
+		private EnhancedSelection enhancedSelection;
+
+		public event SelectedDriveChangeEventHandler SelectedDriveChanged;
+
+		public DriveComboBox()
+		{
+			this.DropDownStyle = ComboBoxStyle.DropDownList;
+			foreach (System.IO.DriveInfo drive in System.IO.DriveInfo.GetDrives())
+			{
+				this.Items.Add(new DriveInfo(drive));
+			}
+		}
+
+		protected override void OnSelectedIndexChanged(EventArgs e)
+		{
+			base.OnSelectedIndexChanged(e);
+			DriveInfo drive = this.SelectedItem as DriveInfo;
+			if (drive != null && SelectedDriveChanged != null)
+			{
+				SelectedDriveChanged(this, drive);
+			}
+		}
+
+		public Color CustomBorderColor
+		{
+			get { return this.customBorderColor; }
+			set { this.customBorderColor = value; }
+		}
+
+		public bool DisableHotTracking
+		{
+			get { return this.disableHotTracking; }
+			set { this.disableHotTracking = value; }
+		}
+
+		public bool DrawArrowHighlightedOnFixedBorder
+		{
+			get { return this.drawArrowHighlightedOnFixedBorder; }
+			set { this.drawArrowHighlightedOnFixedBorder = value; }
+		}
+
+		public EnhancedSelection EnhancedSelection
+		{
+			get { return this.enhancedSelection; }
+			set { this.enhancedSelection = value; }
+		}
+	}
+}

@@ -1,0 +1,211 @@
+// Replaces the vendor's ExplorerTree: a TreeView of the folders (and, if asked, the files) of the
+// file system, which here starts at "/".
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Collections;
+using System.IO;
+
+namespace RComponent.WinForm.WinControls
+{
+	public class ExplorerTree : TreeView, ISupportInitialize
+	{
+		private EnhancedSelection enhancedSelection;
+		private string fileExtensionsFilter = string.Empty;
+		private bool hideFilesWithoutExtension;
+		private bool hideZipFolders;
+		private Color hotTrackingBackColor;
+		private bool integralHeight;
+		private bool multiSelection;
+		private bool optimisticFiltering;
+		private Color selectedItemColor;
+		private TreeNodeFlags treeNodeFlags = TreeNodeFlags.ShowName;
+
+		public event ExplorerTreeContextMenuEventHandler OnContextMenu;
+
+		public event SelectedExplorerNodeChangeEventHandler SelectedExplorerNodeChange;
+
+		public void BeginInit()
+		{
+		}
+
+		public void EndInit()
+		{
+		}
+
+		/// <summary>
+		/// Inserts the root of the file system ("/") as a root node.
+		/// </summary>
+		public void InsertRootFolder(bool expand)
+		{
+			InsertRootFolder(Path.GetPathRoot(Environment.CurrentDirectory), expand);
+		}
+
+		/// <summary>
+		/// Inserts the folder at path as a root node; a path that is no folder here inserts nothing.
+		/// </summary>
+		public void InsertRootFolder(string path, bool expand)
+		{
+			if (!Directory.Exists(path))
+			{
+				return;
+			}
+			TreeNode node = NewNode(path, true);
+			this.Nodes.Add(node);
+			if (expand)
+			{
+				node.Expand();
+			}
+		}
+
+		public void InsertRootFolder(TreeNodeData treeNodeData, bool expand)
+		{
+			InsertRootFolder(treeNodeData.GetPath(), expand);
+		}
+
+		/// <summary>
+		/// Removes every root node.
+		/// </summary>
+		public void RemoveRootFolder()
+		{
+			this.Nodes.Clear();
+		}
+
+		private TreeNode NewNode(string path, bool folder)
+		{
+			string name = Path.GetFileName(path.TrimEnd(Path.DirectorySeparatorChar));
+			if (name.Length == 0)
+			{
+				name = path;
+			}
+			TreeNode node = new TreeNode(treeNodeFlags == TreeNodeFlags.ShowPath ? path : name);
+			node.Tag = path;
+			if (folder)
+			{
+				// a placeholder child until the node is first expanded
+				node.Nodes.Add(new TreeNode());
+			}
+			return node;
+		}
+
+		protected override void OnBeforeExpand(TreeViewCancelEventArgs e)
+		{
+			TreeNode node = e.Node;
+			if (node.Nodes.Count == 1 && node.Nodes[0].Tag == null)
+			{
+				node.Nodes.Clear();
+				FillNode(node);
+			}
+			base.OnBeforeExpand(e);
+		}
+
+		private void FillNode(TreeNode node)
+		{
+			string path = (string) node.Tag;
+			string[] folders;
+			string[] files;
+			try
+			{
+				folders = Directory.GetDirectories(path);
+				files = treeNodeFlags == TreeNodeFlags.ShowFiles ? Directory.GetFiles(path) : new string[0];
+			}
+			catch (Exception)
+			{
+				// unreadable folder: it shows no children
+				return;
+			}
+			Array.Sort(folders);
+			Array.Sort(files);
+			foreach (string folder in folders)
+			{
+				node.Nodes.Add(NewNode(folder, true));
+			}
+			foreach (string file in files)
+			{
+				if (ShowsFile(file))
+				{
+					node.Nodes.Add(NewNode(file, false));
+				}
+			}
+		}
+
+		private bool ShowsFile(string file)
+		{
+			string extension = Path.GetExtension(file);
+			if (hideZipFolders && string.Compare(extension, ".zip", true) == 0)
+			{
+				return false;
+			}
+			if (hideFilesWithoutExtension && extension.Length == 0)
+			{
+				return false;
+			}
+			if (fileExtensionsFilter != null && fileExtensionsFilter.Length > 0)
+			{
+				return string.Compare(extension.TrimStart('.'), fileExtensionsFilter, true) == 0;
+			}
+			return true;
+		}
+
+		public EnhancedSelection EnhancedSelection
+		{
+			get { return this.enhancedSelection; }
+			set { this.enhancedSelection = value; }
+		}
+
+		public string FileExtensionsFilter
+		{
+			get { return this.fileExtensionsFilter; }
+			set { this.fileExtensionsFilter = value; }
+		}
+
+		public bool HideFilesWithoutExtension
+		{
+			get { return this.hideFilesWithoutExtension; }
+			set { this.hideFilesWithoutExtension = value; }
+		}
+
+		public bool HideZipFolders
+		{
+			get { return this.hideZipFolders; }
+			set { this.hideZipFolders = value; }
+		}
+
+		public Color HotTrackingBackColor
+		{
+			get { return this.hotTrackingBackColor; }
+			set { this.hotTrackingBackColor = value; }
+		}
+
+		public bool IntegralHeight
+		{
+			get { return this.integralHeight; }
+			set { this.integralHeight = value; }
+		}
+
+		public bool MultiSelection
+		{
+			get { return this.multiSelection; }
+			set { this.multiSelection = value; }
+		}
+
+		public bool OptimisticFiltering
+		{
+			get { return this.optimisticFiltering; }
+			set { this.optimisticFiltering = value; }
+		}
+
+		public Color SelectedItemColor
+		{
+			get { return this.selectedItemColor; }
+			set { this.selectedItemColor = value; }
+		}
+
+		public TreeNodeFlags TreeNodeFlags
+		{
+			get { return this.treeNodeFlags; }
+			set { this.treeNodeFlags = value; }
+		}
+	}
+}

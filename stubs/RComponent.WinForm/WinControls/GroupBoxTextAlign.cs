@@ -1,0 +1,9 @@
+// Replaces the vendor's GroupBoxTextAlign: where a GroupBoxEx writes its caption.
+namespace RComponent.WinForm.WinControls
+{
+	public enum GroupBoxTextAlign
+	{
+		Left,
+		Center
+	}
+}

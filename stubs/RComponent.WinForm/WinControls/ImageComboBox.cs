@@ -1,0 +1,12 @@
+// Replaces the vendor's ImageComboBox: a ComboBox whose items show images.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RComponent.WinForm.WinControls
+{
+	public class ImageComboBox : ComboBox
+	{
+	}
+}
