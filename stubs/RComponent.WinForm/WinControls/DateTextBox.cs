@@ -19,6 +19,8 @@ namespace RComponent.WinForm.WinControls
 
 		private DateTime currentValue = NULL_DATE;
 
+		public event DateTextBoxPropertyChangedEventHandler DateTextBoxPropertyChange;
+
 		/// <summary>
 		/// The date held; NULL_DATE when empty.
 		/// </summary>
@@ -29,6 +31,10 @@ namespace RComponent.WinForm.WinControls
 			{
 				currentValue = value;
 				ShowValue();
+				if (DateTextBoxPropertyChange != null)
+				{
+					DateTextBoxPropertyChange(this, DateTextBoxProperty.Value);
+				}
 			}
 		}
 
@@ -68,4 +74,9 @@ namespace RComponent.WinForm.WinControls
 			set { this.separator = value; }
 		}
 	}
+
+	/// <summary>
+	/// Handles DateTextBox.DateTextBoxPropertyChange: the box and the property that changed.
+	/// </summary>
+	public delegate void DateTextBoxPropertyChangedEventHandler(DateTextBox dateTextBox, DateTextBoxProperty property);
 }

@@ -51,6 +51,26 @@ namespace RComponent.WinForm.WinControls
 			}
 		}
 
+		/// <summary>
+		/// The date as text; a date written in English (as the designer writes it) is read in any culture.
+		/// </summary>
+		public override string Text
+		{
+			get { return base.Text; }
+			set
+			{
+				DateTime date;
+				if (value != null && value.Length > 0 && DateTime.TryParse(value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date))
+				{
+					this.Value = date;
+				}
+				else
+				{
+					base.Text = value;
+				}
+			}
+		}
+
 		protected override void OnValueChanged(EventArgs e)
 		{
 			base.OnValueChanged(e);

@@ -130,6 +130,15 @@ namespace RComponent.WinForm.WinControls
 			}
 		}
 
+		protected override void OnAfterSelect(TreeViewEventArgs e)
+		{
+			base.OnAfterSelect(e);
+			if (SelectedExplorerNodeChange != null && e.Node != null && e.Node.Tag != null)
+			{
+				SelectedExplorerNodeChange(this, new TreeNodeData((string) e.Node.Tag));
+			}
+		}
+
 		private bool ShowsFile(string file)
 		{
 			string extension = Path.GetExtension(file);
