@@ -35,6 +35,12 @@ namespace RComponent.WinForm.WinControls
 		private Color tickLightColor;
 		private DateTime currentValue = DateTime.Now;
 
+		public Clock()
+		{
+			// the clock face may show what lies behind it
+			this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+		}
+
 		public bool AllowMouseHandDragging
 		{
 			get { return this.allowMouseHandDragging; }

@@ -17,6 +17,41 @@ namespace RComponent.WinForm.WinControls
 		private bool toolBarUse;
 		private VisualStyle visualStyle;
 
+		/// <summary>
+		/// A list left empty by its owner holds the names of the standard colours.
+		/// </summary>
+		public override int SelectedIndex
+		{
+			get { return base.SelectedIndex; }
+			set
+			{
+				FillIfEmpty();
+				base.SelectedIndex = value;
+			}
+		}
+
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			FillIfEmpty();
+			base.OnHandleCreated(e);
+		}
+
+		private void FillIfEmpty()
+		{
+			if (this.Items.Count > 0)
+			{
+				return;
+			}
+			foreach (string name in Enum.GetNames(typeof(KnownColor)))
+			{
+				Color color = Color.FromName(name);
+				if (!color.IsSystemColor && color.A == 255)
+				{
+					this.Items.Add(name);
+				}
+			}
+		}
+
 		public ColorPreviewShape ColorPreviewShape
 		{
 			get { return this.colorPreviewShape; }
