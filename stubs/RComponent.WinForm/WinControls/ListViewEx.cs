@@ -47,6 +47,12 @@ namespace RComponent.WinForm.WinControls
 
 		public event ColumnResizeEventHandler ColumnResizeEnd;
 
+		public ListViewEx()
+		{
+			// the lists are shown with their columns
+			this.View = View.Details;
+		}
+
 		/// <summary>
 		/// Shows control over the sub-item (it becomes a child of the list).
 		/// </summary>
@@ -54,8 +60,8 @@ namespace RComponent.WinForm.WinControls
 		{
 			RemoveEmbeddedControl(subItem);
 			embeddedControls[subItem] = control;
-			control.Bounds = subItem.Bounds;
 			this.Controls.Add(control);
+			PlaceEmbeddedControls();
 		}
 
 		public void RemoveEmbeddedControl(ListViewItem.ListViewSubItem subItem)
@@ -65,6 +71,28 @@ namespace RComponent.WinForm.WinControls
 			{
 				embeddedControls.Remove(subItem);
 				this.Controls.Remove(control);
+			}
+		}
+
+		protected override void OnLayout(LayoutEventArgs e)
+		{
+			base.OnLayout(e);
+			PlaceEmbeddedControls();
+		}
+
+		/// <summary>
+		/// Puts each embedded control over its sub-item.
+		/// </summary>
+		private void PlaceEmbeddedControls()
+		{
+			foreach (DictionaryEntry entry in embeddedControls)
+			{
+				Rectangle bounds = ((ListViewItem.ListViewSubItem) entry.Key).Bounds;
+				Control control = (Control) entry.Value;
+				if (control.Bounds != bounds)
+				{
+					control.Bounds = bounds;
+				}
 			}
 		}
 
