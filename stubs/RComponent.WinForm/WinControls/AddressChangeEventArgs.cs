@@ -1,8 +1,5 @@
 // Replaces the vendor's AddressChangeEventArgs: names the field of an IPAddressCtrl that changed.
 using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls
 {

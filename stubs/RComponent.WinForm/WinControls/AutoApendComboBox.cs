@@ -1,7 +1,4 @@
 // Replaces the vendor's AutoApendComboBox: a ComboBox whose typed text is completed from its list.
-using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls

@@ -1,7 +1,4 @@
 // Replaces the vendor's AutoCompleteComboBox: a ComboBox that completes typed text from its list.
-using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls

@@ -1,6 +1,4 @@
 // Replaces the vendor's BorderLabel: a Label drawn with a border that changes colour on hover.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

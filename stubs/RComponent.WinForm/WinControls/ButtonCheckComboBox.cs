@@ -1,8 +1,4 @@
 // Replaces the vendor's ButtonCheckComboBox: a CheckComboBox with buttons of its own beside the text.
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using System.Collections;
 
 namespace RComponent.WinForm.WinControls

@@ -1,6 +1,4 @@
 // Replaces the vendor's ButtonEx: a Button with gradient, border and stock-image settings.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

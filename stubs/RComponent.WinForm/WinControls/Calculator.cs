@@ -1,6 +1,4 @@
 // Replaces the vendor's Calculator: a calculator control holding its value and its colours.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;

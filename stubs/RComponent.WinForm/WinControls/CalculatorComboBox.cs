@@ -1,6 +1,4 @@
 // Replaces the vendor's CalculatorComboBox: a ComboBox whose drop-down is a Calculator.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;

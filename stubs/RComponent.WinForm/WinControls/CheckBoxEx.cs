@@ -1,6 +1,4 @@
 // Replaces the vendor's CheckBoxEx: a CheckBox with colours for its normal, hot and disabled look.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -1,6 +1,5 @@
 // Replaces the vendor's CheckComboBox: a ComboBox whose items carry check marks.
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;

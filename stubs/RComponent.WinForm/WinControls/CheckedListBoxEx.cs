@@ -1,6 +1,4 @@
 // Replaces the vendor's CheckedListBoxEx: a CheckedListBox with selection colours.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -1,6 +1,5 @@
 // Replaces the vendor's Clock: an analogue clock control holding its time, hands and ticks.
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -1,7 +1,6 @@
 // Replaces the vendor's CollapsibleBar: a Panel that stacks CollapsiblePanels (an explorer bar),
 // with a vertical scroll bar and a theme read from a file.
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;

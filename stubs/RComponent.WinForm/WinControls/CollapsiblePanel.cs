@@ -1,6 +1,4 @@
 // Replaces the vendor's CollapsiblePanel: a Panel with a title, which a CollapsibleBar stacks.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -1,6 +1,5 @@
 // Replaces the vendor's ColorComboBox: a ComboBox listing colours.
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -1,8 +1,5 @@
 // Replaces the vendor's ColorGroup: a set of colours for a toolbar or menu look.
-using System;
-using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls
 {

@@ -1,6 +1,4 @@
 // Replaces the vendor's ColorListBox: a ListBox listing colours.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -1,6 +1,4 @@
 // Replaces the vendor's ColorPicker: a control holding a chosen colour, with a drop-down to pick it.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -1,6 +1,4 @@
 // Replaces the vendor's ColorPickerDropDown: a borderless popup window holding a ColorPicker.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

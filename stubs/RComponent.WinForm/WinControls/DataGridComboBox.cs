@@ -1,7 +1,4 @@
 // Replaces the vendor's DataGridComboBox: a ComboBox whose drop-down is a DataGrid.
-using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls

@@ -1,7 +1,5 @@
 // Replaces the vendor's DateTextBox: a text box that holds a date between a minimum and a maximum.
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls

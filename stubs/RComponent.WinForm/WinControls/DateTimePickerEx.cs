@@ -1,6 +1,5 @@
 // Replaces the vendor's DateTimePickerEx: a DateTimePicker with its own formats and a time-picker drop-down.
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

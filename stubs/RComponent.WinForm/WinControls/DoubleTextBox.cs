@@ -1,9 +1,4 @@
 // Replaces the vendor's DoubleTextBox: a numeric text box for numbers with decimals.
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace RComponent.WinForm.WinControls
 {
 	public class DoubleTextBox : TextBoxNumericBase

@@ -1,6 +1,5 @@
 // Replaces the vendor's DriveComboBox: a ComboBox listing the drives (here the mounted file systems).
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -1,8 +1,5 @@
 // Replaces the vendor's DriveInfo: what is known of one drive, here a mounted file system.
 using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls
 {

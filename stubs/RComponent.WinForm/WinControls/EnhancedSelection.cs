@@ -1,8 +1,6 @@
 // Replaces the vendor's EnhancedSelection: the colours of a selection drawn with a gradient.
-using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls
 {

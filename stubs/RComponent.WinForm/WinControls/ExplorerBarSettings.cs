@@ -1,7 +1,5 @@
 // Replaces the vendor's ExplorerBarSettings: the colours of a CollapsibleBar theme, read from a
 // theme file whose lines are Name=Colour (a colour name or #RRGGBB) for the properties below.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;

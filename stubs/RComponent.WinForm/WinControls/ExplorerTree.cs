@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Collections;
 using System.IO;
 
 namespace RComponent.WinForm.WinControls

@@ -1,7 +1,4 @@
 // Replaces the vendor's ExplorerTreeComboBox: a ComboBox whose drop-down is an ExplorerTree.
-using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls

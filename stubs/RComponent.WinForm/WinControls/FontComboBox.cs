@@ -1,6 +1,4 @@
 // Replaces the vendor's FontComboBox: a ComboBox listing the installed font families.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

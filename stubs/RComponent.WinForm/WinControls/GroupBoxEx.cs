@@ -1,6 +1,4 @@
 // Replaces the vendor's GroupBoxEx: a GroupBox with an aligned caption and an Office line colour.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

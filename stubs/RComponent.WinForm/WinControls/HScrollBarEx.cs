@@ -1,6 +1,4 @@
 // Replaces the vendor's HScrollBarEx: an HScrollBar with colours and images for a custom look.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

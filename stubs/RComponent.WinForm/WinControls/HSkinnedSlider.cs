@@ -1,7 +1,4 @@
 // Replaces the vendor's HSkinnedSlider: a horizontal slider, here a TrackBar.
-using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls

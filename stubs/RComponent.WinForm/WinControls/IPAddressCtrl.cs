@@ -1,6 +1,4 @@
 // Replaces the vendor's IPAddressCtrl: a control holding the four fields of an IP address.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

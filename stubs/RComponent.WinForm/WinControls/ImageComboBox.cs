@@ -1,7 +1,4 @@
 // Replaces the vendor's ImageComboBox: a ComboBox whose items show images.
-using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls

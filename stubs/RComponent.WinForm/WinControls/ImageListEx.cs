@@ -1,5 +1,4 @@
 // Replaces the vendor's ImageListEx: an image list that can also be given one image strip.
-using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

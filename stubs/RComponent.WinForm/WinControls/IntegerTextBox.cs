@@ -1,9 +1,4 @@
 // Replaces the vendor's IntegerTextBox: a numeric text box for whole numbers.
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace RComponent.WinForm.WinControls
 {
 	public class IntegerTextBox : TextBoxNumericBase

@@ -1,6 +1,4 @@
 // Replaces the vendor's LabelEx: a Label with gradient, border, shadow and rotated-text settings.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;

@@ -1,6 +1,4 @@
 // Replaces the vendor's ListBoxEx: a ListBox with selection colours and item icons.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;

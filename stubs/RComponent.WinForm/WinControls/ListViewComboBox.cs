@@ -1,6 +1,4 @@
 // Replaces the vendor's ListViewComboBox: a ComboBox whose drop-down is a ListViewEx.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;

@@ -1,7 +1,5 @@
 // Replaces the vendor's ListViewEx: a ListView that sorts on a column click, embeds controls in
 // sub-items and keeps the colours of a custom-drawn header and selection.
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;

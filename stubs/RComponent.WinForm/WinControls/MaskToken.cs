@@ -1,9 +1,4 @@
 // Replaces the vendor's MaskToken: one position of a MaskedTextBoxEx mask.
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace RComponent.WinForm.WinControls
 {
 	public class MaskToken

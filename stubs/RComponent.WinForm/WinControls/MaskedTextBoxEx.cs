@@ -1,6 +1,5 @@
 // Replaces the vendor's MaskedTextBoxEx: a MaskedTextBox with buttons, border colours and the
 // text read with or without literals and prompt.
-using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

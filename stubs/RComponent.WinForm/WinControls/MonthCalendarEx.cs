@@ -1,6 +1,5 @@
 // Replaces the vendor's MonthCalendarEx: a MonthCalendar with the colours, margins and menus of a
 // custom-drawn calendar.
-using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
