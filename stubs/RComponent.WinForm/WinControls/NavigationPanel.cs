@@ -1,0 +1,108 @@
+// Replaces the vendor's NavigationPanel: a panel of a NavigationBar, holding NavigationSubPanels.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Collections;
+
+namespace RComponent.WinForm.WinControls
+{
+	public class NavigationPanel : Panel
+	{
+		private int largeImageIndex = -1;
+		private bool showPanelButton = true;
+		private int smallImageIndex = -1;
+		private SubPanelsInsertSizingMode subPanelsInsertSizingMode;
+		private string title = "";
+		private string tooltip = "";
+
+		public int LargeImageIndex
+		{
+			get { return this.largeImageIndex; }
+			set { this.largeImageIndex = value; }
+		}
+
+		public bool ShowPanelButton
+		{
+			get { return this.showPanelButton; }
+			set { this.showPanelButton = value; }
+		}
+
+		public int SmallImageIndex
+		{
+			get { return this.smallImageIndex; }
+			set { this.smallImageIndex = value; }
+		}
+
+		public SubPanelsInsertSizingMode SubPanelsInsertSizingMode
+		{
+			get { return this.subPanelsInsertSizingMode; }
+			set { this.subPanelsInsertSizingMode = value; }
+		}
+
+		public string Title
+		{
+			get { return this.title; }
+			set { this.title = value; }
+		}
+
+		public string Tooltip
+		{
+			get { return this.tooltip; }
+			set { this.tooltip = value; }
+		}
+
+		private NavigationSubPanelCollection subPanels;
+
+		public NavigationPanel()
+		{
+			this.subPanels = new NavigationSubPanelCollection(this);
+		}
+
+		public NavigationSubPanelCollection SubPanels
+		{
+			get { return this.subPanels; }
+		}
+	}
+
+	/// <summary>
+	/// The sub panels of a NavigationPanel; each one added becomes a child control of the panel.
+	/// </summary>
+	public class NavigationSubPanelCollection : CollectionBase
+	{
+		private Control owner;
+
+		public NavigationSubPanelCollection(Control owner)
+		{
+			this.owner = owner;
+		}
+
+		public NavigationSubPanel this[int index]
+		{
+			get { return (NavigationSubPanel) this.List[index]; }
+		}
+
+		public int Add(NavigationSubPanel subPanel)
+		{
+			return this.List.Add(subPanel);
+		}
+
+		public void AddRange(NavigationSubPanel[] subPanels)
+		{
+			foreach (NavigationSubPanel subPanel in subPanels)
+			{
+				this.Add(subPanel);
+			}
+		}
+
+		protected override void OnInsertComplete(int index, object value)
+		{
+			this.owner.Controls.Add((Control) value);
+		}
+
+		protected override void OnRemoveComplete(int index, object value)
+		{
+			this.owner.Controls.Remove((Control) value);
+		}
+	}
+}

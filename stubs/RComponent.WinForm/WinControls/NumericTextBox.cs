@@ -1,0 +1,56 @@
+// Replaces the vendor's NumericTextBox: a TextBox for numbers, with buttons beside the text.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Collections;
+
+namespace RComponent.WinForm.WinControls
+{
+	public class NumericTextBox : TextBox, ISupportInitialize
+	{
+		private Color disableBackColor = Color.Empty;
+		private Color disableBorderColor = Color.Empty;
+		private bool drawBorder = true;
+		private bool drawRoundedCorners;
+
+		public Color DisableBackColor
+		{
+			get { return this.disableBackColor; }
+			set { this.disableBackColor = value; }
+		}
+
+		public Color DisableBorderColor
+		{
+			get { return this.disableBorderColor; }
+			set { this.disableBorderColor = value; }
+		}
+
+		public bool DrawBorder
+		{
+			get { return this.drawBorder; }
+			set { this.drawBorder = value; }
+		}
+
+		public bool DrawRoundedCorners
+		{
+			get { return this.drawRoundedCorners; }
+			set { this.drawRoundedCorners = value; }
+		}
+
+		private ArrayList buttons = new ArrayList();
+
+		public ArrayList Buttons
+		{
+			get { return this.buttons; }
+		}
+
+		public void BeginInit()
+		{
+		}
+
+		public void EndInit()
+		{
+		}
+	}
+}

@@ -1,0 +1,57 @@
+// Replaces the vendor's SimpleTimePicker: a time picker: a DateTimePicker that edits the time with up-down arrows.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RComponent.WinForm.WinControls
+{
+	public class SimpleTimePicker : DateTimePicker
+	{
+		private Color arrowsHotBackColor = Color.Empty;
+		private Color arrowsPressedBackColor = Color.Empty;
+		private Color borderColor = Color.Empty;
+		private HorizontalAlignment textAlign = HorizontalAlignment.Left;
+
+		public SimpleTimePicker()
+		{
+			this.Format = DateTimePickerFormat.Time;
+			this.ShowUpDown = true;
+		}
+
+		public Color ArrowsHotBackColor
+		{
+			get { return this.arrowsHotBackColor; }
+			set { this.arrowsHotBackColor = value; }
+		}
+
+		public Color ArrowsPressedBackColor
+		{
+			get { return this.arrowsPressedBackColor; }
+			set { this.arrowsPressedBackColor = value; }
+		}
+
+		public Color BorderColor
+		{
+			get { return this.borderColor; }
+			set { this.borderColor = value; }
+		}
+
+		public HorizontalAlignment TextAlign
+		{
+			get { return this.textAlign; }
+			set { this.textAlign = value; }
+		}
+
+		public event TimeChangeEventHandler ValueChange;
+
+		protected override void OnValueChanged(EventArgs e)
+		{
+			base.OnValueChanged(e);
+			if (this.ValueChange != null)
+			{
+				this.ValueChange(this, new TimeChangeEventArgs(this.Value));
+			}
+		}
+	}
+}

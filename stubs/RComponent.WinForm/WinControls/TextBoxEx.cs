@@ -1,0 +1,75 @@
+// Replaces the vendor's TextBoxEx: a TextBox with a flat, hot-tracked border and shell auto completion.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RComponent.WinForm.WinControls
+{
+	public class TextBoxEx : TextBox
+	{
+		private Color borderColor = Color.Empty;
+		private Color disableBackColor = Color.Empty;
+		private Color disableBorderColor = Color.Empty;
+		private bool disableHotTracking;
+		private bool drawBorder = true;
+		private bool drawRoundedCorners;
+		private Color hotTrackingBorderColor = Color.Empty;
+		private bool shellAutoComplete;
+		private ShellAutoCompleteFlags shellAutoCompleteFlags;
+
+		public Color BorderColor
+		{
+			get { return this.borderColor; }
+			set { this.borderColor = value; }
+		}
+
+		public Color DisableBackColor
+		{
+			get { return this.disableBackColor; }
+			set { this.disableBackColor = value; }
+		}
+
+		public Color DisableBorderColor
+		{
+			get { return this.disableBorderColor; }
+			set { this.disableBorderColor = value; }
+		}
+
+		public bool DisableHotTracking
+		{
+			get { return this.disableHotTracking; }
+			set { this.disableHotTracking = value; }
+		}
+
+		public bool DrawBorder
+		{
+			get { return this.drawBorder; }
+			set { this.drawBorder = value; }
+		}
+
+		public bool DrawRoundedCorners
+		{
+			get { return this.drawRoundedCorners; }
+			set { this.drawRoundedCorners = value; }
+		}
+
+		public Color HotTrackingBorderColor
+		{
+			get { return this.hotTrackingBorderColor; }
+			set { this.hotTrackingBorderColor = value; }
+		}
+
+		public bool ShellAutoComplete
+		{
+			get { return this.shellAutoComplete; }
+			set { this.shellAutoComplete = value; }
+		}
+
+		public ShellAutoCompleteFlags ShellAutoCompleteFlags
+		{
+			get { return this.shellAutoCompleteFlags; }
+			set { this.shellAutoCompleteFlags = value; }
+		}
+	}
+}

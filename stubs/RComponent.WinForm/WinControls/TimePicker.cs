@@ -1,0 +1,56 @@
+// Replaces the vendor's TimePicker: a control that picks a time on a Clock and in a SimpleTimePicker.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RComponent.WinForm.WinControls
+{
+	public class TimePicker : Control
+	{
+		private int leftMargin;
+		private int rightMargin;
+
+		public int LeftMargin
+		{
+			get { return this.leftMargin; }
+			set { this.leftMargin = value; }
+		}
+
+		public int RightMargin
+		{
+			get { return this.rightMargin; }
+			set { this.rightMargin = value; }
+		}
+
+		private Clock clock = new Clock();
+		private SimpleTimePicker simpleTimePicker = new SimpleTimePicker();
+		private DateTime value = DateTime.Now;
+
+		public TimePicker()
+		{
+			this.Controls.Add(this.clock);
+			this.Controls.Add(this.simpleTimePicker);
+		}
+
+		public Clock Clock
+		{
+			get { return this.clock; }
+		}
+
+		public SimpleTimePicker SimpleTimePicker
+		{
+			get { return this.simpleTimePicker; }
+		}
+
+		public DateTime Value
+		{
+			get { return this.value; }
+			set
+			{
+				this.value = value;
+				this.simpleTimePicker.Value = value;
+			}
+		}
+	}
+}
