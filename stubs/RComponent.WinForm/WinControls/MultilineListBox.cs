@@ -119,6 +119,7 @@ namespace RComponent.WinForm.WinControls
 		private VScrollBarEx verticalScrollBar = new VScrollBarEx();
 		private MultilineListBoxItemCollection items;
 		private Color oddRowsColor = Color.Empty;
+		private int pendingSelectedIndex = -1;
 
 		public HScrollBarEx HorizontalScrollBar
 		{
@@ -136,15 +137,58 @@ namespace RComponent.WinForm.WinControls
 			{
 				if (this.items == null)
 				{
-					this.items = new MultilineListBoxItemCollection(base.Items);
+					this.items = new MultilineListBoxItemCollection(this);
 				}
 				return this.items;
+			}
+		}
+
+		/// <summary>
+		/// An index past the items is kept and selected once that item is added.
+		/// </summary>
+		public new int SelectedIndex
+		{
+			get
+			{
+				if (this.pendingSelectedIndex >= 0)
+				{
+					return this.pendingSelectedIndex;
+				}
+				return base.SelectedIndex;
+			}
+			set
+			{
+				if (value < base.Items.Count)
+				{
+					this.pendingSelectedIndex = -1;
+					base.SelectedIndex = value;
+				}
+				else
+				{
+					this.pendingSelectedIndex = value;
+				}
 			}
 		}
 
 		public void SetOddRowsColor(Color color)
 		{
 			this.oddRowsColor = color;
+		}
+
+		internal void InsertListItem(int index, object item)
+		{
+			base.Items.Insert(index, item);
+			if (this.pendingSelectedIndex >= 0 && this.pendingSelectedIndex < base.Items.Count)
+			{
+				int selectedIndex = this.pendingSelectedIndex;
+				this.pendingSelectedIndex = -1;
+				base.SelectedIndex = selectedIndex;
+			}
+		}
+
+		internal ListBox.ObjectCollection ListItems
+		{
+			get { return base.Items; }
 		}
 	}
 
@@ -153,11 +197,11 @@ namespace RComponent.WinForm.WinControls
 	/// </summary>
 	public class MultilineListBoxItemCollection : CollectionBase
 	{
-		private ListBox.ObjectCollection listItems;
+		private MultilineListBox owner;
 
-		public MultilineListBoxItemCollection(ListBox.ObjectCollection listItems)
+		public MultilineListBoxItemCollection(MultilineListBox owner)
 		{
-			this.listItems = listItems;
+			this.owner = owner;
 		}
 
 		public MultilineListBoxItem this[int index]
@@ -180,17 +224,17 @@ namespace RComponent.WinForm.WinControls
 
 		protected override void OnInsertComplete(int index, object value)
 		{
-			this.listItems.Insert(index, value);
+			this.owner.InsertListItem(index, value);
 		}
 
 		protected override void OnRemoveComplete(int index, object value)
 		{
-			this.listItems.RemoveAt(index);
+			this.owner.ListItems.RemoveAt(index);
 		}
 
 		protected override void OnClearComplete()
 		{
-			this.listItems.Clear();
+			this.owner.ListItems.Clear();
 		}
 	}
 }

@@ -45,6 +45,22 @@ namespace RComponent.WinForm.WinControls
 
 		public event TimeChangeEventHandler ValueChange;
 
+		/// <summary>
+		/// A text such as "10:01:08 PM" sets the time of Value; a text that is no time is ignored.
+		/// </summary>
+		public override string Text
+		{
+			get { return base.Text; }
+			set
+			{
+				DateTime time;
+				if (value != null && DateTime.TryParse(value, out time))
+				{
+					this.Value = this.Value.Date.Add(time.TimeOfDay);
+				}
+			}
+		}
+
 		protected override void OnValueChanged(EventArgs e)
 		{
 			base.OnValueChanged(e);
