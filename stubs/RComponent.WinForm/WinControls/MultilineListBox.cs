@@ -24,6 +24,11 @@ namespace RComponent.WinForm.WinControls
 		private Font subItemFont;
 		private bool subItemsUseIcons;
 		private bool useCheckBoxIndeterminateState;
+		private MultilineListBoxItemCollection items;
+		private Color oddRowsColor = Color.Empty;
+		private int pendingSelectedIndex = -1;
+		private HScrollBarEx horizontalScrollBar = new HScrollBarEx();
+		private VScrollBarEx verticalScrollBar = new VScrollBarEx();
 
 		public Color DividerLineColor
 		{
@@ -114,12 +119,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.useCheckBoxIndeterminateState; }
 			set { this.useCheckBoxIndeterminateState = value; }
 		}
-
-		private HScrollBarEx horizontalScrollBar = new HScrollBarEx();
-		private VScrollBarEx verticalScrollBar = new VScrollBarEx();
-		private MultilineListBoxItemCollection items;
-		private Color oddRowsColor = Color.Empty;
-		private int pendingSelectedIndex = -1;
 
 		public HScrollBarEx HorizontalScrollBar
 		{

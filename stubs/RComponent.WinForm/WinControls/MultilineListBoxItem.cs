@@ -14,6 +14,7 @@ namespace RComponent.WinForm.WinControls
 		private Color foreColor = Color.Empty;
 		private int imageIndex = -1;
 		private string text = "";
+		private MultilineListBoxSubItemCollection subItems = new MultilineListBoxSubItemCollection();
 
 		public FontStyle FontStyle
 		{
@@ -44,8 +45,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.text; }
 			set { this.text = value; }
 		}
-
-		private MultilineListBoxSubItemCollection subItems = new MultilineListBoxSubItemCollection();
 
 		public MultilineListBoxItem()
 		{

@@ -11,6 +11,7 @@ namespace RComponent.WinForm.WinControls
 		private Color customBorderColor = Color.Empty;
 		private DropDownCloseMode dropDownCloseMode;
 		private DropDownResizeMode dropDownResizeMode;
+		private MultilineListBox multilineList = new MultilineListBox();
 
 		public Color CustomBorderColor
 		{
@@ -29,8 +30,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.dropDownResizeMode; }
 			set { this.dropDownResizeMode = value; }
 		}
-
-		private MultilineListBox multilineList = new MultilineListBox();
 
 		public MultilineListBox MultilineList
 		{

@@ -13,6 +13,14 @@ namespace RComponent.WinForm.WinControls
 		private Color headerTextColor = Color.Empty;
 		private ImageListEx largeImageList;
 		private ImageListEx smallImageList;
+		private NavigationPanelCollection panels;
+		private int selectedPanelIndex = -1;
+		private GradientColor gripperGradientColor = new GradientColor();
+		private GradientColor headerGradientColor = new GradientColor();
+		private GradientColor hotGradientColor = new GradientColor();
+		private GradientColor hotSelectedGradientColor = new GradientColor();
+		private GradientColor normalGradientColor = new GradientColor();
+		private GradientColor selectedGradientColor = new GradientColor();
 
 		public Color BorderColor
 		{
@@ -37,15 +45,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.smallImageList; }
 			set { this.smallImageList = value; }
 		}
-
-		private GradientColor gripperGradientColor = new GradientColor();
-		private GradientColor headerGradientColor = new GradientColor();
-		private GradientColor hotGradientColor = new GradientColor();
-		private GradientColor hotSelectedGradientColor = new GradientColor();
-		private GradientColor normalGradientColor = new GradientColor();
-		private GradientColor selectedGradientColor = new GradientColor();
-		private NavigationPanelCollection panels;
-		private int selectedPanelIndex = -1;
 
 		public NavigationBar()
 		{

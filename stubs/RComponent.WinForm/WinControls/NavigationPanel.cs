@@ -15,6 +15,7 @@ namespace RComponent.WinForm.WinControls
 		private SubPanelsInsertSizingMode subPanelsInsertSizingMode;
 		private string title = "";
 		private string tooltip = "";
+		private NavigationSubPanelCollection subPanels;
 
 		public int LargeImageIndex
 		{
@@ -51,8 +52,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.tooltip; }
 			set { this.tooltip = value; }
 		}
-
-		private NavigationSubPanelCollection subPanels;
 
 		public NavigationPanel()
 		{

@@ -13,6 +13,8 @@ namespace RComponent.WinForm.WinControls
 		private Color headerTopBorderColor = Color.Empty;
 		private bool showHeader = true;
 		private string title = "";
+		private GradientColor backGradientColor = new GradientColor();
+		private GradientColor headerGradientColor = new GradientColor();
 
 		public Color DividerColor
 		{
@@ -43,9 +45,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.title; }
 			set { this.title = value; }
 		}
-
-		private GradientColor backGradientColor = new GradientColor();
-		private GradientColor headerGradientColor = new GradientColor();
 
 		public GradientColor BackGradientColor
 		{

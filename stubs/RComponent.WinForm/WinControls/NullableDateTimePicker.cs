@@ -15,6 +15,7 @@ namespace RComponent.WinForm.WinControls
 		private DateTimePickerExFormat format;
 		private string nullDateString = "";
 		private bool showResizeBar;
+		private TimePicker timePicker = new TimePicker();
 
 		public bool AllowKeyboardEditing
 		{
@@ -57,8 +58,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.showResizeBar; }
 			set { this.showResizeBar = value; }
 		}
-
-		private TimePicker timePicker = new TimePicker();
 
 		public TimePicker TimePicker
 		{

@@ -13,6 +13,7 @@ namespace RComponent.WinForm.WinControls
 		private Color disableBorderColor = Color.Empty;
 		private bool drawBorder = true;
 		private bool drawRoundedCorners;
+		private ArrayList buttons = new ArrayList();
 
 		public Color DisableBackColor
 		{
@@ -37,8 +38,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.drawRoundedCorners; }
 			set { this.drawRoundedCorners = value; }
 		}
-
-		private ArrayList buttons = new ArrayList();
 
 		public ArrayList Buttons
 		{

@@ -18,6 +18,8 @@ namespace RComponent.WinForm.WinControls
 		private Color separatorLineColor = Color.Empty;
 		private ImageListEx subItemImageList;
 		private int subItemLeftMargin;
+		private OfficeListBoxItemCollection officeListBoxItems;
+		private PopupMenu poupMenu = new PopupMenu();
 
 		public ImageListEx ImageList
 		{
@@ -66,9 +68,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.subItemLeftMargin; }
 			set { this.subItemLeftMargin = value; }
 		}
-
-		private PopupMenu poupMenu = new PopupMenu();
-		private OfficeListBoxItemCollection officeListBoxItems;
 
 		public PopupMenu PoupMenu
 		{

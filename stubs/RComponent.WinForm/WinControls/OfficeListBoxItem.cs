@@ -13,6 +13,7 @@ namespace RComponent.WinForm.WinControls
 		private int imageIndex = -1;
 		private string text = "";
 		private Color textColor = Color.Empty;
+		private ArrayList subItems = new ArrayList();
 
 		public Color BackColor
 		{
@@ -37,8 +38,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.textColor; }
 			set { this.textColor = value; }
 		}
-
-		private ArrayList subItems = new ArrayList();
 
 		public ArrayList SubItems
 		{

@@ -19,6 +19,7 @@ namespace RComponent.WinForm.WinControls
 		private Image subHeaderIcon;
 		private OfficePanelAlignment subHeaderIconAlign;
 		private string subHeaderText = "";
+		private GradientColor headerGradientColor = new GradientColor();
 
 		public Color BorderColor
 		{
@@ -85,8 +86,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.subHeaderText; }
 			set { this.subHeaderText = value; }
 		}
-
-		private GradientColor headerGradientColor = new GradientColor();
 
 		public event OfficePanelIconClickEventHandler IconClick;
 

@@ -18,6 +18,8 @@ namespace RComponent.WinForm.WinControls
 		private Color normalHeaderGradientEndColor = Color.Empty;
 		private Color selectedHeaderGradientEndColor = Color.Empty;
 		private VisualStyle visualStyle;
+		private int currentBandIndex = -1;
+		private OutlookBarBandCollection bands = new OutlookBarBandCollection();
 
 		public Color ArrowGlyphColor
 		{
@@ -72,9 +74,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.visualStyle; }
 			set { this.visualStyle = value; }
 		}
-
-		private OutlookBarBandCollection bands = new OutlookBarBandCollection();
-		private int currentBandIndex = -1;
 
 		public OutlookBarBandCollection Bands
 		{

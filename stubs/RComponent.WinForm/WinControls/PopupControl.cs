@@ -22,6 +22,8 @@ namespace RComponent.WinForm.WinControls
 		private bool showResizeBar;
 		private bool showResizeGrip;
 		private VisualStyle visualStyle;
+		private Form popup;
+		private Button closeButton = new Button();
 
 		public Control ChildControl
 		{
@@ -106,9 +108,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.visualStyle; }
 			set { this.visualStyle = value; }
 		}
-
-		private Button closeButton = new Button();
-		private Form popup;
 
 		public Button CloseButton
 		{

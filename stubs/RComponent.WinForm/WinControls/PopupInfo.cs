@@ -37,6 +37,9 @@ namespace RComponent.WinForm.WinControls
 		private Rectangle titleRectangle = Rectangle.Empty;
 		private bool underlineHotContent;
 		private bool underlineHotTitle;
+		private Color backgroundTransparentColor = Color.Empty;
+		private GradientColor backgroundGradientColor = new GradientColor();
+		private GradientColor headerGradientColor = new GradientColor();
 
 		public PopupInfoAnimationStyle AnimationStyle
 		{
@@ -205,10 +208,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.underlineHotTitle; }
 			set { this.underlineHotTitle = value; }
 		}
-
-		private GradientColor backgroundGradientColor = new GradientColor();
-		private GradientColor headerGradientColor = new GradientColor();
-		private Color backgroundTransparentColor = Color.Empty;
 
 		public event EventHandler CloseButtonClick;
 		public event EventHandler ContentClick;

@@ -9,14 +9,13 @@ namespace RComponent.WinForm.WinControls
 	public class RadioComboBox : ComboBox
 	{
 		private bool showResizeBar;
+		private RadioListBox radioListBox = new RadioListBox();
 
 		public bool ShowResizeBar
 		{
 			get { return this.showResizeBar; }
 			set { this.showResizeBar = value; }
 		}
-
-		private RadioListBox radioListBox = new RadioListBox();
 
 		public RadioListBox RadioListBox
 		{

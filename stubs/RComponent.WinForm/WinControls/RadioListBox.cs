@@ -17,6 +17,7 @@ namespace RComponent.WinForm.WinControls
 		private Color selectedItemUnfocusBackColor = Color.Empty;
 		private Color selectedItemUnfocusForeColor = Color.Empty;
 		private bool xPThemedRadioButtons;
+		private Hashtable itemIconIndexes = new Hashtable();
 
 		public bool CheckOnSelection
 		{
@@ -65,8 +66,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.xPThemedRadioButtons; }
 			set { this.xPThemedRadioButtons = value; }
 		}
-
-		private Hashtable itemIconIndexes = new Hashtable();
 
 		/// <summary>
 		/// Gives an item the icon at the given index of ImageList.

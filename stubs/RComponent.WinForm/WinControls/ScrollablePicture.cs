@@ -11,6 +11,8 @@ namespace RComponent.WinForm.WinControls
 		private BorderStyleEx borderStyleEx;
 		private Image image;
 		private Size scrollSize = Size.Empty;
+		private HScrollBarEx hScrollBar = new HScrollBarEx();
+		private VScrollBarEx vScrollBar = new VScrollBarEx();
 
 		public BorderStyleEx BorderStyleEx
 		{
@@ -29,9 +31,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.scrollSize; }
 			set { this.scrollSize = value; }
 		}
-
-		private HScrollBarEx hScrollBar = new HScrollBarEx();
-		private VScrollBarEx vScrollBar = new VScrollBarEx();
 
 		public HScrollBarEx HScrollBar
 		{

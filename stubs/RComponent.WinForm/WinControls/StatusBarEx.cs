@@ -16,6 +16,7 @@ namespace RComponent.WinForm.WinControls
 		private Color resizeGripColor = Color.Empty;
 		private bool useXPThemeBackground;
 		private bool useXPThemeGripper;
+		private StatusBarExPanelCollection panels;
 
 		public Color CustomBorderColor
 		{
@@ -58,8 +59,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.useXPThemeGripper; }
 			set { this.useXPThemeGripper = value; }
 		}
-
-		private StatusBarExPanelCollection panels;
 
 		public bool ShowResizeGrip
 		{

@@ -16,6 +16,7 @@ namespace RComponent.WinForm.WinControls
 		private Color gradientEndColor = Color.Empty;
 		private Color gradientStartColor = Color.Empty;
 		private int imageIndex = -1;
+		private StatusBarExPanelBorderStyle borderStyle = StatusBarExPanelBorderStyle.Recessed;
 
 		public Color BackColor
 		{
@@ -64,8 +65,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.imageIndex; }
 			set { this.imageIndex = value; }
 		}
-
-		private StatusBarExPanelBorderStyle borderStyle = StatusBarExPanelBorderStyle.Recessed;
 
 		public new StatusBarExPanelBorderStyle BorderStyle
 		{

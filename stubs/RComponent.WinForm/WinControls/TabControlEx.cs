@@ -53,6 +53,12 @@ namespace RComponent.WinForm.WinControls
 		private TabsStyle tabsStyle;
 		private Color textColor = Color.Empty;
 		private int verticalMargin;
+		private TabPageExCollection tabPages;
+		private TabsFitting tabsFitting = TabsFitting.Arrows;
+		private TabsLocation tabsLocation = TabsLocation.Top;
+		private OneNoteColors oneNoteCustomColors = new OneNoteColors();
+		private Hashtable rowGradientColors = new Hashtable();
+		private Hashtable rowTabColors = new Hashtable();
 
 		public bool AlwaysUseFixedWidth
 		{
@@ -311,13 +317,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.verticalMargin; }
 			set { this.verticalMargin = value; }
 		}
-
-		private OneNoteColors oneNoteCustomColors = new OneNoteColors();
-		private TabPageExCollection tabPages;
-		private TabsFitting tabsFitting = TabsFitting.Arrows;
-		private TabsLocation tabsLocation = TabsLocation.Top;
-		private Hashtable rowGradientColors = new Hashtable();
-		private Hashtable rowTabColors = new Hashtable();
 
 		public event TabControlExTabChangeEventHandler SelectedTabChange;
 		public event TabControlExTabContextMenuHandler TabContextMenu;

@@ -11,6 +11,7 @@ namespace RComponent.WinForm.WinControls
 		private Color disableBackColor = Color.Empty;
 		private bool shellAutoComplete;
 		private ShellAutoCompleteFlags shellAutoCompleteFlags;
+		private bool toolBarCombo;
 
 		public Color DisableBackColor
 		{
@@ -29,8 +30,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.shellAutoCompleteFlags; }
 			set { this.shellAutoCompleteFlags = value; }
 		}
-
-		private bool toolBarCombo;
 
 		public TextComboBox()
 		{

@@ -10,6 +10,9 @@ namespace RComponent.WinForm.WinControls
 	{
 		private int leftMargin;
 		private int rightMargin;
+		private DateTime value = DateTime.Now;
+		private Clock clock = new Clock();
+		private SimpleTimePicker simpleTimePicker = new SimpleTimePicker();
 
 		public int LeftMargin
 		{
@@ -22,10 +25,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.rightMargin; }
 			set { this.rightMargin = value; }
 		}
-
-		private Clock clock = new Clock();
-		private SimpleTimePicker simpleTimePicker = new SimpleTimePicker();
-		private DateTime value = DateTime.Now;
 
 		public TimePicker()
 		{

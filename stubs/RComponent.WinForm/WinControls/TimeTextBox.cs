@@ -8,8 +8,12 @@ namespace RComponent.WinForm.WinControls
 {
 	public class TimeTextBox : TextBox
 	{
-		private DateTime maximum = DateTime.Today.AddDays(1).AddSeconds(-1);
 		private DateTime minimum = DateTime.Today;
+		private char separator = ':';
+		private bool show24HourFormat;
+		private bool showSeconds = true;
+		private DateTime value = DateTime.Today;
+		private DateTime maximum = DateTime.Today.AddDays(1).AddSeconds(-1);
 
 		public DateTime Maximum
 		{
@@ -22,11 +26,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.minimum; }
 			set { this.minimum = value; }
 		}
-
-		private char separator = ':';
-		private bool show24HourFormat;
-		private bool showSeconds = true;
-		private DateTime value = DateTime.Today;
 
 		public char Separator
 		{

@@ -10,15 +10,14 @@ namespace RComponent.WinForm.WinControls
 	public class ToolTipEx : ToolTip
 	{
 		private int maximumTooltipWidth;
+		private TooltipIcon tooltipIcon = TooltipIcon.Info;
+		private Hashtable trackingTexts = new Hashtable();
 
 		public int MaximumTooltipWidth
 		{
 			get { return this.maximumTooltipWidth; }
 			set { this.maximumTooltipWidth = value; }
 		}
-
-		private TooltipIcon tooltipIcon = TooltipIcon.Info;
-		private Hashtable trackingTexts = new Hashtable();
 
 		public ToolTipEx(IContainer container) : base(container)
 		{

@@ -13,6 +13,8 @@ namespace RComponent.WinForm.WinControls
 		private DropDownCloseMode dropDownCloseMode;
 		private bool keepOpenWhenClickingOnGlyph;
 		private bool showResizeBar;
+		private ArrayList buttons = new ArrayList();
+		private TreeViewEx treeView = new TreeViewEx();
 
 		public TreeViewComboBoxDisplayMode DisplayMode
 		{
@@ -37,9 +39,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.showResizeBar; }
 			set { this.showResizeBar = value; }
 		}
-
-		private ArrayList buttons = new ArrayList();
-		private TreeViewEx treeView = new TreeViewEx();
 
 		public ArrayList Buttons
 		{

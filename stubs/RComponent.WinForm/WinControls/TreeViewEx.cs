@@ -16,6 +16,8 @@ namespace RComponent.WinForm.WinControls
 		private bool multiSelection;
 		private Color selectedItemColor = Color.Empty;
 		private bool supportEmbeddedControls;
+		private TreeNodeCollectionEx selectedNodes = new TreeNodeCollectionEx();
+		private Hashtable embeddedControls = new Hashtable();
 
 		public EnhancedSelection EnhancedSelection
 		{
@@ -58,9 +60,6 @@ namespace RComponent.WinForm.WinControls
 			get { return this.supportEmbeddedControls; }
 			set { this.supportEmbeddedControls = value; }
 		}
-
-		private TreeNodeCollectionEx selectedNodes = new TreeNodeCollectionEx();
-		private Hashtable embeddedControls = new Hashtable();
 
 		/// <summary>
 		/// The selected nodes: with MultiSelection a click with Control adds or removes a node,
