@@ -14,13 +14,21 @@ namespace RComponent.WinForm.WinControls
 		public double Maximum
 		{
 			get { return this.maximum; }
-			set { this.maximum = value; }
+			set
+			{
+				this.maximum = value;
+				this.OnNumericPropertyChange(TextBoxNumericBaseProperty.Maximum);
+			}
 		}
 
 		public double Minimum
 		{
 			get { return this.minimum; }
-			set { this.minimum = value; }
+			set
+			{
+				this.minimum = value;
+				this.OnNumericPropertyChange(TextBoxNumericBaseProperty.Minimum);
+			}
 		}
 
 		public double PercentValue

@@ -63,13 +63,47 @@ namespace RComponent.WinForm.WinControls
 		public bool ShellAutoComplete
 		{
 			get { return this.shellAutoComplete; }
-			set { this.shellAutoComplete = value; }
+			set
+			{
+				this.shellAutoComplete = value;
+				this.ApplyShellAutoComplete();
+			}
 		}
 
 		public ShellAutoCompleteFlags ShellAutoCompleteFlags
 		{
 			get { return this.shellAutoCompleteFlags; }
-			set { this.shellAutoCompleteFlags = value; }
+			set
+			{
+				this.shellAutoCompleteFlags = value;
+				this.ApplyShellAutoComplete();
+			}
+		}
+
+		/// <summary>
+		/// The shell's completion is the base control's own: file names, the history or the recently
+		/// used list.
+		/// </summary>
+		private void ApplyShellAutoComplete()
+		{
+			if (!this.shellAutoComplete)
+			{
+				this.AutoCompleteMode = AutoCompleteMode.None;
+				return;
+			}
+			if (this.shellAutoCompleteFlags == ShellAutoCompleteFlags.SHACF_URLHISTORY)
+			{
+				this.AutoCompleteSource = AutoCompleteSource.HistoryList;
+			}
+			else if (this.shellAutoCompleteFlags == ShellAutoCompleteFlags.SHACF_URLMRU)
+			{
+				this.AutoCompleteSource = AutoCompleteSource.RecentlyUsedList;
+			}
+			else
+			{
+				this.AutoCompleteSource = AutoCompleteSource.FileSystem;
+			}
+			this.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
 		}
 	}
 }

@@ -22,13 +22,21 @@ namespace RComponent.WinForm.WinControls
 		public bool AllowNegative
 		{
 			get { return this.allowNegative; }
-			set { this.allowNegative = value; }
+			set
+			{
+				this.allowNegative = value;
+				this.OnNumericPropertyChange(TextBoxNumericBaseProperty.AllowNegative);
+			}
 		}
 
 		public char DecimalPoint
 		{
 			get { return this.decimalPoint; }
-			set { this.decimalPoint = value; }
+			set
+			{
+				this.decimalPoint = value;
+				this.OnNumericPropertyChange(TextBoxNumericBaseProperty.DecimalPoint);
+			}
 		}
 
 		public bool DrawBorder
@@ -52,31 +60,51 @@ namespace RComponent.WinForm.WinControls
 		public Color NegativeNumberColor
 		{
 			get { return this.negativeNumberColor; }
-			set { this.negativeNumberColor = value; }
+			set
+			{
+				this.negativeNumberColor = value;
+				this.OnNumericPropertyChange(TextBoxNumericBaseProperty.NegativeNumberColor);
+			}
 		}
 
 		public char NegativeSign
 		{
 			get { return this.negativeSign; }
-			set { this.negativeSign = value; }
+			set
+			{
+				this.negativeSign = value;
+				this.OnNumericPropertyChange(TextBoxNumericBaseProperty.NegativeSign);
+			}
 		}
 
 		public Color PositiveNumberColor
 		{
 			get { return this.positiveNumberColor; }
-			set { this.positiveNumberColor = value; }
+			set
+			{
+				this.positiveNumberColor = value;
+				this.OnNumericPropertyChange(TextBoxNumericBaseProperty.PositiveNumberColor);
+			}
 		}
 
 		public string Prefix
 		{
 			get { return this.prefix; }
-			set { this.prefix = value; }
+			set
+			{
+				this.prefix = value;
+				this.OnNumericPropertyChange(TextBoxNumericBaseProperty.Prefix);
+			}
 		}
 
 		public string Suffix
 		{
 			get { return this.suffix; }
-			set { this.suffix = value; }
+			set
+			{
+				this.suffix = value;
+				this.OnNumericPropertyChange(TextBoxNumericBaseProperty.Suffix);
+			}
 		}
 
 		public event TextBoxNumericBasePropertyChangedEventHandler NumericPropertyChange;
@@ -104,6 +132,17 @@ namespace RComponent.WinForm.WinControls
 					result = 0;
 				}
 				return result;
+			}
+		}
+
+		/// <summary>
+		/// Raises NumericPropertyChange for a property that was set.
+		/// </summary>
+		protected virtual void OnNumericPropertyChange(TextBoxNumericBaseProperty property)
+		{
+			if (this.NumericPropertyChange != null)
+			{
+				this.NumericPropertyChange(this, property);
 			}
 		}
 
