@@ -44,7 +44,27 @@ namespace RComponent.WinForm.WinControls
 		public new DateTimePickerExFormat Format
 		{
 			get { return this.format; }
-			set { this.format = value; }
+			set
+			{
+				this.format = value;
+				if (value == DateTimePickerExFormat.Short)
+				{
+					base.Format = DateTimePickerFormat.Short;
+				}
+				else if (value == DateTimePickerExFormat.LongTime)
+				{
+					base.Format = DateTimePickerFormat.Time;
+				}
+				else if (value == DateTimePickerExFormat.ShortTime)
+				{
+					this.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern;
+					base.Format = DateTimePickerFormat.Custom;
+				}
+				else
+				{
+					base.Format = DateTimePickerFormat.Long;
+				}
+			}
 		}
 
 		public string NullDateString
@@ -57,6 +77,23 @@ namespace RComponent.WinForm.WinControls
 		{
 			get { return this.showResizeBar; }
 			set { this.showResizeBar = value; }
+		}
+
+		/// <summary>
+		/// A date as the designer writes it (in English) sets Value in any culture; a text that is
+		/// no date is ignored.
+		/// </summary>
+		public override string Text
+		{
+			get { return base.Text; }
+			set
+			{
+				DateTime date;
+				if (value != null && DateTime.TryParse(value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date))
+				{
+					this.Value = date;
+				}
+			}
 		}
 
 		public TimePicker TimePicker

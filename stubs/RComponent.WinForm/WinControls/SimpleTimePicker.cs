@@ -46,7 +46,8 @@ namespace RComponent.WinForm.WinControls
 		public event TimeChangeEventHandler ValueChange;
 
 		/// <summary>
-		/// A text such as "10:01:08 PM" sets the time of Value; a text that is no time is ignored.
+		/// A text such as "10:01:08 PM" (as the designer writes it) sets the time of Value in any
+		/// culture; a text that is no time is ignored.
 		/// </summary>
 		public override string Text
 		{
@@ -54,7 +55,7 @@ namespace RComponent.WinForm.WinControls
 			set
 			{
 				DateTime time;
-				if (value != null && DateTime.TryParse(value, out time))
+				if (value != null && DateTime.TryParse(value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out time))
 				{
 					this.Value = this.Value.Date.Add(time.TimeOfDay);
 				}
