@@ -45,6 +45,11 @@ namespace RComponent.WinForm.WinControls
 
 		public event TimeChangeEventHandler ValueChange;
 
+		protected override Size DefaultSize
+		{
+			get { return new Size(120, 21); }
+		}
+
 		/// <summary>
 		/// A text such as "10:01:08 PM" (as the designer writes it) sets the time of Value in any
 		/// culture; a text that is no time is ignored.

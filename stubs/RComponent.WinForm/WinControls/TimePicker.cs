@@ -32,6 +32,14 @@ namespace RComponent.WinForm.WinControls
 			this.Controls.Add(this.simpleTimePicker);
 		}
 
+		/// <summary>
+		/// Room for a clock of 120 by 120 and the time picker under it.
+		/// </summary>
+		protected override Size DefaultSize
+		{
+			get { return new Size(136, 168); }
+		}
+
 		public Clock Clock
 		{
 			get { return this.clock; }
