@@ -14,16 +14,43 @@ namespace RComponent.WinForm.WinControls
 		private HScrollBarEx hScrollBar = new HScrollBarEx();
 		private VScrollBarEx vScrollBar = new VScrollBarEx();
 
+		public ScrollablePicture()
+		{
+			this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
+			this.hScrollBar.Dock = DockStyle.Bottom;
+			this.vScrollBar.Dock = DockStyle.Right;
+			this.hScrollBar.Scroll += new ScrollEventHandler(this.OnBarScroll);
+			this.vScrollBar.Scroll += new ScrollEventHandler(this.OnBarScroll);
+			this.Controls.Add(this.hScrollBar);
+			this.Controls.Add(this.vScrollBar);
+		}
+
 		public BorderStyleEx BorderStyleEx
 		{
 			get { return this.borderStyleEx; }
 			set { this.borderStyleEx = value; }
 		}
 
+		/// <summary>
+		/// The image shown; its size becomes the range of the scroll bars.
+		/// </summary>
 		public Image Image
 		{
 			get { return this.image; }
-			set { this.image = value; }
+			set
+			{
+				this.image = value;
+				if (value != null)
+				{
+					this.scrollSize = value.Size;
+					this.hScrollBar.Value = 0;
+					this.vScrollBar.Value = 0;
+					this.hScrollBar.Maximum = value.Width;
+					this.vScrollBar.Maximum = value.Height;
+					this.SetLargeChanges();
+				}
+				this.Invalidate();
+			}
 		}
 
 		public Size ScrollSize
@@ -40,6 +67,35 @@ namespace RComponent.WinForm.WinControls
 		public VScrollBarEx VScrollBar
 		{
 			get { return this.vScrollBar; }
+		}
+
+		protected override void OnResize(EventArgs e)
+		{
+			base.OnResize(e);
+			if (this.image != null)
+			{
+				this.SetLargeChanges();
+			}
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			if (this.image != null)
+			{
+				e.Graphics.DrawImage(this.image, -this.hScrollBar.Value, -this.vScrollBar.Value, this.image.Width, this.image.Height);
+			}
+		}
+
+		private void SetLargeChanges()
+		{
+			this.hScrollBar.LargeChange = Math.Max(1, this.ClientSize.Width - this.vScrollBar.Width);
+			this.vScrollBar.LargeChange = Math.Max(1, this.ClientSize.Height - this.hScrollBar.Height);
+		}
+
+		private void OnBarScroll(object sender, ScrollEventArgs e)
+		{
+			this.Invalidate();
 		}
 	}
 }
