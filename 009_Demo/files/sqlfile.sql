@@ -1,0 +1,4 @@
+SELECT Name, FruitID
+FROM Fruits
+WHERE FruitID > 1
+ORDER BY Name;
