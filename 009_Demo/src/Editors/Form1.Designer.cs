@@ -1435,6 +1435,8 @@ namespace Demo.Editors
 			// dateTextBox1
 			// 
 			this.dateTextBox1.Location = new System.Drawing.Point(16, 24);
+			this.dateTextBox1.Maximum = new System.DateTime(2099, 12, 31, 0, 0, 0, 0);
+			this.dateTextBox1.Minimum = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
 			this.dateTextBox1.Name = "dateTextBox1";
 			this.dateTextBox1.Size = new System.Drawing.Size(150, 20);
 			this.dateTextBox1.TabIndex = 0;
@@ -1451,6 +1453,8 @@ namespace Demo.Editors
 			// dateTextBox2
 			// 
 			this.dateTextBox2.Location = new System.Drawing.Point(16, 56);
+			this.dateTextBox2.Maximum = new System.DateTime(2099, 12, 31, 0, 0, 0, 0);
+			this.dateTextBox2.Minimum = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
 			this.dateTextBox2.Name = "dateTextBox2";
 			this.dateTextBox2.Size = new System.Drawing.Size(150, 20);
 			this.dateTextBox2.TabIndex = 1;
@@ -1467,6 +1471,8 @@ namespace Demo.Editors
 			// dateTextBox3
 			// 
 			this.dateTextBox3.Location = new System.Drawing.Point(16, 88);
+			this.dateTextBox3.Maximum = new System.DateTime(2099, 12, 31, 0, 0, 0, 0);
+			this.dateTextBox3.Minimum = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
 			this.dateTextBox3.Name = "dateTextBox3";
 			this.dateTextBox3.Size = new System.Drawing.Size(150, 20);
 			this.dateTextBox3.TabIndex = 2;
