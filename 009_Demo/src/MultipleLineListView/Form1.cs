@@ -23,12 +23,12 @@ namespace Demo.MultipleLineListView
 			//
 			InitializeComponent();
 			string[,] fruits = new string[,] {
-				{"Apple\nMalus domestica", "Red", "180"},
-				{"Banana\nMusa", "Yellow", "120"},
-				{"Cherry\nPrunus avium", "Dark red", "8"},
-				{"Kiwi", "Brown", "75"},
-				{"Lemon", "Yellow", "60"},
-				{"Plum", "Purple", "45"}};
+				{"Apple\nMalus domestica", "Red", "Italy"},
+				{"Banana\nMusa", "Yellow", "Ecuador"},
+				{"Cherry\nPrunus avium", "Dark red", "Turkey"},
+				{"Kiwi", "Brown", "New Zealand"},
+				{"Lemon", "Yellow", "Spain"},
+				{"Plum", "Purple", "Chile"}};
 			for (int i = 0; i < fruits.GetLength(0); i++)
 			{
 				ListViewItem item = new ListViewItem(fruits[i, 0]);
@@ -93,7 +93,7 @@ namespace Demo.MultipleLineListView
 			// 
 			// columnHeader3
 			// 
-			this.columnHeader3.Text = "Weight\n(grams)";
+			this.columnHeader3.Text = "Country of\norigin";
 			this.columnHeader3.Width = 120;
 			// 
 			// Form1

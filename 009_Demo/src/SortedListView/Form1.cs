@@ -23,12 +23,12 @@ namespace Demo.SortedListView
 			//
 			InitializeComponent();
 			string[,] fruits = new string[,] {
-				{"Apple", "Red", "180"},
-				{"Banana", "Yellow", "120"},
-				{"Cherry", "Dark red", "8"},
-				{"Kiwi", "Brown", "75"},
-				{"Lemon", "Yellow", "60"},
-				{"Plum", "Purple", "45"}};
+				{"Apple", "Red", "Italy"},
+				{"Banana", "Yellow", "Ecuador"},
+				{"Cherry", "Dark red", "Turkey"},
+				{"Kiwi", "Brown", "New Zealand"},
+				{"Lemon", "Yellow", "Spain"},
+				{"Plum", "Purple", "Chile"}};
 			for (int i = 0; i < fruits.GetLength(0); i++)
 			{
 				ListViewItem item = new ListViewItem(fruits[i, 0]);
@@ -95,7 +95,7 @@ namespace Demo.SortedListView
 			// 
 			// columnHeader3
 			// 
-			this.columnHeader3.Text = "Weight";
+			this.columnHeader3.Text = "Origin";
 			this.columnHeader3.Width = 120;
 			// 
 			// Form1
