@@ -1,0 +1,129 @@
+// Replaces the vendor's Rebar: a Control holding tool bars (ToolBarEx) as its bands.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
+using RComponent.WinForm.WinControls;
+
+namespace RComponent.WinForm.CommandBars
+{
+	public class Rebar : Control, ISupportInitialize
+	{
+		private RebarBandCollection bands;
+		private bool drawChevron = true;
+		private bool drawGripper = true;
+		private bool enableFloating = true;
+		private string stringID = "";
+		private bool useSolidColorOffice2003MenuBar;
+		private VisualStyle visualStyle;
+
+		public Rebar()
+		{
+			this.bands = new RebarBandCollection(this);
+		}
+
+		public RebarBandCollection Bands
+		{
+			get { return this.bands; }
+		}
+
+		public bool DrawChevron
+		{
+			get { return this.drawChevron; }
+			set { this.drawChevron = value; }
+		}
+
+		public bool DrawGripper
+		{
+			get { return this.drawGripper; }
+			set { this.drawGripper = value; }
+		}
+
+		public bool EnableFloating
+		{
+			get { return this.enableFloating; }
+			set { this.enableFloating = value; }
+		}
+
+		public string StringID
+		{
+			get { return this.stringID; }
+			set { this.stringID = value; }
+		}
+
+		public bool UseSolidColorOffice2003MenuBar
+		{
+			get { return this.useSolidColorOffice2003MenuBar; }
+			set { this.useSolidColorOffice2003MenuBar = value; }
+		}
+
+		public VisualStyle VisualStyle
+		{
+			get { return this.visualStyle; }
+			set { this.visualStyle = value; }
+		}
+
+		public void BeginInit()
+		{
+		}
+
+		public void EndInit()
+		{
+		}
+
+		// The height the bands need: the lowest bottom edge of the visible bands.
+		public int GetRebarHeight()
+		{
+			int height = 0;
+			foreach(ToolBarEx band in this.bands)
+			{
+				if(band.Visible && band.Bottom > height)
+				{
+					height = band.Bottom;
+				}
+			}
+			if(height == 0)
+			{
+				height = this.Height;
+			}
+			return height;
+		}
+
+		// Floating bars are not drawn apart yet: every band stays in its rebar, so all are visible.
+		public static void MakeAllFloatingBarsVisible()
+		{
+		}
+	}
+
+	// The bands of a Rebar, in order.
+	public class RebarBandCollection : CollectionBase
+	{
+		private Rebar owner;
+
+		public RebarBandCollection(Rebar owner)
+		{
+			this.owner = owner;
+		}
+
+		public int Add(ToolBarEx band)
+		{
+			return this.List.Add(band);
+		}
+
+		public void Insert(int index, ToolBarEx band)
+		{
+			this.List.Insert(index, band);
+		}
+
+		// A band that the caller did not place in the rebar itself is stacked at its top.
+		protected override void OnInsertComplete(int index, object value)
+		{
+			ToolBarEx band = (ToolBarEx)value;
+			if(band.Parent != this.owner)
+			{
+				band.Dock = DockStyle.Top;
+				this.owner.Controls.Add(band);
+			}
+		}
+	}
+}

@@ -1,0 +1,219 @@
+// Replaces the vendor's ToolBarEx: a ToolBar whose items are ToolBarItems; each item is shown
+// by a ToolBarButton of the base class, and a click on the button clicks the item.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RComponent.WinForm.CommandBars
+{
+	public class ToolBarEx : ToolBar, ISupportInitialize
+	{
+		private ToolBarItemCollection items;
+		private BarType barType = BarType.ToolBar;
+		private bool allowFloatingBarHorizontalResize = true;
+		private Color arrowColor = Color.Black;
+		private Color checkedItemColor = Color.Empty;
+		private Color droppedDownItemBorderColor = Color.Empty;
+		private Color droppedDownItemColor = Color.Empty;
+		private string floatingToolBarTitle = "";
+		private Color gripperColor = Color.Empty;
+		private Color pressedItemColor = Color.Empty;
+		private Color selectedItemBorderColor = Color.Empty;
+		private Color selectedItemColor = Color.Empty;
+		private Color selectedItemTextColor = Color.Empty;
+		private bool showFloatingBarCloseButton = true;
+		private bool showFloatingToolBar = true;
+		private Color textColor = Color.Empty;
+
+		public ToolBarEx()
+		{
+			this.items = new ToolBarItemCollection(this);
+			this.Appearance = ToolBarAppearance.Flat;
+			this.TextAlign = ToolBarTextAlign.Right;
+			this.Divider = false;
+			this.Dock = DockStyle.None;
+			this.ButtonClick += new ToolBarButtonClickEventHandler(this.OnItemButtonClick);
+			this.ButtonDropDown += new ToolBarButtonClickEventHandler(this.OnItemButtonDropDown);
+		}
+
+		// The flag says whether the bar stands for the form's main menu.
+		public ToolBarEx(bool mainMenu) : this()
+		{
+			if(mainMenu)
+			{
+				this.barType = BarType.MenuBar;
+			}
+		}
+
+		public ToolBarEx(BarType barType) : this()
+		{
+			this.barType = barType;
+		}
+
+		public ToolBarItemCollection Items
+		{
+			get { return this.items; }
+		}
+
+		public BarType BarType
+		{
+			get { return this.barType; }
+			set { this.barType = value; }
+		}
+
+		public bool AllowFloatingBarHorizontalResize
+		{
+			get { return this.allowFloatingBarHorizontalResize; }
+			set { this.allowFloatingBarHorizontalResize = value; }
+		}
+
+		public Color ArrowColor
+		{
+			get { return this.arrowColor; }
+			set { this.arrowColor = value; }
+		}
+
+		public Color CheckedItemColor
+		{
+			get { return this.checkedItemColor; }
+			set { this.checkedItemColor = value; }
+		}
+
+		public Color DroppedDownItemBorderColor
+		{
+			get { return this.droppedDownItemBorderColor; }
+			set { this.droppedDownItemBorderColor = value; }
+		}
+
+		public Color DroppedDownItemColor
+		{
+			get { return this.droppedDownItemColor; }
+			set { this.droppedDownItemColor = value; }
+		}
+
+		public string FloatingToolBarTitle
+		{
+			get { return this.floatingToolBarTitle; }
+			set { this.floatingToolBarTitle = value; }
+		}
+
+		public Color GripperColor
+		{
+			get { return this.gripperColor; }
+			set { this.gripperColor = value; }
+		}
+
+		public Color PressedItemColor
+		{
+			get { return this.pressedItemColor; }
+			set { this.pressedItemColor = value; }
+		}
+
+		public Color SelectedItemBorderColor
+		{
+			get { return this.selectedItemBorderColor; }
+			set { this.selectedItemBorderColor = value; }
+		}
+
+		public Color SelectedItemColor
+		{
+			get { return this.selectedItemColor; }
+			set { this.selectedItemColor = value; }
+		}
+
+		public Color SelectedItemTextColor
+		{
+			get { return this.selectedItemTextColor; }
+			set { this.selectedItemTextColor = value; }
+		}
+
+		public bool ShowFloatingBarCloseButton
+		{
+			get { return this.showFloatingBarCloseButton; }
+			set { this.showFloatingBarCloseButton = value; }
+		}
+
+		public bool ShowFloatingToolBar
+		{
+			get { return this.showFloatingToolBar; }
+			set { this.showFloatingToolBar = value; }
+		}
+
+		public Color TextColor
+		{
+			get { return this.textColor; }
+			set { this.textColor = value; }
+		}
+
+		public void BeginInit()
+		{
+		}
+
+		public void EndInit()
+		{
+		}
+
+		private void OnItemButtonClick(object sender, ToolBarButtonClickEventArgs e)
+		{
+			ToolBarItem item = e.Button.Tag as ToolBarItem;
+			if(item != null && item.Enabled)
+			{
+				item.PerformClick();
+			}
+		}
+
+		private void OnItemButtonDropDown(object sender, ToolBarButtonClickEventArgs e)
+		{
+			ToolBarItem item = e.Button.Tag as ToolBarItem;
+			if(item != null && item.Enabled)
+			{
+				item.OnDropDown(EventArgs.Empty);
+			}
+		}
+	}
+
+	// The items of a ToolBarEx, in order; each added item gets its button on the bar.
+	public class ToolBarItemCollection : CollectionBase
+	{
+		private ToolBarEx owner;
+
+		public ToolBarItemCollection(ToolBarEx owner)
+		{
+			this.owner = owner;
+		}
+
+		public int Add(ToolBarItem item)
+		{
+			return this.List.Add(item);
+		}
+
+		public void AddRange(ToolBarItem[] items)
+		{
+			foreach(ToolBarItem item in items)
+			{
+				this.List.Add(item);
+			}
+		}
+
+		protected override void OnInsertComplete(int index, object value)
+		{
+			ToolBarItem item = (ToolBarItem)value;
+			ToolBarButton button = new ToolBarButton();
+			button.Tag = item;
+			item.SetButton(button);
+			this.owner.Buttons.Insert(index, button);
+		}
+
+		protected override void OnRemoveComplete(int index, object value)
+		{
+			this.owner.Buttons.RemoveAt(index);
+		}
+
+		protected override void OnClearComplete()
+		{
+			this.owner.Buttons.Clear();
+		}
+	}
+}

@@ -1,0 +1,215 @@
+// Replaces the vendor's MenuItemEx: a MenuItem with an icon or an image from an image list, the
+// menu look shared by all such items (style, font, colors), and menus read from an XML file.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Xml;
+using RComponent.WinForm.WinControls;
+
+namespace RComponent.WinForm.Menus
+{
+	public class MenuItemEx : MenuItem
+	{
+		private static ColorGroup colorGroup = SystemColorGroup();
+		private static Color frameOuterBorderColor = SystemColors.ControlDark;
+		private static Font menuFont = SystemInformation.MenuFont;
+		private static MenuStyle menuStyle = MenuStyle.OfficeXP;
+		private static bool subclassContextMenus = true;
+
+		private Image icon;
+		private int imageIndex = -1;
+		private ImageList imageList;
+		private MenuItemExCollection menuItemsEx;
+
+		public MenuItemEx()
+		{
+			this.menuItemsEx = new MenuItemExCollection(this);
+		}
+
+		public MenuItemEx(string text, EventHandler onClick) : base(text, onClick)
+		{
+			this.menuItemsEx = new MenuItemExCollection(this);
+		}
+
+		public MenuItemEx(string text, EventHandler onClick, Shortcut shortcut) : base(text, onClick, shortcut)
+		{
+			this.menuItemsEx = new MenuItemExCollection(this);
+		}
+
+		public MenuItemEx(string text, Image icon) : base(text)
+		{
+			this.menuItemsEx = new MenuItemExCollection(this);
+			this.icon = icon;
+		}
+
+		public MenuItemEx(string text, ImageList imageList, int imageIndex, Shortcut shortcut, EventHandler onClick) : base(text, onClick, shortcut)
+		{
+			this.menuItemsEx = new MenuItemExCollection(this);
+			this.imageList = imageList;
+			this.imageIndex = imageIndex;
+		}
+
+		public Image Icon
+		{
+			get { return this.icon; }
+			set { this.icon = value; }
+		}
+
+		public int ImageIndex
+		{
+			get { return this.imageIndex; }
+			set { this.imageIndex = value; }
+		}
+
+		public ImageList ImageList
+		{
+			get { return this.imageList; }
+			set { this.imageList = value; }
+		}
+
+		// The child items, as MenuItemEx; they are the MenuItems of the base class.
+		public MenuItemExCollection MenuItemsEx
+		{
+			get { return this.menuItemsEx; }
+		}
+
+		// The colors the menus are drawn with.
+		public static ColorGroup ColorGroup
+		{
+			get { return colorGroup; }
+		}
+
+		public static Color FrameOuterBorderColor
+		{
+			get { return frameOuterBorderColor; }
+			set { frameOuterBorderColor = value; }
+		}
+
+		public static Font MenuFont
+		{
+			get { return menuFont; }
+			set { menuFont = value; }
+		}
+
+		public static MenuStyle MenuStyle
+		{
+			get { return menuStyle; }
+			set { menuStyle = value; }
+		}
+
+		public static bool SubclassContextMenus
+		{
+			get { return subclassContextMenus; }
+			set { subclassContextMenus = value; }
+		}
+
+		// The menus take the given colors.
+		public static void UpdateMenuColors(ColorGroup colors)
+		{
+			colorGroup = colors;
+		}
+
+		// Handler for a change of the system colors: the menus take the colors derived from them
+		// again, unless they are drawn with colors of their own (MenuStyle.Colored).
+		public static void UpdateMenuColors(object sender, EventArgs e)
+		{
+			if(menuStyle != MenuStyle.Colored)
+			{
+				colorGroup = SystemColorGroup();
+			}
+		}
+
+		// The form's menu bar is drawn by the base classes for now: these ask it to be drawn again.
+		public static void SetOffice2003MenuBar(Form form)
+		{
+			form.Invalidate();
+		}
+
+		public static void RedrawOffice2003MenuBar(Form form)
+		{
+			form.Invalidate();
+		}
+
+		// Reads a main menu from an XML file. Every element below the root is a menu item and
+		// the elements inside it are its child items. Attributes, all optional:
+		//   Name     the item's text ("-" makes a separator)
+		//   Shortcut the name of a System.Windows.Forms.Shortcut member, e.g. "CtrlN"
+		//   Icon     a name handed to getImage; the image it returns is the item's Icon
+		//   Checked, Radio  "True" sets Checked, RadioCheck
+		//   Enabled  "False" disables the item
+		// Items without child items get onClick as their Click handler.
+		public static MainMenu LoadFromXML(string path, EventHandler onClick, MenuItemExImageEventHandler getImage)
+		{
+			XmlDocument document = new XmlDocument();
+			document.Load(path);
+			MainMenu menu = new MainMenu();
+			foreach(XmlNode node in document.DocumentElement.ChildNodes)
+			{
+				XmlElement element = node as XmlElement;
+				if(element != null)
+				{
+					menu.MenuItems.Add(LoadItem(element, onClick, getImage));
+				}
+			}
+			return menu;
+		}
+
+		private static MenuItemEx LoadItem(XmlElement element, EventHandler onClick, MenuItemExImageEventHandler getImage)
+		{
+			MenuItemEx item = new MenuItemEx();
+			item.Text = element.GetAttribute("Name");
+			string shortcut = element.GetAttribute("Shortcut");
+			if(shortcut != "")
+			{
+				item.Shortcut = (Shortcut)Enum.Parse(typeof(Shortcut), shortcut);
+			}
+			string icon = element.GetAttribute("Icon");
+			if(icon != "" && getImage != null)
+			{
+				item.Icon = getImage(icon);
+			}
+			item.Checked = element.GetAttribute("Checked") == "True";
+			item.RadioCheck = element.GetAttribute("Radio") == "True";
+			item.Enabled = element.GetAttribute("Enabled") != "False";
+			foreach(XmlNode node in element.ChildNodes)
+			{
+				XmlElement child = node as XmlElement;
+				if(child != null)
+				{
+					item.MenuItems.Add(LoadItem(child, onClick, getImage));
+				}
+			}
+			if(item.MenuItems.Count == 0 && onClick != null)
+			{
+				item.Click += onClick;
+			}
+			return item;
+		}
+
+		private static ColorGroup SystemColorGroup()
+		{
+			ColorGroup colors = new ColorGroup();
+			colors.BackgroundColor = SystemColors.Menu;
+			colors.BorderColor = SystemColors.Highlight;
+			colors.PressedColor = SystemColors.ControlDark;
+			colors.SelectionColor = SystemColors.Highlight;
+			return colors;
+		}
+	}
+
+	// The child items of a MenuItemEx: what is added here is added to the item's MenuItems.
+	public class MenuItemExCollection
+	{
+		private MenuItemEx owner;
+
+		public MenuItemExCollection(MenuItemEx owner)
+		{
+			this.owner = owner;
+		}
+
+		public void AddRange(MenuItemEx[] items)
+		{
+			this.owner.MenuItems.AddRange(items);
+		}
+	}
+}

@@ -1,0 +1,207 @@
+// Replaces the vendor's RToolBox: a tool box like a form designer's, a Control holding tabs
+// (RToolBoxTab), each with its items; the tabs are reached by their index.
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RComponent.WinForm.ToolBox
+{
+	public class RToolBox : Control
+	{
+		private ArrayList tabs = new ArrayList();
+		private bool allowSwappingByDragDrop = true;
+		private int initialScrollDelay = 500;
+		private Color itemBackgroundColor = Color.Empty;
+		private Color itemBorderColor = Color.Empty;
+		private int itemHeight = 20;
+		private Color itemHoverColor = Color.BurlyWood;
+		private Color itemHoverTextColor = SystemColors.ControlText;
+		private Color itemNormalColor = SystemColors.Control;
+		private Color itemNormalTextColor = SystemColors.ControlText;
+		private Color itemSelectedColor = Color.Linen;
+		private Color itemSelectedTextColor = SystemColors.ControlText;
+		private int itemSpacing = 2;
+		private Size largeItemSize = new Size(64, 64);
+		private int layoutDelay = 10;
+		private int scrollDelay = 60;
+		private bool selectAllTextWhileRenaming = true;
+		private int selectedTabIndex = -1;
+		private bool showOnlyOneItemPerRow = false;
+		private Size smallItemSize = new Size(32, 32);
+		private int tabHeight = 18;
+		private Color tabHoverTextColor = SystemColors.ControlText;
+		private Color tabNormalTextColor = SystemColors.ControlText;
+		private Color tabSelectedTextColor = SystemColors.ControlText;
+		private int tabSpacing = 1;
+		private bool useItemColorInRename = true;
+
+		public RToolBox()
+		{
+		}
+
+		// The tab at the given index; tabs are numbered in the order AddTab added them.
+		public RToolBoxTab this[int index]
+		{
+			get { return (RToolBoxTab)this.tabs[index]; }
+		}
+
+		// Adds a tab with the given caption at the end and returns its index.
+		public int AddTab(string caption)
+		{
+			int index = this.tabs.Add(new RToolBoxTab(caption));
+			this.Invalidate();
+			return index;
+		}
+
+		public bool AllowSwappingByDragDrop
+		{
+			get { return this.allowSwappingByDragDrop; }
+			set { this.allowSwappingByDragDrop = value; }
+		}
+
+		public int InitialScrollDelay
+		{
+			get { return this.initialScrollDelay; }
+			set { this.initialScrollDelay = value; }
+		}
+
+		public Color ItemBackgroundColor
+		{
+			get { return this.itemBackgroundColor; }
+			set { this.itemBackgroundColor = value; }
+		}
+
+		public Color ItemBorderColor
+		{
+			get { return this.itemBorderColor; }
+			set { this.itemBorderColor = value; }
+		}
+
+		public int ItemHeight
+		{
+			get { return this.itemHeight; }
+			set { this.itemHeight = value; }
+		}
+
+		public Color ItemHoverColor
+		{
+			get { return this.itemHoverColor; }
+			set { this.itemHoverColor = value; }
+		}
+
+		public Color ItemHoverTextColor
+		{
+			get { return this.itemHoverTextColor; }
+			set { this.itemHoverTextColor = value; }
+		}
+
+		public Color ItemNormalColor
+		{
+			get { return this.itemNormalColor; }
+			set { this.itemNormalColor = value; }
+		}
+
+		public Color ItemNormalTextColor
+		{
+			get { return this.itemNormalTextColor; }
+			set { this.itemNormalTextColor = value; }
+		}
+
+		public Color ItemSelectedColor
+		{
+			get { return this.itemSelectedColor; }
+			set { this.itemSelectedColor = value; }
+		}
+
+		public Color ItemSelectedTextColor
+		{
+			get { return this.itemSelectedTextColor; }
+			set { this.itemSelectedTextColor = value; }
+		}
+
+		public int ItemSpacing
+		{
+			get { return this.itemSpacing; }
+			set { this.itemSpacing = value; }
+		}
+
+		public Size LargeItemSize
+		{
+			get { return this.largeItemSize; }
+			set { this.largeItemSize = value; }
+		}
+
+		public int LayoutDelay
+		{
+			get { return this.layoutDelay; }
+			set { this.layoutDelay = value; }
+		}
+
+		public int ScrollDelay
+		{
+			get { return this.scrollDelay; }
+			set { this.scrollDelay = value; }
+		}
+
+		public bool SelectAllTextWhileRenaming
+		{
+			get { return this.selectAllTextWhileRenaming; }
+			set { this.selectAllTextWhileRenaming = value; }
+		}
+
+		public int SelectedTabIndex
+		{
+			get { return this.selectedTabIndex; }
+			set { this.selectedTabIndex = value; }
+		}
+
+		public bool ShowOnlyOneItemPerRow
+		{
+			get { return this.showOnlyOneItemPerRow; }
+			set { this.showOnlyOneItemPerRow = value; }
+		}
+
+		public Size SmallItemSize
+		{
+			get { return this.smallItemSize; }
+			set { this.smallItemSize = value; }
+		}
+
+		public int TabHeight
+		{
+			get { return this.tabHeight; }
+			set { this.tabHeight = value; }
+		}
+
+		public Color TabHoverTextColor
+		{
+			get { return this.tabHoverTextColor; }
+			set { this.tabHoverTextColor = value; }
+		}
+
+		public Color TabNormalTextColor
+		{
+			get { return this.tabNormalTextColor; }
+			set { this.tabNormalTextColor = value; }
+		}
+
+		public Color TabSelectedTextColor
+		{
+			get { return this.tabSelectedTextColor; }
+			set { this.tabSelectedTextColor = value; }
+		}
+
+		public int TabSpacing
+		{
+			get { return this.tabSpacing; }
+			set { this.tabSpacing = value; }
+		}
+
+		public bool UseItemColorInRename
+		{
+			get { return this.useItemColorInRename; }
+			set { this.useItemColorInRename = value; }
+		}
+	}
+}
