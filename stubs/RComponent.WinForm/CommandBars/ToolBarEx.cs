@@ -5,6 +5,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using RComponent.WinForm.WinControls;
 
 namespace RComponent.WinForm.CommandBars
 {
@@ -26,6 +27,7 @@ namespace RComponent.WinForm.CommandBars
 		private bool showFloatingBarCloseButton = true;
 		private bool showFloatingToolBar = true;
 		private Color textColor = Color.Empty;
+		private ImageListEx imageList;
 
 		public ToolBarEx()
 		{
@@ -55,6 +57,18 @@ namespace RComponent.WinForm.CommandBars
 		public ToolBarItemCollection Items
 		{
 			get { return this.items; }
+		}
+
+		// The images of the items (ImageListIndex); the base ToolBar gets a copy of them when its
+		// window is made.
+		public new ImageListEx ImageList
+		{
+			get { return this.imageList; }
+			set
+			{
+				this.imageList = value;
+				this.CopyImages();
+			}
 		}
 
 		public BarType BarType
@@ -153,6 +167,29 @@ namespace RComponent.WinForm.CommandBars
 
 		public void EndInit()
 		{
+		}
+
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			this.CopyImages();
+			base.OnHandleCreated(e);
+		}
+
+		private void CopyImages()
+		{
+			if(this.imageList == null)
+			{
+				base.ImageList = null;
+				return;
+			}
+			ImageList copy = new ImageList();
+			copy.ImageSize = this.imageList.ImageSize;
+			copy.TransparentColor = this.imageList.TransparentColor;
+			foreach(Image image in this.imageList.Images)
+			{
+				copy.Images.Add(image);
+			}
+			base.ImageList = copy;
 		}
 
 		private void OnItemButtonClick(object sender, ToolBarButtonClickEventArgs e)

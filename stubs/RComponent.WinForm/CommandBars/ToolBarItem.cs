@@ -28,6 +28,7 @@ namespace RComponent.WinForm.CommandBars
 		private Control control;
 		private Image image;
 		private int imageListIndex = -1;
+		private Keys shortcut = Keys.None;
 		private ToolBarItemStyle style = ToolBarItemStyle.Normal;
 		private string toolTip;
 
@@ -139,6 +140,13 @@ namespace RComponent.WinForm.CommandBars
 				base.Visible = value;
 				this.UpdateButton();
 			}
+		}
+
+		// The item's shortcut as a key combination (the MenuItem's own Shortcut is not used).
+		public new Keys Shortcut
+		{
+			get { return this.shortcut; }
+			set { this.shortcut = value; }
 		}
 
 		// The item's place on its bar, in the bar's client coordinates.

@@ -18,7 +18,7 @@ namespace RComponent.WinForm.Menus
 
 		private Image icon;
 		private int imageIndex = -1;
-		private ImageList imageList;
+		private ImageListEx imageList;
 		private MenuItemExCollection menuItemsEx;
 
 		public MenuItemEx()
@@ -42,7 +42,7 @@ namespace RComponent.WinForm.Menus
 			this.icon = icon;
 		}
 
-		public MenuItemEx(string text, ImageList imageList, int imageIndex, Shortcut shortcut, EventHandler onClick) : base(text, onClick, shortcut)
+		public MenuItemEx(string text, ImageListEx imageList, int imageIndex, Shortcut shortcut, EventHandler onClick) : base(text, onClick, shortcut)
 		{
 			this.menuItemsEx = new MenuItemExCollection(this);
 			this.imageList = imageList;
@@ -61,7 +61,7 @@ namespace RComponent.WinForm.Menus
 			set { this.imageIndex = value; }
 		}
 
-		public ImageList ImageList
+		public ImageListEx ImageList
 		{
 			get { return this.imageList; }
 			set { this.imageList = value; }

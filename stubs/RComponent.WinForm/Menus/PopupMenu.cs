@@ -12,6 +12,13 @@ namespace RComponent.WinForm.Menus
 		private Color stripGradientStartColor = SystemColors.Control;
 		private Color stripGradientEndColor = SystemColors.ControlDark;
 		private Color stripeColor = SystemColors.Control;
+		private Color foreColor = SystemColors.MenuText;
+		private Color frameInnerBorderColor = SystemColors.Control;
+		private Color gradientStartColor = SystemColors.Control;
+		private Color gradientEndColor = SystemColors.ControlDark;
+		private Color pressedItemColor = SystemColors.ControlDark;
+		private Color selectedItemBorderColor = SystemColors.Highlight;
+		private Color selectedItemColor = SystemColors.Highlight;
 		private PopupMenuStyle style = PopupMenuStyle.OfficeStyle;
 
 		public PopupMenu()
@@ -46,6 +53,48 @@ namespace RComponent.WinForm.Menus
 		{
 			get { return this.stripeColor; }
 			set { this.stripeColor = value; }
+		}
+
+		public Color ForeColor
+		{
+			get { return this.foreColor; }
+			set { this.foreColor = value; }
+		}
+
+		public Color FrameInnerBorderColor
+		{
+			get { return this.frameInnerBorderColor; }
+			set { this.frameInnerBorderColor = value; }
+		}
+
+		public Color GradientStartColor
+		{
+			get { return this.gradientStartColor; }
+			set { this.gradientStartColor = value; }
+		}
+
+		public Color GradientEndColor
+		{
+			get { return this.gradientEndColor; }
+			set { this.gradientEndColor = value; }
+		}
+
+		public Color PressedItemColor
+		{
+			get { return this.pressedItemColor; }
+			set { this.pressedItemColor = value; }
+		}
+
+		public Color SelectedItemBorderColor
+		{
+			get { return this.selectedItemBorderColor; }
+			set { this.selectedItemBorderColor = value; }
+		}
+
+		public Color SelectedItemColor
+		{
+			get { return this.selectedItemColor; }
+			set { this.selectedItemColor = value; }
 		}
 
 		public PopupMenuStyle Style
