@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using RComponent.WinForm.WinControls;
 
@@ -20,6 +21,8 @@ namespace RComponent.WinForm.CommandBars
 		public Rebar()
 		{
 			this.bands = new RebarBandCollection(this);
+			// A rebar sits at the top of its container unless told otherwise.
+			this.Dock = DockStyle.Top;
 		}
 
 		public RebarBandCollection Bands
@@ -115,14 +118,27 @@ namespace RComponent.WinForm.CommandBars
 			this.List.Insert(index, band);
 		}
 
-		// A band that the caller did not place in the rebar itself is stacked at its top.
+		// A band that the caller did not place in the rebar itself goes below the other bands,
+		// and the rebar grows to hold it.
 		protected override void OnInsertComplete(int index, object value)
 		{
 			ToolBarEx band = (ToolBarEx)value;
 			if(band.Parent != this.owner)
 			{
-				band.Dock = DockStyle.Top;
+				int top = 0;
+				foreach(Control control in this.owner.Controls)
+				{
+					if(control.Bottom > top)
+					{
+						top = control.Bottom;
+					}
+				}
+				band.Location = new Point(0, top);
 				this.owner.Controls.Add(band);
+				if(band.Bottom > this.owner.Height)
+				{
+					this.owner.Height = band.Bottom;
+				}
 			}
 		}
 	}

@@ -36,6 +36,7 @@ namespace RComponent.WinForm.CommandBars
 			this.TextAlign = ToolBarTextAlign.Right;
 			this.Divider = false;
 			this.Dock = DockStyle.None;
+			this.Wrappable = false;
 			this.ButtonClick += new ToolBarButtonClickEventHandler(this.OnItemButtonClick);
 			this.ButtonDropDown += new ToolBarButtonClickEventHandler(this.OnItemButtonDropDown);
 		}
@@ -175,6 +176,20 @@ namespace RComponent.WinForm.CommandBars
 			base.OnHandleCreated(e);
 		}
 
+		// A bar that is not docked is as wide as its buttons.
+		protected override void OnLayout(LayoutEventArgs e)
+		{
+			base.OnLayout(e);
+			if(this.Dock == DockStyle.None && this.Buttons.Count > 0)
+			{
+				Rectangle last = this.Buttons[this.Buttons.Count - 1].Rectangle;
+				if(last.Width > 0 && last.Right + 2 != this.Width)
+				{
+					this.Width = last.Right + 2;
+				}
+			}
+		}
+
 		private void CopyImages()
 		{
 			if(this.imageList == null)
@@ -240,7 +255,16 @@ namespace RComponent.WinForm.CommandBars
 			ToolBarButton button = new ToolBarButton();
 			button.Tag = item;
 			item.SetButton(button);
-			this.owner.Buttons.Insert(index, button);
+			// Mono's ToolBar does not show a button put in by Insert, so one added at the end is
+			// added with Add.
+			if(index == this.owner.Buttons.Count)
+			{
+				this.owner.Buttons.Add(button);
+			}
+			else
+			{
+				this.owner.Buttons.Insert(index, button);
+			}
 		}
 
 		protected override void OnRemoveComplete(int index, object value)

@@ -67,6 +67,20 @@ namespace RComponent.WinForm.Menus
 			set { this.imageList = value; }
 		}
 
+		// The item's place in its menu. -1 means no place of its own: the item keeps the place its
+		// menu gave it.
+		public new int Index
+		{
+			get { return base.Index; }
+			set
+			{
+				if(value >= 0)
+				{
+					base.Index = value;
+				}
+			}
+		}
+
 		// The child items, as MenuItemEx; they are the MenuItems of the base class.
 		public MenuItemExCollection MenuItemsEx
 		{
