@@ -10,6 +10,8 @@ namespace RComponent.Windows.Forms
 		private ContextMenu dropDownMenu;
 		private bool hotDragDrop;
 		private ToolBarButtonStyle style = ToolBarButtonStyle.PushButton;
+		private int imageIndex = -1;
+		private ImageList imageList;
 
 		public RToolButton()
 		{
@@ -33,6 +35,47 @@ namespace RComponent.Windows.Forms
 		{
 			get { return this.hotDragDrop; }
 			set { this.hotDragDrop = value; }
+		}
+
+		// The button shows image ImageIndex of ImageList when the list holds it (Mono's Button
+		// throws while painting an index the list does not hold).
+		public new int ImageIndex
+		{
+			get { return this.imageIndex; }
+			set
+			{
+				this.imageIndex = value;
+				this.ShowImage();
+			}
+		}
+
+		public new ImageList ImageList
+		{
+			get { return this.imageList; }
+			set
+			{
+				this.imageList = value;
+				this.ShowImage();
+			}
+		}
+
+		protected override void OnHandleCreated(System.EventArgs e)
+		{
+			this.ShowImage();
+			base.OnHandleCreated(e);
+		}
+
+		private void ShowImage()
+		{
+			if(this.imageList != null && this.imageIndex >= 0 && this.imageIndex < this.imageList.Images.Count)
+			{
+				base.ImageList = this.imageList;
+				base.ImageIndex = this.imageIndex;
+			}
+			else
+			{
+				base.ImageList = null;
+			}
 		}
 
 		public ToolBarButtonStyle Style

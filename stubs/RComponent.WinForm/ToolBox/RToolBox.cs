@@ -38,12 +38,17 @@ namespace RComponent.WinForm.ToolBox
 
 		public RToolBox()
 		{
+			this.SetStyle(ControlStyles.ResizeRedraw | ControlStyles.DoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
 		}
 
 		// The tab at the given index; tabs are numbered in the order AddTab added them.
 		public RToolBoxTab this[int index]
 		{
-			get { return (RToolBoxTab)this.tabs[index]; }
+			get
+			{
+				this.Invalidate();
+				return (RToolBoxTab)this.tabs[index];
+			}
 		}
 
 		// Adds a tab with the given caption at the end and returns its index.
@@ -52,6 +57,57 @@ namespace RComponent.WinForm.ToolBox
 			int index = this.tabs.Add(new RToolBoxTab(caption));
 			this.Invalidate();
 			return index;
+		}
+
+		// The tabs are drawn as bars one under another; the items of the selected tab are listed
+		// under its bar. A click on a bar selects that tab.
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			int y = 0;
+			for(int i = 0; i < this.tabs.Count; i++)
+			{
+				RToolBoxTab tab = (RToolBoxTab)this.tabs[i];
+				Rectangle bar = new Rectangle(0, y, this.Width - 1, this.tabHeight);
+				e.Graphics.FillRectangle(SystemBrushes.Control, bar);
+				e.Graphics.DrawRectangle(SystemPens.ControlDark, bar);
+				Color tabTextColor = i == this.selectedTabIndex ? this.tabSelectedTextColor : this.tabNormalTextColor;
+				using(SolidBrush brush = new SolidBrush(tabTextColor))
+				{
+					e.Graphics.DrawString(tab.Caption, this.Font, brush, 4, y + 2);
+				}
+				y += this.tabHeight + this.tabSpacing;
+				if(i == this.selectedTabIndex)
+				{
+					using(SolidBrush brush = new SolidBrush(this.itemNormalTextColor))
+					{
+						foreach(RToolBoxItem item in tab.Items)
+						{
+							e.Graphics.DrawString(item.Text, this.Font, brush, 8, y + 2);
+							y += this.itemHeight + this.itemSpacing;
+						}
+					}
+				}
+			}
+		}
+
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			base.OnMouseDown(e);
+			int y = 0;
+			for(int i = 0; i < this.tabs.Count; i++)
+			{
+				if(e.Y >= y && e.Y < y + this.tabHeight)
+				{
+					this.SelectedTabIndex = i;
+					return;
+				}
+				y += this.tabHeight + this.tabSpacing;
+				if(i == this.selectedTabIndex)
+				{
+					y += ((RToolBoxTab)this.tabs[i]).Items.Count * (this.itemHeight + this.itemSpacing);
+				}
+			}
 		}
 
 		public bool AllowSwappingByDragDrop
@@ -153,7 +209,11 @@ namespace RComponent.WinForm.ToolBox
 		public int SelectedTabIndex
 		{
 			get { return this.selectedTabIndex; }
-			set { this.selectedTabIndex = value; }
+			set
+			{
+				this.selectedTabIndex = value;
+				this.Invalidate();
+			}
 		}
 
 		public bool ShowOnlyOneItemPerRow
