@@ -174,12 +174,20 @@ namespace RComponent.WinForm.CommandBars
 		{
 			this.CopyImages();
 			base.OnHandleCreated(e);
+			this.FitWidth();
 		}
 
-		// A bar that is not docked is as wide as its buttons.
+		// A bar that is not docked is as wide as its buttons. The base class places its buttons
+		// when it lays out, when its window is made and when a button changes (the items call
+		// this then).
 		protected override void OnLayout(LayoutEventArgs e)
 		{
 			base.OnLayout(e);
+			this.FitWidth();
+		}
+
+		internal void FitWidth()
+		{
 			if(this.Dock == DockStyle.None && this.Buttons.Count > 0)
 			{
 				Rectangle last = this.Buttons[this.Buttons.Count - 1].Rectangle;
@@ -210,10 +218,30 @@ namespace RComponent.WinForm.CommandBars
 		private void OnItemButtonClick(object sender, ToolBarButtonClickEventArgs e)
 		{
 			ToolBarItem item = e.Button.Tag as ToolBarItem;
-			if(item != null && item.Enabled)
+			if(item == null || !item.Enabled)
+			{
+				return;
+			}
+			if(item.MenuItems.Count > 0)
+			{
+				this.ShowItemMenu(item, e.Button);
+			}
+			else
 			{
 				item.PerformClick();
 			}
+		}
+
+		// An item with menu items (a menu of a menu bar) shows them as a menu under its button.
+		// The menu holds the item's own menu items while it is shown, then gives them back.
+		private void ShowItemMenu(ToolBarItem item, ToolBarButton button)
+		{
+			MenuItem[] children = new MenuItem[item.MenuItems.Count];
+			item.MenuItems.CopyTo(children, 0);
+			ContextMenu menu = new ContextMenu(children);
+			Rectangle place = button.Rectangle;
+			menu.Show(this, new Point(place.Left, place.Bottom));
+			item.MenuItems.AddRange(children);
 		}
 
 		private void OnItemButtonDropDown(object sender, ToolBarButtonClickEventArgs e)

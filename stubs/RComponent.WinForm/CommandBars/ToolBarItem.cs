@@ -204,6 +204,11 @@ namespace RComponent.WinForm.CommandBars
 					break;
 			}
 			this.button.Pushed = base.Checked;
+			ToolBarEx bar = this.button.Parent as ToolBarEx;
+			if(bar != null)
+			{
+				bar.FitWidth();
+			}
 		}
 	}
 }
