@@ -9,8 +9,10 @@ bash tests/servers.sh start
 trap 'bash tests/servers.sh stop' EXIT
 summary=$(mktemp)
 status=0
-xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-  tests/bin/Debug/Samples.Tests.dll >"$summary" 2>&1 || status=$?
+# the runner sits beside the tests, so that a sample reading files beside its program finds them
+cp "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/"xunit.console.exe* \
+  "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/"xunit.runner.*.dll tests/bin/Debug/
+xvfb-run -a mono tests/bin/Debug/xunit.console.exe tests/bin/Debug/Samples.Tests.dll >"$summary" 2>&1 || status=$?
 cat "$summary"
 # the runner's totals as one closing line
 sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$summary" |

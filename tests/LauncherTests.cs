@@ -84,10 +84,8 @@ namespace Samples.Tests {
 			closer.Stop();
 			launcher.Close();
 			Assert.Equal(67, leaves);
-			// MenusFromXML reads its menu files beside the program's executable, which here is the
-			// test runner.
-			Assert.Equal(new string[] { "MenusFromXML: FileNotFoundException" }, (string[])failed.ToArray(typeof(string)));
-			Assert.Equal(65, shown.Count);
+			Assert.Equal(new string[0], (string[])failed.ToArray(typeof(string)));
+			Assert.Equal(66, shown.Count);
 			Assert.True(shown.Contains("Demo.Editors.Form1"));
 		}
 
