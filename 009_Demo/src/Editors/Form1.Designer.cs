@@ -336,6 +336,7 @@ namespace Demo.Editors
 			this.integerTextBox1.Name = "integerTextBox1";
 			this.integerTextBox1.Size = new System.Drawing.Size(150, 20);
 			this.integerTextBox1.TabIndex = 0;
+			this.integerTextBox1.Text = "12345";
 			this.integerTextBox1.TextChanged += new System.EventHandler(this.integerTextBox1_TextChanged);
 			// 
 			// buttonEx2
@@ -352,6 +353,7 @@ namespace Demo.Editors
 			this.integerTextBox2.Name = "integerTextBox2";
 			this.integerTextBox2.Size = new System.Drawing.Size(150, 20);
 			this.integerTextBox2.TabIndex = 1;
+			this.integerTextBox2.Text = "-678";
 			this.integerTextBox2.TextChanged += new System.EventHandler(this.integerTextBox2_TextChanged);
 			// 
 			// buttonEx3
@@ -368,6 +370,7 @@ namespace Demo.Editors
 			this.integerTextBox3.Name = "integerTextBox3";
 			this.integerTextBox3.Size = new System.Drawing.Size(150, 20);
 			this.integerTextBox3.TabIndex = 2;
+			this.integerTextBox3.Text = "0";
 			this.integerTextBox3.TextChanged += new System.EventHandler(this.integerTextBox3_TextChanged);
 			// 
 			// buttonEx4
@@ -531,6 +534,7 @@ namespace Demo.Editors
 			this.textBoxEx1.Name = "textBoxEx1";
 			this.textBoxEx1.Size = new System.Drawing.Size(80, 20);
 			this.textBoxEx1.TabIndex = 9;
+			this.textBoxEx1.Text = ",";
 			this.textBoxEx1.TextChanged += new System.EventHandler(this.textBoxEx1_TextChanged);
 			// 
 			// labelEx6
@@ -547,6 +551,7 @@ namespace Demo.Editors
 			this.textBoxEx2.Name = "textBoxEx2";
 			this.textBoxEx2.Size = new System.Drawing.Size(80, 20);
 			this.textBoxEx2.TabIndex = 11;
+			this.textBoxEx2.Text = "-";
 			this.textBoxEx2.TextChanged += new System.EventHandler(this.textBoxEx2_TextChanged);
 			// 
 			// labelEx7
@@ -621,6 +626,7 @@ namespace Demo.Editors
 			this.checkBoxEx1.Size = new System.Drawing.Size(200, 20);
 			this.checkBoxEx1.TabIndex = 40;
 			this.checkBoxEx1.Text = "Allow negative";
+			this.checkBoxEx1.Checked = true;
 			this.checkBoxEx1.CheckedChanged += new System.EventHandler(this.checkBoxEx1_CheckedChanged);
 			// 
 			// groupBoxEx4
@@ -652,6 +658,7 @@ namespace Demo.Editors
 			this.doubleTextBox1.Name = "doubleTextBox1";
 			this.doubleTextBox1.Size = new System.Drawing.Size(150, 20);
 			this.doubleTextBox1.TabIndex = 0;
+			this.doubleTextBox1.Text = "1234.56";
 			this.doubleTextBox1.TextChanged += new System.EventHandler(this.doubleTextBox1_TextChanged);
 			// 
 			// buttonEx8
@@ -668,6 +675,7 @@ namespace Demo.Editors
 			this.doubleTextBox2.Name = "doubleTextBox2";
 			this.doubleTextBox2.Size = new System.Drawing.Size(150, 20);
 			this.doubleTextBox2.TabIndex = 1;
+			this.doubleTextBox2.Text = "-78.9";
 			this.doubleTextBox2.TextChanged += new System.EventHandler(this.doubleTextBox2_TextChanged);
 			// 
 			// buttonEx9
@@ -684,6 +692,7 @@ namespace Demo.Editors
 			this.doubleTextBox3.Name = "doubleTextBox3";
 			this.doubleTextBox3.Size = new System.Drawing.Size(150, 20);
 			this.doubleTextBox3.TabIndex = 2;
+			this.doubleTextBox3.Text = "0.5";
 			this.doubleTextBox3.TextChanged += new System.EventHandler(this.doubleTextBox3_TextChanged);
 			// 
 			// buttonEx10
@@ -866,6 +875,7 @@ namespace Demo.Editors
 			this.textBoxEx6.Name = "textBoxEx6";
 			this.textBoxEx6.Size = new System.Drawing.Size(80, 20);
 			this.textBoxEx6.TabIndex = 11;
+			this.textBoxEx6.Text = ",";
 			this.textBoxEx6.TextChanged += new System.EventHandler(this.textBoxEx6_TextChanged);
 			// 
 			// labelEx17
@@ -882,6 +892,7 @@ namespace Demo.Editors
 			this.textBoxEx5.Name = "textBoxEx5";
 			this.textBoxEx5.Size = new System.Drawing.Size(80, 20);
 			this.textBoxEx5.TabIndex = 13;
+			this.textBoxEx5.Text = "-";
 			this.textBoxEx5.TextChanged += new System.EventHandler(this.textBoxEx5_TextChanged);
 			// 
 			// labelEx18
@@ -956,6 +967,7 @@ namespace Demo.Editors
 			this.checkBoxEx2.Size = new System.Drawing.Size(200, 20);
 			this.checkBoxEx2.TabIndex = 40;
 			this.checkBoxEx2.Text = "Allow negative";
+			this.checkBoxEx2.Checked = true;
 			this.checkBoxEx2.CheckedChanged += new System.EventHandler(this.checkBoxEx2_CheckedChanged);
 			// 
 			// groupBoxEx7
@@ -987,6 +999,7 @@ namespace Demo.Editors
 			this.percentTextBox1.Name = "percentTextBox1";
 			this.percentTextBox1.Size = new System.Drawing.Size(150, 20);
 			this.percentTextBox1.TabIndex = 0;
+			this.percentTextBox1.Text = "12.5";
 			this.percentTextBox1.TextChanged += new System.EventHandler(this.percentTextBox1_TextChanged);
 			this.percentTextBox1.NumericPropertyChange += new RComponent.WinForm.WinControls.TextBoxNumericBasePropertyChangedEventHandler(this.percentTextBox1_NumericPropertyChange);
 			// 
@@ -1004,6 +1017,7 @@ namespace Demo.Editors
 			this.percentTextBox2.Name = "percentTextBox2";
 			this.percentTextBox2.Size = new System.Drawing.Size(150, 20);
 			this.percentTextBox2.TabIndex = 1;
+			this.percentTextBox2.Text = "-40";
 			this.percentTextBox2.TextChanged += new System.EventHandler(this.percentTextBox2_TextChanged);
 			// 
 			// buttonEx15
@@ -1020,6 +1034,7 @@ namespace Demo.Editors
 			this.percentTextBox3.Name = "percentTextBox3";
 			this.percentTextBox3.Size = new System.Drawing.Size(150, 20);
 			this.percentTextBox3.TabIndex = 2;
+			this.percentTextBox3.Text = "100";
 			this.percentTextBox3.TextChanged += new System.EventHandler(this.percentTextBox3_TextChanged);
 			// 
 			// buttonEx16
@@ -1145,6 +1160,7 @@ namespace Demo.Editors
 			this.textBoxEx9.Name = "textBoxEx9";
 			this.textBoxEx9.Size = new System.Drawing.Size(80, 20);
 			this.textBoxEx9.TabIndex = 5;
+			this.textBoxEx9.Text = ".";
 			this.textBoxEx9.TextChanged += new System.EventHandler(this.textBoxEx9_TextChanged);
 			// 
 			// labelEx25
@@ -1161,6 +1177,7 @@ namespace Demo.Editors
 			this.textBoxEx8.Name = "textBoxEx8";
 			this.textBoxEx8.Size = new System.Drawing.Size(80, 20);
 			this.textBoxEx8.TabIndex = 7;
+			this.textBoxEx8.Text = "-";
 			this.textBoxEx8.TextChanged += new System.EventHandler(this.textBoxEx8_TextChanged);
 			// 
 			// labelEx26
@@ -1235,6 +1252,7 @@ namespace Demo.Editors
 			this.checkBoxEx3.Size = new System.Drawing.Size(200, 20);
 			this.checkBoxEx3.TabIndex = 40;
 			this.checkBoxEx3.Text = "Allow negative";
+			this.checkBoxEx3.Checked = true;
 			this.checkBoxEx3.CheckedChanged += new System.EventHandler(this.checkBoxEx3_CheckedChanged);
 			// 
 			// groupBoxEx10
@@ -1406,6 +1424,7 @@ namespace Demo.Editors
 			this.checkBoxEx5.Size = new System.Drawing.Size(200, 20);
 			this.checkBoxEx5.TabIndex = 40;
 			this.checkBoxEx5.Text = "Show seconds";
+			this.checkBoxEx5.Checked = true;
 			this.checkBoxEx5.CheckedChanged += new System.EventHandler(this.checkBoxEx5_CheckedChanged);
 			// 
 			// groupBoxEx12

@@ -1,7 +1,16 @@
-// Replaces the vendor's CurrencyTextBox: a DoubleTextBox for amounts of money.
+// Replaces the vendor's CurrencyTextBox: a DoubleTextBox for amounts of money, with the culture's
+// currency symbol before the number and its number of decimals.
+using System.Globalization;
+
 namespace RComponent.WinForm.WinControls
 {
 	public class CurrencyTextBox : DoubleTextBox
 	{
+		public CurrencyTextBox()
+		{
+			NumberFormatInfo format = NumberFormatInfo.CurrentInfo;
+			this.Prefix = format.CurrencySymbol;
+			this.maxDecimalPlaces = format.CurrencyDecimalDigits;
+		}
 	}
 }

@@ -3,47 +3,70 @@ namespace RComponent.WinForm.WinControls
 {
 	public class DoubleTextBox : TextBoxNumericBase
 	{
-		private int digitsInGroup = 3;
-		private char groupSeparator = ',';
-		private int maxDecimalPlaces = 2;
-		private int maxWholeDigits = 9;
-		private double maximum = double.MaxValue;
-		private double minimum = double.MinValue;
+		public DoubleTextBox()
+		{
+			this.maxDecimalPlaces = 2;
+		}
 
 		public int DigitsInGroup
 		{
 			get { return this.digitsInGroup; }
-			set { this.digitsInGroup = value; }
+			set
+			{
+				this.digitsInGroup = value;
+				this.ChangeRule(TextBoxNumericBaseProperty.DigitsInGroup);
+			}
 		}
 
 		public char GroupSeparator
 		{
 			get { return this.groupSeparator; }
-			set { this.groupSeparator = value; }
+			set
+			{
+				this.Text = this.Text.Replace(this.groupSeparator, value);
+				this.groupSeparator = value;
+				this.ChangeRule(TextBoxNumericBaseProperty.GroupSeparator);
+			}
 		}
 
 		public int MaxDecimalPlaces
 		{
 			get { return this.maxDecimalPlaces; }
-			set { this.maxDecimalPlaces = value; }
+			set
+			{
+				this.maxDecimalPlaces = value;
+				this.ChangeRule(TextBoxNumericBaseProperty.MaxDecimalPlaces);
+			}
 		}
 
 		public int MaxWholeDigits
 		{
 			get { return this.maxWholeDigits; }
-			set { this.maxWholeDigits = value; }
+			set
+			{
+				this.maxWholeDigits = value;
+				this.ChangeRule(TextBoxNumericBaseProperty.MaxWholeDigits);
+			}
 		}
 
 		public double Maximum
 		{
 			get { return this.maximum; }
-			set { this.maximum = value; }
+			set
+			{
+				this.maximum = value;
+				this.ChangeRule(TextBoxNumericBaseProperty.Maximum);
+			}
 		}
 
 		public double Minimum
 		{
 			get { return this.minimum; }
-			set { this.minimum = value; }
+			set
+			{
+				this.minimum = value;
+				this.ChangeRule(TextBoxNumericBaseProperty.Minimum);
+			}
 		}
 	}
 }

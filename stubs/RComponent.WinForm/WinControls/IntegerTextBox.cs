@@ -3,40 +3,61 @@ namespace RComponent.WinForm.WinControls
 {
 	public class IntegerTextBox : TextBoxNumericBase
 	{
-		private int digitsInGroup = 3;
-		private char groupSeparator = ',';
-		private int maxWholeDigits = 9;
-		private int maximum = int.MaxValue;
-		private int minimum = int.MinValue;
+		public IntegerTextBox()
+		{
+			this.minimum = int.MinValue;
+			this.maximum = int.MaxValue;
+		}
 
 		public int DigitsInGroup
 		{
 			get { return this.digitsInGroup; }
-			set { this.digitsInGroup = value; }
+			set
+			{
+				this.digitsInGroup = value;
+				this.ChangeRule(TextBoxNumericBaseProperty.DigitsInGroup);
+			}
 		}
 
 		public char GroupSeparator
 		{
 			get { return this.groupSeparator; }
-			set { this.groupSeparator = value; }
+			set
+			{
+				this.Text = this.Text.Replace(this.groupSeparator, value);
+				this.groupSeparator = value;
+				this.ChangeRule(TextBoxNumericBaseProperty.GroupSeparator);
+			}
 		}
 
 		public int MaxWholeDigits
 		{
 			get { return this.maxWholeDigits; }
-			set { this.maxWholeDigits = value; }
+			set
+			{
+				this.maxWholeDigits = value;
+				this.ChangeRule(TextBoxNumericBaseProperty.MaxWholeDigits);
+			}
 		}
 
 		public int Maximum
 		{
-			get { return this.maximum; }
-			set { this.maximum = value; }
+			get { return (int) this.maximum; }
+			set
+			{
+				this.maximum = value;
+				this.ChangeRule(TextBoxNumericBaseProperty.Maximum);
+			}
 		}
 
 		public int Minimum
 		{
-			get { return this.minimum; }
-			set { this.minimum = value; }
+			get { return (int) this.minimum; }
+			set
+			{
+				this.minimum = value;
+				this.ChangeRule(TextBoxNumericBaseProperty.Minimum);
+			}
 		}
 	}
 }

@@ -1,4 +1,4 @@
-// Replaces the vendor's NumericTextBox: a TextBox for numbers, with buttons beside the text.
+// Replaces the vendor's NumericTextBox: a numeric text box (two decimals) with buttons inside its edges.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -7,11 +7,10 @@ using System.Collections;
 
 namespace RComponent.WinForm.WinControls
 {
-	public class NumericTextBox : TextBox, ISupportInitialize
+	public class NumericTextBox : TextBoxNumericBase, ISupportInitialize
 	{
 		private Color disableBackColor = Color.Empty;
 		private Color disableBorderColor = Color.Empty;
-		private bool drawBorder = true;
 		private bool drawRoundedCorners;
 		private ArrayList buttons = new ArrayList();
 
@@ -27,16 +26,15 @@ namespace RComponent.WinForm.WinControls
 			set { this.disableBorderColor = value; }
 		}
 
-		public bool DrawBorder
-		{
-			get { return this.drawBorder; }
-			set { this.drawBorder = value; }
-		}
-
 		public bool DrawRoundedCorners
 		{
 			get { return this.drawRoundedCorners; }
 			set { this.drawRoundedCorners = value; }
+		}
+
+		public NumericTextBox()
+		{
+			this.maxDecimalPlaces = 2;
 		}
 
 		public ArrayList Buttons

@@ -1,15 +1,16 @@
-// Replaces the vendor's PercentTextBox: a numeric text box for a percentage.
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
+// Replaces the vendor's PercentTextBox: a numeric text box for a percentage, from -100 to 100 with
+// two decimals; its PercentValue is the fraction (the text "1 %" is 0.01).
 namespace RComponent.WinForm.WinControls
 {
 	public class PercentTextBox : TextBoxNumericBase
 	{
-		private double maximum = 100.0;
-		private double minimum = -100.0;
+		public PercentTextBox()
+		{
+			this.minimum = -100.0;
+			this.maximum = 100.0;
+			this.maxWholeDigits = 3;
+			this.maxDecimalPlaces = 2;
+		}
 
 		public double Maximum
 		{
@@ -17,7 +18,7 @@ namespace RComponent.WinForm.WinControls
 			set
 			{
 				this.maximum = value;
-				this.OnNumericPropertyChange(TextBoxNumericBaseProperty.Maximum);
+				this.ChangeRule(TextBoxNumericBaseProperty.Maximum);
 			}
 		}
 
@@ -27,14 +28,14 @@ namespace RComponent.WinForm.WinControls
 			set
 			{
 				this.minimum = value;
-				this.OnNumericPropertyChange(TextBoxNumericBaseProperty.Minimum);
+				this.ChangeRule(TextBoxNumericBaseProperty.Minimum);
 			}
 		}
 
 		public double PercentValue
 		{
-			get { return this.Double; }
-			set { this.Text = this.Prefix + value.ToString() + this.Suffix; }
+			get { return this.Double / 100.0; }
+			set { this.ShowNumber(value * 100.0); }
 		}
 	}
 }

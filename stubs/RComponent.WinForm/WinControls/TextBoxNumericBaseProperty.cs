@@ -5,12 +5,17 @@ namespace RComponent.WinForm.WinControls
 	{
 		AllowNegative,
 		DecimalPoint,
+		DigitsInGroup,
+		GroupSeparator,
+		LostFocusActions,
+		MaxDecimalPlaces,
+		MaxWholeDigits,
+		Maximum,
+		Minimum,
 		NegativeNumberColor,
 		NegativeSign,
 		PositiveNumberColor,
 		Prefix,
-		Suffix,
-		Minimum,
-		Maximum
+		Suffix
 	}
 }
