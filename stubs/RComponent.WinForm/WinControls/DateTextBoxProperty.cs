@@ -3,6 +3,9 @@ namespace RComponent.WinForm.WinControls
 {
 	public enum DateTextBoxProperty
 	{
-		Value
+		Value,
+		Minimum,
+		Maximum,
+		Separator
 	}
 }
