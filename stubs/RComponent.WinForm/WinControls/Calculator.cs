@@ -259,19 +259,20 @@ namespace RComponent.WinForm.WinControls
 				case "/":
 					if (this.operation != null && this.entry != null)
 					{
+						this.entry = null;
 						this.Show(this.Apply(this.pending, this.operation, this.currentValue));
 					}
+					this.entry = null;
 					this.pending = this.currentValue;
 					this.operation = key;
-					this.entry = null;
 					break;
 				case "=":
+					this.entry = null;
 					if (this.operation != null)
 					{
 						this.Show(this.Apply(this.pending, this.operation, this.currentValue));
 						this.operation = null;
 					}
-					this.entry = null;
 					break;
 				case "sqrt":
 					this.entry = null;

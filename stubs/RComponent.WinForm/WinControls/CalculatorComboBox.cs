@@ -1,4 +1,6 @@
-// Replaces the vendor's CalculatorComboBox: a ComboBox whose drop-down is a Calculator.
+// Replaces the vendor's CalculatorComboBox: a ComboBox whose drop-down is a Calculator. The box
+// shows the calculator's number; each change of it raises ValueChange.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
@@ -21,7 +23,50 @@ namespace RComponent.WinForm.WinControls
 		private bool showResizeBar;
 		private VisualStyle visualStyle;
 
+		private ToolStripDropDown dropDown;
+
 		public event ValueChangedEventHandler ValueChange;
+
+		public CalculatorComboBox()
+		{
+			this.calculator.ValueChanged += new ValueChangedEventHandler(this.CalculatorValueChanged);
+		}
+
+		/// <summary>
+		/// The list the base would drop down gives way to the calculator.
+		/// </summary>
+		protected override void OnDropDown(EventArgs e)
+		{
+			base.OnDropDown(e);
+			this.BeginInvoke(new MethodInvoker(this.ShowCalculator));
+		}
+
+		private void ShowCalculator()
+		{
+			this.DroppedDown = false;
+			if (this.dropDown == null)
+			{
+				ToolStripControlHost host = new ToolStripControlHost(this.calculator);
+				host.AutoSize = false;
+				host.Margin = Padding.Empty;
+				host.Padding = Padding.Empty;
+				host.Size = this.calculator.Size;
+				this.dropDown = new ToolStripDropDown();
+				this.dropDown.Padding = Padding.Empty;
+				this.dropDown.Items.Add(host);
+			}
+			this.dropDown.Show(this, 0, this.Height);
+			this.calculator.Focus();
+		}
+
+		private void CalculatorValueChanged(Calculator source, double newValue)
+		{
+			this.Text = source.DisplayText;
+			if (this.ValueChange != null)
+			{
+				this.ValueChange(source, newValue);
+			}
+		}
 
 		public ArrayList Buttons
 		{
