@@ -54,8 +54,38 @@ namespace RComponent.WinForm.WinControls
 		/// </summary>
 		public string InputText
 		{
-			get { return this.Text; }
-			set { this.Text = value; }
+			get
+			{
+				MaskedTextProvider provider = this.MaskedTextProvider;
+				return provider == null ? this.Text : provider.ToString(false, false);
+			}
+			set { base.Text = value; }
+		}
+
+		/// <summary>
+		/// A text as long as the mask takes the mask's own literals at their places, whatever
+		/// character stands there (the designer writes "(555)_012-3456" for "(999) 999-9999").
+		/// </summary>
+		public override string Text
+		{
+			get { return base.Text; }
+			set
+			{
+				MaskedTextProvider provider = this.MaskedTextProvider;
+				if (provider != null && value != null && value.Length == provider.Length)
+				{
+					char[] text = value.ToCharArray();
+					for (int i = 0; i < text.Length; i++)
+					{
+						if (!provider.IsEditPosition(i))
+						{
+							text[i] = provider[i];
+						}
+					}
+					value = new string(text);
+				}
+				base.Text = value;
+			}
 		}
 
 		/// <summary>
@@ -78,10 +108,35 @@ namespace RComponent.WinForm.WinControls
 		{
 			if (MaskInputRejected != null)
 			{
-				string mask = this.Mask;
-				char c = e.Position >= 0 && e.Position < mask.Length ? mask[e.Position] : ' ';
-				MaskInputRejected(new MaskToken(c), e.Position);
+				MaskInputRejected(new MaskToken(TokenAt(this.Mask, e.Position)), e.Position);
 			}
+		}
+
+		/// <summary>
+		/// The mask character that stands for a position of the text: case shifts ('&lt;', '&gt;',
+		/// '|') take no position, an escaped character ('\') is one literal. ' ' past the end.
+		/// </summary>
+		internal static char TokenAt(string mask, int position)
+		{
+			int place = 0;
+			for (int i = 0; i < mask.Length; i++)
+			{
+				char c = mask[i];
+				if (c == '<' || c == '>' || c == '|')
+				{
+					continue;
+				}
+				if (c == '\\' && i + 1 < mask.Length)
+				{
+					c = mask[++i];
+				}
+				if (place == position)
+				{
+					return c;
+				}
+				place++;
+			}
+			return ' ';
 		}
 
 		private void OnMaskedTextBoxPropertyChange(MaskedTextBoxExProperty property)
