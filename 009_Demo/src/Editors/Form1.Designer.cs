@@ -1589,6 +1589,7 @@ namespace Demo.Editors
 			this.currencyTextBox1.Location = new System.Drawing.Point(16, 16);
 			this.currencyTextBox1.Name = "currencyTextBox1";
 			this.currencyTextBox1.Size = new System.Drawing.Size(150, 20);
+			this.currencyTextBox1.Text = "$1,250.00";
 			this.currencyTextBox1.TabIndex = 0;
 			// 
 			// buttonEx29
@@ -1604,6 +1605,7 @@ namespace Demo.Editors
 			this.currencyTextBox2.Location = new System.Drawing.Point(16, 48);
 			this.currencyTextBox2.Name = "currencyTextBox2";
 			this.currencyTextBox2.Size = new System.Drawing.Size(150, 20);
+			this.currencyTextBox2.Text = "$-75.50";
 			this.currencyTextBox2.TabIndex = 2;
 			// 
 			// buttonEx30
@@ -1619,6 +1621,7 @@ namespace Demo.Editors
 			this.currencyTextBox3.Location = new System.Drawing.Point(16, 80);
 			this.currencyTextBox3.Name = "currencyTextBox3";
 			this.currencyTextBox3.Size = new System.Drawing.Size(150, 20);
+			this.currencyTextBox3.Text = "$0.99";
 			this.currencyTextBox3.TabIndex = 4;
 			// 
 			// buttonEx31
@@ -1634,6 +1637,7 @@ namespace Demo.Editors
 			this.currencyTextBox4.Location = new System.Drawing.Point(16, 112);
 			this.currencyTextBox4.Name = "currencyTextBox4";
 			this.currencyTextBox4.Size = new System.Drawing.Size(150, 20);
+			this.currencyTextBox4.Text = "$1,000,000.00";
 			this.currencyTextBox4.TabIndex = 6;
 			// 
 			// buttonEx32
@@ -1649,6 +1653,7 @@ namespace Demo.Editors
 			this.currencyTextBox5.Location = new System.Drawing.Point(16, 144);
 			this.currencyTextBox5.Name = "currencyTextBox5";
 			this.currencyTextBox5.Size = new System.Drawing.Size(150, 20);
+			this.currencyTextBox5.Text = "$";
 			this.currencyTextBox5.TabIndex = 8;
 			// 
 			// buttonEx33

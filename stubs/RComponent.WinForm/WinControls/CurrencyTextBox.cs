@@ -1,5 +1,6 @@
 // Replaces the vendor's CurrencyTextBox: a DoubleTextBox for amounts of money, with the culture's
-// currency symbol before the number and its number of decimals.
+// currency symbol before the number and its number of decimals; on leaving, the amount is grouped
+// in thousands and shows all its decimals.
 using System.Globalization;
 
 namespace RComponent.WinForm.WinControls
@@ -11,6 +12,7 @@ namespace RComponent.WinForm.WinControls
 			NumberFormatInfo format = NumberFormatInfo.CurrentInfo;
 			this.Prefix = format.CurrencySymbol;
 			this.maxDecimalPlaces = format.CurrencyDecimalDigits;
+			this.LostFocusActions = LostFocusActions.ThousandSeparator | LostFocusActions.FormatNumberDueToCulture;
 		}
 	}
 }
