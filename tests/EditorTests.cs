@@ -71,6 +71,8 @@ namespace Samples.Tests {
 					((NumericUpDown)Field(form, "numericUpDownEx3")).Value = 1000;
 					Assert.Equal("1000", box.Text);
 					Assert.Equal("Property Changed Maximum", ((ListBox)Field(form, "listBoxEx1")).Items[0]);
+					((NumericUpDown)Field(form, "numericUpDownEx4")).Value = 2;
+					Assert.Equal("99", box.Text);
 				}
 			} finally {
 				Thread.CurrentThread.CurrentCulture = culture;

@@ -232,13 +232,16 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		/// <summary>
-		/// Sets one of the subclasses' rules: the number is kept within it and the change is told.
+		/// Sets one of the subclasses' rules: the number is kept within it (range, whole digits,
+		/// decimals) and the change is told.
 		/// </summary>
 		protected void ChangeRule(TextBoxNumericBaseProperty property)
 		{
 			if (this.Body(this.Text).Length > 0)
 			{
 				double value = Math.Max(this.minimum, Math.Min(this.maximum, this.Double));
+				double widest = Math.Pow(10, Math.Min(15, this.maxWholeDigits)) - 1;
+				value = Math.Max(-widest, Math.Min(widest, value));
 				this.ShowNumber(Math.Round(value, Math.Min(15, this.maxDecimalPlaces)));
 			}
 			this.OnNumericPropertyChange(property);
