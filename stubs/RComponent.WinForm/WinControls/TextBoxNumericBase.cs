@@ -15,6 +15,7 @@ namespace RComponent.WinForm.WinControls
 		private char decimalPoint = '.';
 		private bool drawBorder = true;
 		private LostFocusActions lostFocusActions;
+		private string mask = "";
 		private Color negativeNumberColor = Color.Red;
 		private char negativeSign = '-';
 		private Color positiveNumberColor = Color.Black;
@@ -92,32 +93,10 @@ namespace RComponent.WinForm.WinControls
 			}
 		}
 
-		/// <summary>
-		/// The shape of the number the rules allow, as '#' for a digit: "-###,###,###.##".
-		/// </summary>
 		public string Mask
 		{
-			get
-			{
-				StringBuilder shape = new StringBuilder();
-				if (this.allowNegative)
-				{
-					shape.Append(this.negativeSign);
-				}
-				for (int i = this.maxWholeDigits - 1; i >= 0; i--)
-				{
-					shape.Append('#');
-					if (this.digitsInGroup > 0 && i > 0 && i % this.digitsInGroup == 0)
-					{
-						shape.Append(this.groupSeparator);
-					}
-				}
-				if (this.maxDecimalPlaces > 0)
-				{
-					shape.Append(this.decimalPoint).Append('#', this.maxDecimalPlaces);
-				}
-				return this.prefix + shape.ToString() + this.suffix;
-			}
+			get { return this.mask; }
+			set { this.mask = value; }
 		}
 
 		public Color NegativeNumberColor
