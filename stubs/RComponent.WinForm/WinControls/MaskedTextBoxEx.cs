@@ -54,8 +54,38 @@ namespace RComponent.WinForm.WinControls
 		/// </summary>
 		public string InputText
 		{
-			get { return this.Text; }
-			set { this.Text = value; }
+			get
+			{
+				MaskedTextProvider provider = this.MaskedTextProvider;
+				return provider == null ? this.Text : provider.ToString(false, false);
+			}
+			set { base.Text = value; }
+		}
+
+		/// <summary>
+		/// A text as long as the mask takes the mask's own literals at their places, whatever
+		/// character stands there (the designer writes "(555)_012-3456" for "(999) 999-9999").
+		/// </summary>
+		public override string Text
+		{
+			get { return base.Text; }
+			set
+			{
+				MaskedTextProvider provider = this.MaskedTextProvider;
+				if (provider != null && value != null && value.Length == provider.Length)
+				{
+					char[] text = value.ToCharArray();
+					for (int i = 0; i < text.Length; i++)
+					{
+						if (!provider.IsEditPosition(i))
+						{
+							text[i] = provider[i];
+						}
+					}
+					value = new string(text);
+				}
+				base.Text = value;
+			}
 		}
 
 		/// <summary>
@@ -78,10 +108,112 @@ namespace RComponent.WinForm.WinControls
 		{
 			if (MaskInputRejected != null)
 			{
-				string mask = this.Mask;
-				char c = e.Position >= 0 && e.Position < mask.Length ? mask[e.Position] : ' ';
-				MaskInputRejected(new MaskToken(c), e.Position);
+				MaskInputRejected(new MaskToken(TokenAt(this.Mask, e.Position)), e.Position);
 			}
+		}
+
+		/// <summary>
+		/// The mask character that stands for a position of the text: case shifts ('&lt;', '&gt;',
+		/// '|') take no position, an escaped character ('\') is one literal. ' ' past the end.
+		/// </summary>
+		internal static char TokenAt(string mask, int position)
+		{
+			int place = 0;
+			for (int i = 0; i < mask.Length; i++)
+			{
+				char c = mask[i];
+				if (c == '<' || c == '>' || c == '|')
+				{
+					continue;
+				}
+				if (c == '\\' && i + 1 < mask.Length)
+				{
+					c = mask[++i];
+				}
+				if (place == position)
+				{
+					return c;
+				}
+				place++;
+			}
+			return ' ';
+		}
+
+		private Control painted;
+
+		/// <summary>
+		/// The box's frame is drawn on its parent, just around it: in BorderColor, or in
+		/// HotTrackingBorderColor while the box has the focus or the mouse.
+		/// </summary>
+		protected override void OnParentChanged(System.EventArgs e)
+		{
+			base.OnParentChanged(e);
+			if (this.painted != null)
+			{
+				this.painted.Paint -= new PaintEventHandler(this.PaintFrame);
+			}
+			this.painted = this.Parent;
+			if (this.painted != null)
+			{
+				this.painted.Paint += new PaintEventHandler(this.PaintFrame);
+			}
+		}
+
+		private void PaintFrame(object sender, PaintEventArgs e)
+		{
+			if (this.borderColor.IsEmpty || !this.Visible)
+			{
+				return;
+			}
+			bool hot = this.Focused || this.ClientRectangle.Contains(this.PointToClient(Control.MousePosition));
+			Rectangle frame = Rectangle.Inflate(this.Bounds, 1, 1);
+			using (Pen pen = new Pen(hot && !this.hotTrackingBorderColor.IsEmpty ? this.hotTrackingBorderColor : this.borderColor))
+			{
+				if (this.drawRoundedCorners)
+				{
+					frame.Inflate(1, 1);
+					e.Graphics.DrawLines(pen, new Point[] {
+						new Point(frame.Left + 2, frame.Top), new Point(frame.Right - 3, frame.Top), new Point(frame.Right - 1, frame.Top + 2),
+						new Point(frame.Right - 1, frame.Bottom - 3), new Point(frame.Right - 3, frame.Bottom - 1), new Point(frame.Left + 2, frame.Bottom - 1),
+						new Point(frame.Left, frame.Bottom - 3), new Point(frame.Left, frame.Top + 2), new Point(frame.Left + 2, frame.Top) });
+				}
+				else
+				{
+					e.Graphics.DrawRectangle(pen, frame.X, frame.Y, frame.Width - 1, frame.Height - 1);
+				}
+			}
+		}
+
+		private void InvalidateFrame()
+		{
+			if (this.Parent != null)
+			{
+				this.Parent.Invalidate(Rectangle.Inflate(this.Bounds, 3, 3));
+			}
+		}
+
+		protected override void OnMouseEnter(System.EventArgs e)
+		{
+			base.OnMouseEnter(e);
+			this.InvalidateFrame();
+		}
+
+		protected override void OnMouseLeave(System.EventArgs e)
+		{
+			base.OnMouseLeave(e);
+			this.InvalidateFrame();
+		}
+
+		protected override void OnEnter(System.EventArgs e)
+		{
+			base.OnEnter(e);
+			this.InvalidateFrame();
+		}
+
+		protected override void OnLeave(System.EventArgs e)
+		{
+			base.OnLeave(e);
+			this.InvalidateFrame();
 		}
 
 		private void OnMaskedTextBoxPropertyChange(MaskedTextBoxExProperty property)
