@@ -1,4 +1,6 @@
-// Replaces the vendor's CheckBoxEx: a CheckBox with colours for its normal, hot and disabled look.
+// Replaces the vendor's CheckBoxEx: a CheckBox whose box is outlined in its normal, hot (mouse
+// over it) or disabled colour, when those are given.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -10,6 +12,7 @@ namespace RComponent.WinForm.WinControls
 		private Color hotColor;
 		private Color normalColor;
 		private VisualStyle visualStyle;
+		private bool hot;
 
 		public Color DisableColor
 		{
@@ -33,6 +36,35 @@ namespace RComponent.WinForm.WinControls
 		{
 			get { return this.visualStyle; }
 			set { this.visualStyle = value; }
+		}
+
+		protected override void OnMouseEnter(EventArgs e)
+		{
+			this.hot = true;
+			this.Invalidate();
+			base.OnMouseEnter(e);
+		}
+
+		protected override void OnMouseLeave(EventArgs e)
+		{
+			this.hot = false;
+			this.Invalidate();
+			base.OnMouseLeave(e);
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			Color color = !this.Enabled ? this.disableColor : (this.hot ? this.hotColor : this.normalColor);
+			if(color.IsEmpty || this.Appearance != Appearance.Normal)
+			{
+				return;
+			}
+			// the box of a left-aligned check mark: 13 pixels square, centred on the height
+			using(Pen pen = new Pen(color))
+			{
+				e.Graphics.DrawRectangle(pen, 0, (this.Height - 13) / 2, 12, 12);
+			}
 		}
 	}
 }
