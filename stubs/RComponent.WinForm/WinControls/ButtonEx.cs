@@ -221,7 +221,7 @@ namespace RComponent.WinForm.WinControls
 		{
 			Graphics g = e.Graphics;
 			g.SmoothingMode = SmoothingMode.AntiAlias;
-			Color parentBack = this.Parent != null ? this.Parent.BackColor : SystemColors.Control;
+			Color parentBack = ButtonsAndLabels.ParentBack(this);
 			g.Clear(parentBack);
 			int state = this.State;
 			Rectangle r = new Rectangle(0, 0, this.Width - 1, this.Height - 1);

@@ -131,7 +131,7 @@ namespace RComponent.WinForm.WinControls
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			Graphics g = e.Graphics;
-			g.Clear(this.Parent != null ? this.Parent.BackColor : SystemColors.Control);
+			g.Clear(ButtonsAndLabels.ParentBack(this));
 			if(this.imageList == null || this.imageList.Images.Count == 0)
 			{
 				return;
