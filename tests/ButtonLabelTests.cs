@@ -35,6 +35,10 @@ namespace Samples.Tests {
 			m.Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
 		}
 
+		private static object Call(object obj, string name, params object[] args) {
+			return obj.GetType().GetMethod(name, Private).Invoke(obj, args);
+		}
+
 		private static Bitmap Picture(Control control) {
 			Bitmap bitmap = new Bitmap(control.Width, control.Height);
 			control.DrawToBitmap(bitmap, new Rectangle(0, 0, control.Width, control.Height));
@@ -134,8 +138,8 @@ namespace Samples.Tests {
 			Form form = new Form();
 			form.Controls.Add(button);
 			form.Show();
-			Assert.False(button.IsInShape(new Point(1, 1)));
-			Assert.True(button.IsInShape(new Point(10, 10)));
+			Assert.False((bool)Call(button, "IsInShape", new Point(1, 1)));
+			Assert.True((bool)Call(button, "IsInShape", new Point(10, 10)));
 			Assert.False(button.Region.IsVisible(1, 1));
 			Mouse(button, "OnMouseDown", 1, 1);
 			Mouse(button, "OnMouseUp", 1, 1);
@@ -169,10 +173,10 @@ namespace Samples.Tests {
 			Button button = (Button)Field(form, "button1");
 			ToolTipEx standard = (ToolTipEx)Field(form, "standardToolTip");
 			Raise(button, "OnMouseEnter", EventArgs.Empty);
-			Assert.Equal(button.Text, standard.TrackingToolTipText);
+			Assert.Equal(button.Text, typeof(ToolTipEx).GetProperty("TrackingToolTipText", Private).GetValue(standard, null));
 			Cursor.Position = new Point(0, 0);
 			Raise(button, "OnMouseLeave", EventArgs.Empty);
-			Assert.Null(standard.TrackingToolTipText);
+			Assert.Null(typeof(ToolTipEx).GetProperty("TrackingToolTipText", Private).GetValue(standard, null));
 			ToolTipEx wrapped = (ToolTipEx)Field(form, "wrappedTooltip");
 			string text = wrapped.GetToolTip((Control)Field(form, "buttonEx5"));
 			Assert.True(text.Split('\n').Length > 3);
@@ -268,12 +272,12 @@ namespace Samples.Tests {
 			bar.Minimum = 50;
 			bar.Maximum = 150;
 			bar.Value = 100;
-			Assert.Equal(96, bar.FilledWidth(192));
+			Assert.Equal(96, (int)Call(bar, "FilledWidth", 192));
 			bar.Step = 25;
 			bar.PerformStep();
-			Assert.Equal(144, bar.FilledWidth(192));
+			Assert.Equal(144, (int)Call(bar, "FilledWidth", 192));
 			bar.Value = 50;
-			Assert.Equal(0, bar.FilledWidth(192));
+			Assert.Equal(0, (int)Call(bar, "FilledWidth", 192));
 		}
 	}
 }

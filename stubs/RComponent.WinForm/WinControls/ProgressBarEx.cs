@@ -161,7 +161,7 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		// The width of the filled part of a bar of the given width.
-		public int FilledWidth(int width)
+		private int FilledWidth(int width)
 		{
 			int range = this.Maximum - this.Minimum;
 			return range <= 0 ? 0 : (int)((long)width * (this.Value - this.Minimum) / range);

@@ -42,7 +42,7 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		// Whether the point (in client coordinates) lies on the button's shape.
-		public bool IsInShape(Point point)
+		private bool IsInShape(Point point)
 		{
 			if(!this.ClientRectangle.Contains(point))
 			{

@@ -72,7 +72,7 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		// The text broken at spaces into lines no wider than MaximumTooltipWidth (when set).
-		public string Wrap(string text)
+		private string Wrap(string text)
 		{
 			if(this.maximumTooltipWidth <= 0 || text == null)
 			{
@@ -155,7 +155,7 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		// The shown text of a tracking tooltip, or null while none is shown.
-		public string TrackingToolTipText
+		private string TrackingToolTipText
 		{
 			get { return this.trackingWindow != null && this.trackingWindow.Visible ? this.trackingLabel.Text : null; }
 		}
