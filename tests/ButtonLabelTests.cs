@@ -104,6 +104,10 @@ namespace Samples.Tests {
 		public void ShapeButtonSampleOptionsDisableTheButtonsAndSwapTheClocksImages() {
 			p009::Demo.ShapeButton.Form1 form = new p009::Demo.ShapeButton.Form1();
 			form.Show();
+			// the designer gives this button its list before the list its strip
+			ShapeButton cancel = (ShapeButton)Field(form, "shapeButton3");
+			Assert.True((bool)Call(cancel, "IsInShape", new Point(1, 1)));
+			Assert.NotNull(cancel.Region);
 			((RadioButton)Field(form, "radioButton2")).PerformClick();
 			Assert.False(((ShapeButton)Field(form, "shapeButton3")).Enabled);
 			((RadioButton)Field(form, "radioButtonEx2")).PerformClick();

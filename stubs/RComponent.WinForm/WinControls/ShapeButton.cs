@@ -13,6 +13,7 @@ namespace RComponent.WinForm.WinControls
 		private bool useWindowRegion = true;
 		private ImageListEx imageList;
 		private Bitmap shape;
+		private bool shapeKnown;
 		private bool hot;
 		private bool pressed;
 
@@ -27,7 +28,8 @@ namespace RComponent.WinForm.WinControls
 			set
 			{
 				this.useWindowRegion = value;
-				this.UpdateShape();
+				this.shapeKnown = false;
+				this.Invalidate();
 			}
 		}
 
@@ -37,13 +39,15 @@ namespace RComponent.WinForm.WinControls
 			set
 			{
 				this.imageList = value;
-				this.UpdateShape();
+				this.shapeKnown = false;
+				this.Invalidate();
 			}
 		}
 
 		// Whether the point (in client coordinates) lies on the button's shape.
 		private bool IsInShape(Point point)
 		{
+			this.UpdateShape();
 			if(!this.ClientRectangle.Contains(point))
 			{
 				return false;
@@ -55,13 +59,16 @@ namespace RComponent.WinForm.WinControls
 			return this.shape.GetPixel(point.X, point.Y).A > 0;
 		}
 
+		// The shape comes from the list's first image once the list has one: a designer may give
+		// the list to the button before the list its image strip.
 		private void UpdateShape()
 		{
-			this.shape = null;
-			if(this.imageList != null && this.imageList.Images.Count > 0)
+			if(this.shapeKnown || (this.imageList != null && this.imageList.Images.Count == 0))
 			{
-				this.shape = new Bitmap(this.imageList.Images[0]);
+				return;
 			}
+			this.shapeKnown = true;
+			this.shape = this.imageList != null ? new Bitmap(this.imageList.Images[0]) : null;
 			Region region = null;
 			if(this.useWindowRegion && this.shape != null)
 			{
@@ -78,7 +85,6 @@ namespace RComponent.WinForm.WinControls
 				}
 			}
 			this.Region = region;
-			this.Invalidate();
 		}
 
 		protected override void OnMouseMove(MouseEventArgs e)
@@ -130,6 +136,7 @@ namespace RComponent.WinForm.WinControls
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
+			this.UpdateShape();
 			Graphics g = e.Graphics;
 			g.Clear(ButtonsAndLabels.ParentBack(this));
 			if(this.imageList == null || this.imageList.Images.Count == 0)
