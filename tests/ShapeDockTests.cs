@@ -1,0 +1,44 @@
+extern alias p009;
+
+namespace Samples.Tests {
+	using System.Drawing;
+	using System.Drawing.Drawing2D;
+	using System.Reflection;
+	using System.Windows.Forms;
+	using RComponent.Windows.Forms.Shape;
+	using Xunit;
+
+	public class ShapeDockTests {
+		private static Control Field(Form form, string name) {
+			return (Control)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		[Fact]
+		public void ShapeSampleDrawsEachShapeFilledInsideItsOutline() {
+			Form form = new p009::Demo.Forms.RShapeForm();
+			form.Show();
+			RShape ellipse = (RShape)Field(form, "rShape2");
+			Bitmap bitmap = new Bitmap(ellipse.Width, ellipse.Height);
+			ellipse.DrawToBitmap(bitmap, new Rectangle(0, 0, ellipse.Width, ellipse.Height));
+			form.Close();
+			// the corner lies outside the ellipse, the left edge's middle inside its orange fill
+			Assert.Equal(ellipse.BackColor.ToArgb(), bitmap.GetPixel(2, 2).ToArgb());
+			Color fill = bitmap.GetPixel(6, ellipse.Height / 2);
+			Assert.True(fill.R > 200 && fill.B < 120, fill.ToString());
+		}
+
+		[Fact]
+		public void ShapeOutlinesHoldTheirCharacteristicPoints() {
+			RectangleF r = new RectangleF(0, 0, 100, 100);
+			GraphicsPath badge = RShape.ShapePath(ShapeType.DownPointingBadge, r);
+			Assert.True(badge.IsVisible(50, 95));
+			Assert.False(badge.IsVisible(5, 95));
+			GraphicsPath parallelogram = RShape.ShapePath(ShapeType.Parallelogram, r);
+			Assert.False(parallelogram.IsVisible(5, 5));
+			Assert.True(parallelogram.IsVisible(95, 5));
+			GraphicsPath heart = RShape.ShapePath(ShapeType.Heart, r);
+			Assert.False(heart.IsVisible(50, 5));
+			Assert.True(heart.IsVisible(25, 30));
+		}
+	}
+}
