@@ -5,6 +5,7 @@ namespace Samples.Tests {
 	using System.Drawing.Drawing2D;
 	using System.Reflection;
 	using System.Windows.Forms;
+	using RComponent.Windows.Forms.BarCode;
 	using RComponent.Windows.Forms.Shape;
 	using Xunit;
 
@@ -39,6 +40,25 @@ namespace Samples.Tests {
 			GraphicsPath heart = RShape.ShapePath(ShapeType.Heart, r);
 			Assert.False(heart.IsVisible(50, 5));
 			Assert.True(heart.IsVisible(25, 30));
+		}
+	
+		[Fact]
+		public void BarCodeSampleDrawsAReadableCode39OfItsText() {
+			Form form = new p009::Demo.Forms.RBarCodeForm();
+			RBarCode barCode = (RBarCode)form.GetType().GetField("rBarCode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+			form.Show();
+			// the sample's property grid sets Text, which raises Change, which draws on the picture box
+			barCode.Text = "RCOMP-42";
+			Bitmap bitmap = new Bitmap(400, 120);
+			Graphics g = Graphics.FromImage(bitmap);
+			g.Clear(Color.White);
+			barCode.Modul = 2;
+			barCode.DrawBarcode(g);
+			g.Dispose();
+			form.Close();
+			ZXing.Result result = new ZXing.BarcodeReader().Decode(bitmap);
+			Assert.Equal("RCOMP-42", result.Text);
+			Assert.Equal(ZXing.BarcodeFormat.CODE_39, result.BarcodeFormat);
 		}
 	}
 }
