@@ -5,6 +5,7 @@ namespace Samples.Tests {
 	using System.Drawing.Drawing2D;
 	using System.Reflection;
 	using System.Windows.Forms;
+	using RComponent.Windows.Forms;
 	using RComponent.Windows.Forms.BarCode;
 	using RComponent.Windows.Forms.Shape;
 	using Xunit;
@@ -59,6 +60,40 @@ namespace Samples.Tests {
 			ZXing.Result result = new ZXing.BarcodeReader().Decode(bitmap);
 			Assert.Equal("RCOMP-42", result.Text);
 			Assert.Equal(ZXing.BarcodeFormat.CODE_39, result.BarcodeFormat);
+		}
+	
+		private static void Press(Control control, int x, int y) {
+			MethodInfo down = control.GetType().GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+			down.Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+		}
+
+		[Fact]
+		public void DockSampleSwitchesTabsHidesFloatsAndDocksAgain() {
+			Form form = new p009::Demo.Forms.DockerForm();
+			form.Show();
+			RDockingPanel right = (RDockingPanel)Field(form, "rDockingPanel2");
+			RDockingControl tree = (RDockingControl)Field(form, "rDockingControl2");
+			RDockingControl toolbox = (RDockingControl)Field(form, "rDockingControl5");
+			Assert.Same(tree, right.Active);
+			Assert.True(tree.Visible);
+			// the second tab, at the bottom right
+			Press(right, right.Width - 10, right.Height - 5);
+			Assert.Same(toolbox, right.Active);
+			Assert.False(tree.Visible);
+			// the close button in the caption hides the shown control; the tabs' other one shows
+			Press(right, right.Width - 10, 8);
+			Assert.Same(tree, right.Active);
+			Assert.Equal(1, right.Shown.Count);
+			Press(right, right.Width - 10, 8);
+			Assert.False(right.Visible);
+			right.Activate(toolbox);
+			Assert.True(right.Visible);
+			Form floating = right.Float(toolbox);
+			Assert.Same(floating, toolbox.Parent);
+			floating.Close();
+			Assert.Same(right, toolbox.Parent);
+			Assert.Same(toolbox, right.Active);
+			form.Close();
 		}
 	}
 }
