@@ -16,7 +16,7 @@ namespace RComponent.Windows.Forms
 		public RButtonEdit()
 		{
 			this.button = new Button();
-			this.button.Text = "...";
+			this.button.Paint += new PaintEventHandler(this.PaintDots);
 			this.button.Width = 20;
 			this.button.Dock = DockStyle.Right;
 			this.button.Cursor = Cursors.Default;
@@ -34,14 +34,26 @@ namespace RComponent.Windows.Forms
 			}
 		}
 
-		// The image on the button; without one the button shows "...".
+		// The image on the button; without one the button shows three dots.
 		public Image ButtonIcon
 		{
 			get { return this.button.Image; }
 			set
 			{
 				this.button.Image = value;
-				this.button.Text = value == null ? "..." : "";
+			}
+		}
+
+		// The button is too small for its text to show, so its dots are drawn.
+		private void PaintDots(object sender, PaintEventArgs e)
+		{
+			if(this.button.Image == null)
+			{
+				int y = this.button.Height / 2;
+				for(int i = -1; i <= 1; i++)
+				{
+					e.Graphics.FillRectangle(SystemBrushes.ControlText, this.button.Width / 2 + i * 4 - 1, y, 2, 2);
+				}
 			}
 		}
 

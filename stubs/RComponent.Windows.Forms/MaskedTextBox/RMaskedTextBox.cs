@@ -1,6 +1,6 @@
 // Replaces the vendor's RMaskedTextBox: a MaskedTextBox whose mask is chosen by kind (Masked);
-// each kind sets the base class's mask string. Decimal and Digit have no fixed length, so they
-// set no mask string yet.
+// each kind sets the base class's mask string. Decimal and Digit have no fixed length: they set
+// no mask string and let through only digits (and, for Decimal, one decimal point).
 namespace RComponent.Windows.Forms.MaskedTextBox
 {
 	public class RMaskedTextBox : System.Windows.Forms.MaskedTextBox
@@ -36,6 +36,16 @@ namespace RComponent.Windows.Forms.MaskedTextBox
 						break;
 				}
 			}
+		}
+
+		protected override void OnKeyPress(System.Windows.Forms.KeyPressEventArgs e)
+		{
+			if(!char.IsControl(e.KeyChar) && (this.masked == RComponent.Windows.Forms.MaskedTextBox.Mask.Digit || this.masked == RComponent.Windows.Forms.MaskedTextBox.Mask.Decimal))
+			{
+				bool point = this.masked == RComponent.Windows.Forms.MaskedTextBox.Mask.Decimal && e.KeyChar == '.' && this.Text.IndexOf('.') < 0;
+				e.Handled = !char.IsDigit(e.KeyChar) && !point;
+			}
+			base.OnKeyPress(e);
 		}
 	}
 }
