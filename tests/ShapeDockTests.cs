@@ -7,6 +7,7 @@ namespace Samples.Tests {
 	using System.Windows.Forms;
 	using RComponent.Windows.Forms;
 	using RComponent.Windows.Forms.BarCode;
+	using RComponent.Windows.Forms.MaskedTextBox;
 	using RComponent.Windows.Forms.Shape;
 	using Xunit;
 
@@ -93,6 +94,40 @@ namespace Samples.Tests {
 			floating.Close();
 			Assert.Same(right, toolbox.Parent);
 			Assert.Same(toolbox, right.Active);
+			form.Close();
+		}
+	
+		private static string Type(Control box, string keys) {
+			MethodInfo press = box.GetType().GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
+			string accepted = "";
+			foreach (char key in keys) {
+				KeyPressEventArgs e = new KeyPressEventArgs(key);
+				press.Invoke(box, new object[] { e });
+				if (!e.Handled) {
+					accepted += key;
+					box.Text += key;
+				}
+			}
+			return accepted;
+		}
+
+		[Fact]
+		public void SimpleInputSampleSetsTheMaskChosenAndItsButtonEditText() {
+			Form form = new p009::Demo.Forms.SimpleControl();
+			form.Show();
+			ComboBox kinds = (ComboBox)Field(form, "comboBox1");
+			RMaskedTextBox box = (RMaskedTextBox)Field(form, "mbox");
+			kinds.SelectedItem = "SSN";
+			Assert.Equal("000-00-0000", box.Mask);
+			kinds.SelectedItem = "Decimal";
+			Assert.Equal(Mask.Decimal, box.Masked);
+			Assert.Equal("12.5", Type(box, "1a2.5.-"));
+			kinds.SelectedItem = "Digit";
+			box.Text = "";
+			Assert.Equal("125", Type(box, "1a2.5-"));
+			RButtonEdit edit = (RButtonEdit)Field(form, "rButtonEdit1");
+			((Button)edit.Controls[0]).PerformClick();
+			Assert.Equal("new value...", edit.Text);
 			form.Close();
 		}
 	}

@@ -1,5 +1,5 @@
-// Replaces the vendor's RColorBox: a drop-down list of the named colors; SelectedColor is the
-// color chosen.
+// Replaces the vendor's RColorBox: a drop-down list of the named colors, each item a swatch of
+// its color beside its name; SelectedColor is the color chosen.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -13,6 +13,7 @@ namespace RComponent.Windows.Forms
 		public RColorBox()
 		{
 			this.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.DrawMode = DrawMode.OwnerDrawFixed;
 			foreach(KnownColor known in Enum.GetValues(typeof(KnownColor)))
 			{
 				Color color = Color.FromKnownColor(known);
@@ -31,6 +32,26 @@ namespace RComponent.Windows.Forms
 				this.selectedColor = value;
 				this.SelectedIndex = this.Items.IndexOf(value.Name);
 			}
+		}
+
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			e.DrawBackground();
+			if(e.Index >= 0)
+			{
+				string name = (string)this.Items[e.Index];
+				Rectangle swatch = new Rectangle(e.Bounds.X + 2, e.Bounds.Y + 2, 20, e.Bounds.Height - 4);
+				using(SolidBrush brush = new SolidBrush(Color.FromName(name)))
+				{
+					e.Graphics.FillRectangle(brush, swatch);
+				}
+				e.Graphics.DrawRectangle(SystemPens.ControlText, swatch);
+				using(SolidBrush text = new SolidBrush(e.ForeColor))
+				{
+					e.Graphics.DrawString(name, e.Font, text, e.Bounds.X + 26, e.Bounds.Y + 1);
+				}
+			}
+			base.OnDrawItem(e);
 		}
 
 		protected override void OnSelectedIndexChanged(EventArgs e)

@@ -1,5 +1,5 @@
-// Replaces the vendor's RFontBox: a drop-down list of the installed font families;
-// SelectedFont is the font chosen.
+// Replaces the vendor's RFontBox: a drop-down list of the installed font families, each drawn
+// in itself; SelectedFont is the font chosen.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -13,6 +13,7 @@ namespace RComponent.Windows.Forms
 		public RFontBox()
 		{
 			this.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.DrawMode = DrawMode.OwnerDrawFixed;
 			foreach(FontFamily family in FontFamily.Families)
 			{
 				this.Items.Add(family.Name);
@@ -27,6 +28,21 @@ namespace RComponent.Windows.Forms
 				this.selectedFont = value;
 				this.SelectedIndex = value == null ? -1 : this.Items.IndexOf(value.FontFamily.Name);
 			}
+		}
+
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			e.DrawBackground();
+			if(e.Index >= 0)
+			{
+				string family = (string)this.Items[e.Index];
+				using(Font font = new Font(family, this.Font.Size))
+				using(SolidBrush text = new SolidBrush(e.ForeColor))
+				{
+					e.Graphics.DrawString(family, font, text, e.Bounds.X + 2, e.Bounds.Y);
+				}
+			}
+			base.OnDrawItem(e);
 		}
 
 		// A family chosen from the list keeps the size and style of the font chosen before.
