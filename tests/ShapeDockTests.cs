@@ -130,5 +130,32 @@ namespace Samples.Tests {
 			Assert.Equal("new value...", edit.Text);
 			form.Close();
 		}
+	
+		private int dropUps = 0;
+
+		private void CountDropUp(object sender, System.EventArgs e) {
+			dropUps++;
+		}
+
+		[Fact]
+		public void MenuProviderSampleToggleSeparatorAndColorButtons() {
+			Form form = new p009::Demo.Forms.MenuProviderForm();
+			form.Show();
+			RToolButton bold = (RToolButton)Field(form, "tbBold");
+			RToolButton newFile = (RToolButton)Field(form, "tbNew");
+			newFile.PerformClick();
+			Assert.True(newFile.Pushed);
+			newFile.PerformClick();
+			Assert.False(newFile.Pushed);
+			bold.PerformClick();
+			Assert.False(bold.Pushed);
+			RColorButton color = (RColorButton)Field(form, "tbColor");
+			color.DropUp += new System.EventHandler(this.CountDropUp);
+			ContextMenu palette = (ContextMenu)typeof(RColorButton).GetField("palette", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(color);
+			palette.MenuItems[9].PerformClick();
+			Assert.Equal(Color.Red, color.SelectedColor);
+			Assert.Equal(1, dropUps);
+			form.Close();
+		}
 	}
 }

@@ -1,5 +1,6 @@
 // Replaces the vendor's RToolButton: a flat Button on an RToolBar, with the style of a tool bar
-// button and an optional drop-down menu.
+// button (a separator draws as an etched line and takes no click, a toggle button stays pushed
+// from one click to the next) and an optional drop-down menu.
 using System.Windows.Forms;
 
 namespace RComponent.Windows.Forms
@@ -12,6 +13,7 @@ namespace RComponent.Windows.Forms
 		private ToolBarButtonStyle style = ToolBarButtonStyle.PushButton;
 		private int imageIndex = -1;
 		private ImageList imageList;
+		private bool pushed = false;
 
 		public RToolButton()
 		{
@@ -81,7 +83,47 @@ namespace RComponent.Windows.Forms
 		public ToolBarButtonStyle Style
 		{
 			get { return this.style; }
-			set { this.style = value; }
+			set
+			{
+				this.style = value;
+				this.Invalidate();
+			}
+		}
+
+		internal bool Pushed
+		{
+			get { return this.pushed; }
+		}
+
+		protected override void OnClick(System.EventArgs e)
+		{
+			if(this.style == ToolBarButtonStyle.Separator)
+			{
+				return;
+			}
+			if(this.style == ToolBarButtonStyle.ToggleButton)
+			{
+				this.pushed = !this.pushed;
+				this.Invalidate();
+			}
+			base.OnClick(e);
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			if(this.style == ToolBarButtonStyle.Separator)
+			{
+				e.Graphics.Clear(this.BackColor);
+				int x = this.Width / 2;
+				e.Graphics.DrawLine(System.Drawing.SystemPens.ControlDark, x, 2, x, this.Height - 3);
+				e.Graphics.DrawLine(System.Drawing.SystemPens.ControlLightLight, x + 1, 2, x + 1, this.Height - 3);
+				return;
+			}
+			base.OnPaint(e);
+			if(this.pushed)
+			{
+				ControlPaint.DrawBorder3D(e.Graphics, this.ClientRectangle, Border3DStyle.SunkenOuter);
+			}
 		}
 	}
 }
