@@ -1,8 +1,10 @@
-// Replaces the vendor's Rebar: a Control holding tool bars (ToolBarEx) as its bands.
+// Replaces the vendor's Rebar: a Control holding tool bars (ToolBarEx) as its bands, drawn in its
+// VisualStyle with a gripper before each band.
 using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using RComponent.WinForm.WinControls;
 
@@ -23,6 +25,7 @@ namespace RComponent.WinForm.CommandBars
 			this.bands = new RebarBandCollection(this);
 			// A rebar sits at the top of its container unless told otherwise.
 			this.Dock = DockStyle.Top;
+			this.SetStyle(ControlStyles.ResizeRedraw, true);
 		}
 
 		public RebarBandCollection Bands
@@ -63,7 +66,54 @@ namespace RComponent.WinForm.CommandBars
 		public VisualStyle VisualStyle
 		{
 			get { return this.visualStyle; }
-			set { this.visualStyle = value; }
+			set
+			{
+				this.visualStyle = value;
+				this.Invalidate(true);
+			}
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			Color start = SystemColors.Control;
+			Color end = SystemColors.Control;
+			if(this.visualStyle == VisualStyle.Office2003)
+			{
+				start = Color.FromArgb(158, 190, 245);
+				end = Color.FromArgb(196, 218, 250);
+			}
+			else if(this.visualStyle == VisualStyle.XP || this.visualStyle == VisualStyle.WindowsXP)
+			{
+				start = Color.FromArgb(236, 233, 216);
+				end = Color.FromArgb(250, 249, 245);
+			}
+			if(this.Width > 0 && this.Height > 0)
+			{
+				using(Brush back = new LinearGradientBrush(this.ClientRectangle, start, end, 0f))
+				{
+					e.Graphics.FillRectangle(back, this.ClientRectangle);
+				}
+			}
+			if(!this.drawGripper)
+			{
+				base.OnPaint(e);
+				return;
+			}
+			// The gripper: a column of dots just before each band.
+			foreach(ToolBarEx band in this.bands)
+			{
+				if(band.Visible && band.Parent == this)
+				{
+					using(Brush dots = new SolidBrush(band.GripperColor.IsEmpty ? SystemColors.ControlDark : band.GripperColor))
+					{
+						for(int y = band.Top + 4; y < band.Bottom - 4; y += 4)
+						{
+							e.Graphics.FillRectangle(dots, band.Left - 6, y, 2, 2);
+						}
+					}
+				}
+			}
+			base.OnPaint(e);
 		}
 
 		public void BeginInit()

@@ -1,5 +1,7 @@
 // Replaces the vendor's ToolBarEx: a ToolBar whose items are ToolBarItems; each item is shown
-// by a ToolBarButton of the base class, and a click on the button clicks the item.
+// by a ToolBarButton of the base class, and a click on the button clicks the item. The base class
+// places the buttons; the bar then draws itself over them in its own colours (Mono's ToolBar never
+// calls OnPaint), and an item's hosted control sits on its button.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -28,6 +30,8 @@ namespace RComponent.WinForm.CommandBars
 		private bool showFloatingToolBar = true;
 		private Color textColor = Color.Empty;
 		private ImageListEx imageList;
+		private ToolBarButton hotButton;
+		private ToolBarButton pressedButton;
 
 		public ToolBarEx()
 		{
@@ -196,6 +200,206 @@ namespace RComponent.WinForm.CommandBars
 					this.Width = last.Right + 2;
 				}
 			}
+			// Each hosted control sits on its item's button, centred in the bar's height.
+			foreach(ToolBarButton button in this.Buttons)
+			{
+				ToolBarItem item = button.Tag as ToolBarItem;
+				Control hosted = item == null ? null : item.HostedControl;
+				if(hosted != null)
+				{
+					if(hosted.Parent != this)
+					{
+						this.Controls.Add(hosted);
+					}
+					hosted.Visible = button.Visible;
+					hosted.Location = new Point(button.Rectangle.X + 2, Math.Max(0, (this.Height - hosted.Height) / 2));
+				}
+			}
+		}
+
+		// The bar's colours: those of its rebar's style where it sits in a rebar that has one,
+		// else its own BackColor.
+		private Color[] BackColors()
+		{
+			Rebar rebar = this.Parent as Rebar;
+			if(rebar != null && rebar.VisualStyle == VisualStyle.Office2003)
+			{
+				return new Color[] { Color.FromArgb(221, 236, 254), Color.FromArgb(129, 169, 226) };
+			}
+			if(rebar != null && (rebar.VisualStyle == VisualStyle.XP || rebar.VisualStyle == VisualStyle.WindowsXP))
+			{
+				return new Color[] { Color.FromArgb(252, 252, 249), Color.FromArgb(226, 222, 204) };
+			}
+			return new Color[] { this.BackColor, this.BackColor };
+		}
+
+		private static Color Or(Color color, Color otherwise)
+		{
+			return color.IsEmpty ? otherwise : color;
+		}
+
+		// The base class has painted its buttons; the bar paints itself over them.
+		protected override void WndProc(ref Message m)
+		{
+			base.WndProc(ref m);
+			if(m.Msg == 0x000F && this.IsHandleCreated && this.Width > 0 && this.Height > 0)
+			{
+				using(Graphics graphics = this.CreateGraphics())
+				{
+					this.DrawBar(graphics);
+				}
+			}
+		}
+
+		private void DrawBar(Graphics graphics)
+		{
+			Rectangle bounds = this.ClientRectangle;
+			Color[] colors = this.BackColors();
+			using(Brush back = new System.Drawing.Drawing2D.LinearGradientBrush(bounds, colors[0], colors[1], 90f))
+			{
+				graphics.FillRectangle(back, bounds);
+			}
+			if(this.BackgroundImage != null && colors[0] == colors[1])
+			{
+				using(Brush image = new TextureBrush(this.BackgroundImage))
+				{
+					graphics.FillRectangle(image, bounds);
+				}
+			}
+			foreach(ToolBarButton button in this.Buttons)
+			{
+				ToolBarItem item = button.Tag as ToolBarItem;
+				if(item != null && button.Visible && item.HostedControl == null)
+				{
+					this.DrawItem(graphics, item, button);
+				}
+			}
+		}
+
+		private void DrawItem(Graphics graphics, ToolBarItem item, ToolBarButton button)
+		{
+			Rectangle place = button.Rectangle;
+			if(button.Style == ToolBarButtonStyle.Separator)
+			{
+				int x = place.X + place.Width / 2;
+				graphics.DrawLine(SystemPens.ControlDark, x, place.Top + 3, x, place.Bottom - 4);
+				return;
+			}
+			bool enabled = item.Enabled && this.Enabled;
+			Color fill = Color.Empty;
+			Color border = Color.Empty;
+			Color text = Or(this.textColor, this.ForeColor);
+			if(enabled && button == this.pressedButton)
+			{
+				fill = Or(this.pressedItemColor, SystemColors.ControlDark);
+				border = Or(this.selectedItemBorderColor, SystemColors.Highlight);
+			}
+			else if(enabled && button == this.hotButton)
+			{
+				fill = Or(this.selectedItemColor, Color.FromArgb(182, 189, 210));
+				border = Or(this.selectedItemBorderColor, SystemColors.Highlight);
+				text = Or(this.selectedItemTextColor, text);
+			}
+			else if(item.Checked)
+			{
+				fill = Or(this.checkedItemColor, Color.FromArgb(212, 213, 216));
+				border = Or(this.selectedItemBorderColor, SystemColors.Highlight);
+			}
+			Rectangle box = new Rectangle(place.X, place.Y + 1, place.Width - 1, place.Height - 3);
+			if(!fill.IsEmpty)
+			{
+				using(Brush brush = new SolidBrush(fill))
+				{
+					graphics.FillRectangle(brush, box);
+				}
+				using(Pen pen = new Pen(border))
+				{
+					graphics.DrawRectangle(pen, box);
+				}
+			}
+			int left = place.X + 4;
+			Image image = item.Image;
+			if(base.ImageList != null && item.ImageListIndex >= 0 && item.ImageListIndex < base.ImageList.Images.Count)
+			{
+				image = base.ImageList.Images[item.ImageListIndex];
+			}
+			if(image != null)
+			{
+				Rectangle imagePlace = new Rectangle(left, place.Y + (place.Height - image.Height) / 2, image.Width, image.Height);
+				if(enabled)
+				{
+					graphics.DrawImage(image, imagePlace);
+				}
+				else
+				{
+					ControlPaint.DrawImageDisabled(graphics, image, imagePlace.X, imagePlace.Y, Color.Transparent);
+				}
+				left += image.Width + 3;
+			}
+			int right = place.Right - 2;
+			if(button.Style == ToolBarButtonStyle.DropDownButton)
+			{
+				right -= 12;
+				int x = right + 4;
+				int y = place.Y + place.Height / 2 - 1;
+				using(Brush arrow = new SolidBrush(enabled ? this.arrowColor : SystemColors.GrayText))
+				{
+					graphics.FillPolygon(arrow, new Point[] { new Point(x, y), new Point(x + 5, y), new Point(x + 2, y + 3) });
+				}
+			}
+			StringFormat format = new StringFormat();
+			format.LineAlignment = StringAlignment.Center;
+			format.Alignment = image == null ? StringAlignment.Center : StringAlignment.Near;
+			format.HotkeyPrefix = System.Drawing.Text.HotkeyPrefix.Show;
+			using(Brush brush = new SolidBrush(enabled ? text : SystemColors.GrayText))
+			{
+				graphics.DrawString(item.Text, this.Font, brush, new RectangleF(left, place.Y, right - left, place.Height), format);
+			}
+		}
+
+		private ToolBarButton ButtonAt(int x, int y)
+		{
+			foreach(ToolBarButton button in this.Buttons)
+			{
+				if(button.Visible && button.Style != ToolBarButtonStyle.Separator && button.Rectangle.Contains(x, y))
+				{
+					return button;
+				}
+			}
+			return null;
+		}
+
+		protected override void OnMouseMove(MouseEventArgs e)
+		{
+			base.OnMouseMove(e);
+			ToolBarButton button = this.ButtonAt(e.X, e.Y);
+			if(button != this.hotButton)
+			{
+				this.hotButton = button;
+				this.Invalidate();
+			}
+		}
+
+		protected override void OnMouseLeave(EventArgs e)
+		{
+			base.OnMouseLeave(e);
+			this.hotButton = null;
+			this.pressedButton = null;
+			this.Invalidate();
+		}
+
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			this.pressedButton = this.ButtonAt(e.X, e.Y);
+			this.Invalidate();
+			base.OnMouseDown(e);
+		}
+
+		protected override void OnMouseUp(MouseEventArgs e)
+		{
+			this.pressedButton = null;
+			this.Invalidate();
+			base.OnMouseUp(e);
 		}
 
 		private void CopyImages()

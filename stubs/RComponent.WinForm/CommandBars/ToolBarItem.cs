@@ -56,13 +56,27 @@ namespace RComponent.WinForm.CommandBars
 		public ComboBox ComboBox
 		{
 			get { return this.comboBox; }
-			set { this.comboBox = value; }
+			set
+			{
+				this.comboBox = value;
+				this.UpdateButton();
+			}
 		}
 
 		public Control Control
 		{
 			get { return this.control; }
-			set { this.control = value; }
+			set
+			{
+				this.control = value;
+				this.UpdateButton();
+			}
+		}
+
+		// The control the item shows on its bar in place of a button, if any.
+		internal Control HostedControl
+		{
+			get { return this.control != null ? this.control : this.comboBox; }
 		}
 
 		public Image Image
@@ -183,11 +197,22 @@ namespace RComponent.WinForm.CommandBars
 				return;
 			}
 			this.button.Text = base.Text;
+			Control hosted = this.HostedControl;
+			if(hosted != null)
+			{
+				// The button keeps the hosted control's width on the bar: its text is as wide.
+				this.button.Text = "";
+				Font font = this.button.Parent != null ? this.button.Parent.Font : Control.DefaultFont;
+				while(TextRenderer.MeasureText(this.button.Text, font).Width < hosted.Width)
+				{
+					this.button.Text += "_";
+				}
+			}
 			this.button.Enabled = base.Enabled;
 			this.button.Visible = base.Visible;
 			this.button.ImageIndex = this.imageListIndex;
 			this.button.ToolTipText = this.toolTip == null ? "" : this.toolTip;
-			switch(this.style)
+			switch(hosted != null ? ToolBarItemStyle.Normal : this.style)
 			{
 				case ToolBarItemStyle.Separator:
 					this.button.Style = ToolBarButtonStyle.Separator;
