@@ -1,6 +1,7 @@
-// Replaces the vendor's MenuItemEx: a MenuItem with an icon or an image from an image list, the
-// menu look shared by all such items (style, font, colors), and menus read from an XML file.
+// Replaces the vendor's MenuItemEx: an owner-drawn MenuItem with an icon or an image from an image
+// list, the menu look shared by all such items (style, font, colors), and menus read from an XML file.
 using System;
+using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
@@ -15,6 +16,7 @@ namespace RComponent.WinForm.Menus
 		private static Font menuFont = SystemInformation.MenuFont;
 		private static MenuStyle menuStyle = MenuStyle.OfficeXP;
 		private static bool subclassContextMenus = true;
+		private static ArrayList office2003Bars = new ArrayList();
 
 		private Image icon;
 		private int imageIndex = -1;
@@ -24,27 +26,37 @@ namespace RComponent.WinForm.Menus
 		public MenuItemEx()
 		{
 			this.menuItemsEx = new MenuItemExCollection(this);
+			this.OwnerDraw = true;
+			this.MeasureItem += new MeasureItemEventHandler(this.MeasureSelf);
 		}
 
 		public MenuItemEx(string text, EventHandler onClick) : base(text, onClick)
 		{
 			this.menuItemsEx = new MenuItemExCollection(this);
+			this.OwnerDraw = true;
+			this.MeasureItem += new MeasureItemEventHandler(this.MeasureSelf);
 		}
 
 		public MenuItemEx(string text, EventHandler onClick, Shortcut shortcut) : base(text, onClick, shortcut)
 		{
 			this.menuItemsEx = new MenuItemExCollection(this);
+			this.OwnerDraw = true;
+			this.MeasureItem += new MeasureItemEventHandler(this.MeasureSelf);
 		}
 
 		public MenuItemEx(string text, Image icon) : base(text)
 		{
 			this.menuItemsEx = new MenuItemExCollection(this);
+			this.OwnerDraw = true;
+			this.MeasureItem += new MeasureItemEventHandler(this.MeasureSelf);
 			this.icon = icon;
 		}
 
 		public MenuItemEx(string text, ImageListEx imageList, int imageIndex, Shortcut shortcut, EventHandler onClick) : base(text, onClick, shortcut)
 		{
 			this.menuItemsEx = new MenuItemExCollection(this);
+			this.OwnerDraw = true;
+			this.MeasureItem += new MeasureItemEventHandler(this.MeasureSelf);
 			this.imageList = imageList;
 			this.imageIndex = imageIndex;
 		}
@@ -133,9 +145,13 @@ namespace RComponent.WinForm.Menus
 			}
 		}
 
-		// The form's menu bar is drawn by the base classes for now: these ask it to be drawn again.
+		// The form's menu bar takes the Office 2003 look.
 		public static void SetOffice2003MenuBar(Form form)
 		{
+			if(!office2003Bars.Contains(form))
+			{
+				office2003Bars.Add(form);
+			}
 			form.Invalidate();
 		}
 
@@ -200,13 +216,56 @@ namespace RComponent.WinForm.Menus
 			return item;
 		}
 
+		// Mono asks an item for its size only through a handler of its MeasureItem event.
+		private void MeasureSelf(object sender, MeasureItemEventArgs e)
+		{
+			this.Drawing().Measure(this, e);
+		}
+
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			Image image = this.icon;
+			if(image == null && this.imageList != null && this.imageIndex >= 0 && this.imageIndex < this.imageList.Images.Count)
+			{
+				image = this.imageList.Images[this.imageIndex];
+			}
+			this.Drawing().Draw(this, e, image);
+			base.OnDrawItem(e);
+		}
+
+		// The colours of the menus in the current MenuStyle.
+		private MenuDrawing Drawing()
+		{
+			MenuDrawing drawing = new MenuDrawing();
+			drawing.Font = menuFont;
+			if(menuStyle == MenuStyle.Colored)
+			{
+				drawing.Back = colorGroup.BackgroundColor;
+				drawing.StripStart = colorGroup.BackgroundColor;
+				drawing.StripEnd = colorGroup.BackgroundColor;
+				drawing.Selection = colorGroup.SelectionColor;
+				drawing.SelectionBorder = colorGroup.BorderColor;
+			}
+			MainMenu main = this.GetMainMenu();
+			if(menuStyle == MenuStyle.Office2003 || (main != null && office2003Bars.Contains(main.GetForm())))
+			{
+				drawing.StripStart = Color.FromArgb(227, 239, 255);
+				drawing.StripEnd = Color.FromArgb(135, 173, 228);
+				drawing.Selection = Color.FromArgb(255, 238, 194);
+				drawing.SelectionBorder = Color.FromArgb(0, 0, 128);
+				drawing.Bar = Color.FromArgb(221, 236, 254);
+				drawing.BarEnd = Color.FromArgb(129, 169, 226);
+			}
+			return drawing;
+		}
+
 		private static ColorGroup SystemColorGroup()
 		{
 			ColorGroup colors = new ColorGroup();
 			colors.BackgroundColor = SystemColors.Menu;
-			colors.BorderColor = SystemColors.Highlight;
+			colors.BorderColor = Color.FromArgb(10, 36, 106);
 			colors.PressedColor = SystemColors.ControlDark;
-			colors.SelectionColor = SystemColors.Highlight;
+			colors.SelectionColor = Color.FromArgb(182, 189, 210);
 			return colors;
 		}
 	}

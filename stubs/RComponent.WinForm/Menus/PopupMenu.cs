@@ -1,4 +1,5 @@
-// Replaces the vendor's PopupMenu: a ContextMenu with its own font, colors and style.
+// Replaces the vendor's PopupMenu: a ContextMenu with its own font, colors and style, in which
+// its PopupMenuItems draw themselves.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -9,16 +10,16 @@ namespace RComponent.WinForm.Menus
 	{
 		private Font font = SystemInformation.MenuFont;
 		private Color frameOuterBorderColor = SystemColors.ControlDark;
-		private Color stripGradientStartColor = SystemColors.Control;
-		private Color stripGradientEndColor = SystemColors.ControlDark;
+		private Color stripGradientStartColor = Color.White;
+		private Color stripGradientEndColor = Color.FromArgb(155, 185, 230);
 		private Color stripeColor = SystemColors.Control;
 		private Color foreColor = SystemColors.MenuText;
 		private Color frameInnerBorderColor = SystemColors.Control;
-		private Color gradientStartColor = SystemColors.Control;
-		private Color gradientEndColor = SystemColors.ControlDark;
+		private Color gradientStartColor = Color.FromArgb(255, 255, 225);
+		private Color gradientEndColor = Color.FromArgb(255, 205, 130);
 		private Color pressedItemColor = SystemColors.ControlDark;
-		private Color selectedItemBorderColor = SystemColors.Highlight;
-		private Color selectedItemColor = SystemColors.Highlight;
+		private Color selectedItemBorderColor = Color.Navy;
+		private Color selectedItemColor = Color.FromArgb(255, 192, 111);
 		private PopupMenuStyle style = PopupMenuStyle.OfficeStyle;
 
 		public PopupMenu()
@@ -101,6 +102,47 @@ namespace RComponent.WinForm.Menus
 		{
 			get { return this.style; }
 			set { this.style = value; }
+		}
+
+		// The colours the items are drawn with in the current Style.
+		internal MenuDrawing Drawing()
+		{
+			MenuDrawing drawing = new MenuDrawing();
+			drawing.Font = this.font;
+			drawing.Text = this.foreColor;
+			drawing.StripStart = this.stripeColor;
+			drawing.StripEnd = this.stripeColor;
+			switch(this.style)
+			{
+				case PopupMenuStyle.Office2003:
+					drawing.StripStart = Color.FromArgb(227, 239, 255);
+					drawing.StripEnd = Color.FromArgb(135, 173, 228);
+					drawing.Selection = Color.FromArgb(255, 238, 194);
+					drawing.SelectionBorder = Color.FromArgb(0, 0, 128);
+					break;
+				case PopupMenuStyle.Gradiant:
+					drawing.StripStart = this.stripGradientStartColor;
+					drawing.StripEnd = this.stripGradientEndColor;
+					break;
+				case PopupMenuStyle.Skinned:
+				case PopupMenuStyle.Office2007:
+					drawing.Back = this.gradientStartColor;
+					drawing.BackEnd = this.gradientEndColor;
+					drawing.StripStart = this.gradientStartColor;
+					drawing.StripEnd = this.gradientStartColor;
+					drawing.Selection = this.selectedItemColor;
+					drawing.SelectionBorder = this.selectedItemBorderColor;
+					break;
+				case PopupMenuStyle.Custom:
+				case PopupMenuStyle.CustomColors:
+					drawing.Back = this.gradientStartColor;
+					drawing.StripStart = this.stripGradientStartColor;
+					drawing.StripEnd = this.stripGradientEndColor;
+					drawing.Selection = this.selectedItemColor;
+					drawing.SelectionBorder = this.selectedItemBorderColor;
+					break;
+			}
+			return drawing;
 		}
 	}
 }
