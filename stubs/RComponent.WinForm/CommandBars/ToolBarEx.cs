@@ -446,6 +446,10 @@ namespace RComponent.WinForm.CommandBars
 			Rectangle place = button.Rectangle;
 			menu.Show(this, new Point(place.Left, place.Bottom));
 			item.MenuItems.AddRange(children);
+			// The menu took the mouse: the button is no longer under it.
+			this.hotButton = null;
+			this.pressedButton = null;
+			this.Invalidate();
 		}
 
 		private void OnItemButtonDropDown(object sender, ToolBarButtonClickEventArgs e)

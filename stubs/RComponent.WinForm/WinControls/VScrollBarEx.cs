@@ -1,4 +1,5 @@
 // Replaces the vendor's VScrollBarEx: a VScrollBar drawn flat, in colours or with images.
+// In the Custom style the bar draws itself flat over what the base class painted.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -22,7 +23,7 @@ namespace RComponent.WinForm.WinControls
 		private Color hoverColor = Color.Empty;
 		private Color pressedColor = Color.Empty;
 		private Image scrollShaftImage;
-		private ScrollBarExStyle style;
+		private ScrollBarExStyle style = ScrollBarExStyle.Default;
 		private ImageListEx thumbImageList;
 		private ImageListEx upArrowImageList;
 		private bool usingBothScrollBars;
@@ -114,7 +115,11 @@ namespace RComponent.WinForm.WinControls
 		public ScrollBarExStyle Style
 		{
 			get { return this.style; }
-			set { this.style = value; }
+			set
+			{
+				this.style = value;
+				this.Invalidate();
+			}
 		}
 
 		public ImageListEx ThumbImageList
@@ -133,6 +138,21 @@ namespace RComponent.WinForm.WinControls
 		{
 			get { return this.usingBothScrollBars; }
 			set { this.usingBothScrollBars = value; }
+		}
+
+		protected override void WndProc(ref Message m)
+		{
+			base.WndProc(ref m);
+			if (m.Msg == 0x000F && this.style == ScrollBarExStyle.Custom && this.IsHandleCreated)
+			{
+				using (Graphics graphics = this.CreateGraphics())
+				{
+					FlatScrollBarDrawing.Draw(graphics, this, true,
+						new Color[] { this.backgroundColor, this.gradientStartBackgroundColor, this.gradientEndBackgroundColor },
+						new Color[] { this.foregroundColor, this.gradientStartForegroundColor, this.gradientEndForegroundColor },
+						this.borderColor, this.arrowColor, this.gripperLightColor, this.gripperDarkColor);
+				}
+			}
 		}
 	}
 }
