@@ -168,27 +168,26 @@ namespace RComponent.WinForm.CommandBars
 			this.List.Insert(index, band);
 		}
 
-		// A band that the caller did not place in the rebar itself goes below the other bands,
-		// and the rebar grows to hold it.
+		// A band that the caller did not place in the rebar itself goes on a row of its own below
+		// the band before it; the bands below move down and the rebar grows to hold it.
 		protected override void OnInsertComplete(int index, object value)
 		{
 			ToolBarEx band = (ToolBarEx)value;
 			if(band.Parent != this.owner)
 			{
-				int top = 0;
-				foreach(Control control in this.owner.Controls)
+				int top = index > 0 ? ((ToolBarEx)this.List[index - 1]).Bottom + 2 : 0;
+				int height = band.Height + 2;
+				for(int i = index + 1; i < this.List.Count; i++)
 				{
-					if(control.Bottom > top)
+					ToolBarEx below = (ToolBarEx)this.List[i];
+					if(below.Parent == this.owner && below.Top >= top)
 					{
-						top = control.Bottom;
+						below.Top += height;
 					}
 				}
-				band.Location = new Point(0, top);
+				band.Location = new Point(9, top);
 				this.owner.Controls.Add(band);
-				if(band.Bottom > this.owner.Height)
-				{
-					this.owner.Height = band.Bottom;
-				}
+				this.owner.Height = Math.Max(this.owner.Height, this.owner.GetRebarHeight() + 2);
 			}
 		}
 	}
