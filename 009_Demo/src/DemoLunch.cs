@@ -493,6 +493,12 @@ namespace Demo
                 // Blocks until the sample closes, with the launcher as owner, so only one sample
                 // runs at a time.
                 form.ShowDialog(this);
+                // A sample's Application.Exit (FlatScrollBars' File>Exit) closes the launcher too,
+                // but Mono posts its quit to the closed launcher's window: the program ends here.
+                if (this.IsDisposed)
+                {
+                    Environment.Exit(0);
+                }
             }
         }
         #endregion
