@@ -99,7 +99,11 @@ namespace Samples.Tests {
 			// The text box the constructor gives toolBarItem56 after the bar was built joins it too.
 			Assert.Same(ButtonOf((ToolBarItem)Field(form, "toolBarItem56")).Parent, ((Control)Field(form, "textBox1")).Parent);
 
-			ClickButton((ToolBarItem)Field(form, "toolBarItem11"), "OnButtonDropDown");
+			// A press on the arrow of the Tokyo button drops the colour picker down under it.
+			ToolBarButton tokyo = ButtonOf((ToolBarItem)Field(form, "toolBarItem11"));
+			MouseEventArgs press = new MouseEventArgs(MouseButtons.Left, 1, tokyo.Rectangle.Right - 4, tokyo.Rectangle.Y + 5, 0);
+			typeof(Control).GetMethod("OnMouseDown", Private).Invoke(tokyo.Parent, new object[] { press });
+			typeof(Control).GetMethod("OnMouseUp", Private).Invoke(tokyo.Parent, new object[] { press });
 			ColorPickerDropDown picker = null;
 			foreach (Form open in Application.OpenForms) {
 				if (open is ColorPickerDropDown) {
@@ -107,6 +111,7 @@ namespace Samples.Tests {
 				}
 			}
 			Assert.NotNull(picker);
+			Assert.Equal(tokyo.Parent.RectangleToScreen(tokyo.Rectangle).Bottom, picker.Top);
 			picker.Close();
 		}
 

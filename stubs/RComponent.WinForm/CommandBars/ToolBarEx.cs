@@ -32,6 +32,8 @@ namespace RComponent.WinForm.CommandBars
 		private ImageListEx imageList;
 		private ToolBarButton hotButton;
 		private ToolBarButton pressedButton;
+		private ToolBarButton droppedButton;
+		private bool droppedByMouse;
 
 		public ToolBarEx()
 		{
@@ -289,7 +291,13 @@ namespace RComponent.WinForm.CommandBars
 			Color fill = Color.Empty;
 			Color border = Color.Empty;
 			Color text = Or(this.textColor, this.ForeColor);
-			if(enabled && button == this.pressedButton)
+			if(enabled && button == this.droppedButton)
+			{
+				fill = Or(this.droppedDownItemColor, SystemColors.ControlLight);
+				border = Or(this.droppedDownItemBorderColor, SystemColors.ControlDark);
+				text = Or(this.selectedItemTextColor, text);
+			}
+			else if(enabled && button == this.pressedButton)
 			{
 				fill = Or(this.pressedItemColor, SystemColors.ControlDark);
 				border = Or(this.selectedItemBorderColor, SystemColors.Highlight);
@@ -388,11 +396,18 @@ namespace RComponent.WinForm.CommandBars
 			this.Invalidate();
 		}
 
+		// Mono's ToolBar raises no ButtonDropDown when its arrow is pressed: the bar raises it.
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			this.pressedButton = this.ButtonAt(e.X, e.Y);
 			this.Invalidate();
 			base.OnMouseDown(e);
+			ToolBarButton button = this.pressedButton;
+			if(button != null && button.Style == ToolBarButtonStyle.DropDownButton && e.X >= button.Rectangle.Right - 14)
+			{
+				this.OnButtonDropDown(new ToolBarButtonClickEventArgs(button));
+				this.droppedByMouse = true;
+			}
 		}
 
 		protected override void OnMouseUp(MouseEventArgs e)
@@ -400,6 +415,7 @@ namespace RComponent.WinForm.CommandBars
 			this.pressedButton = null;
 			this.Invalidate();
 			base.OnMouseUp(e);
+			this.droppedByMouse = false;
 		}
 
 		private void CopyImages()
@@ -444,7 +460,10 @@ namespace RComponent.WinForm.CommandBars
 			item.MenuItems.CopyTo(children, 0);
 			ContextMenu menu = new ContextMenu(children);
 			Rectangle place = button.Rectangle;
+			this.droppedButton = button;
+			this.Refresh();
 			menu.Show(this, new Point(place.Left, place.Bottom));
+			this.droppedButton = null;
 			item.MenuItems.AddRange(children);
 			// The menu took the mouse: the button is no longer under it.
 			this.hotButton = null;
@@ -455,7 +474,7 @@ namespace RComponent.WinForm.CommandBars
 		private void OnItemButtonDropDown(object sender, ToolBarButtonClickEventArgs e)
 		{
 			ToolBarItem item = e.Button.Tag as ToolBarItem;
-			if(item != null && item.Enabled)
+			if(item != null && item.Enabled && !this.droppedByMouse)
 			{
 				item.OnDropDown(EventArgs.Empty);
 			}

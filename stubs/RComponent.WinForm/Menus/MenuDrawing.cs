@@ -39,6 +39,12 @@ namespace RComponent.WinForm.Menus
 
 		public void Measure(MenuItem item, MeasureItemEventArgs e)
 		{
+			if(!item.Visible)
+			{
+				e.ItemHeight = 0;
+				e.ItemWidth = 0;
+				return;
+			}
 			Size text = Size.Ceiling(e.Graphics.MeasureString(item.Text.Replace("&", ""), this.Font));
 			if(OnBar(item))
 			{
@@ -61,6 +67,10 @@ namespace RComponent.WinForm.Menus
 		{
 			Graphics graphics = e.Graphics;
 			Rectangle bounds = e.Bounds;
+			if(!item.Visible || bounds.Height <= 0)
+			{
+				return;
+			}
 			bool selected = (e.State & (DrawItemState.Selected | DrawItemState.HotLight)) != 0 && item.Enabled;
 			StringFormat format = new StringFormat();
 			format.LineAlignment = StringAlignment.Center;
