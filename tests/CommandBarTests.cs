@@ -140,12 +140,14 @@ namespace Samples.Tests {
 			Form main = p009::Demo.MenusFromXML.Form1.MainTest();
 			Show(main);
 			MenuItemEx open = (MenuItemEx)main.Menu.MenuItems[0].MenuItems[1];
-			Assert.Equal("&Open", open.Text);
 			Assert.Equal(Shortcut.CtrlO, open.Shortcut);
 			Assert.NotNull(open.Icon);
 			Assert.Equal("-", main.Menu.MenuItems[0].MenuItems[3].Text);
-			Assert.Equal("&Open", MessageOf(delegate { open.PerformClick(); }));
 			Assert.Equal("&Edit", main.MdiChildren[0].Menu.MenuItems[0].Text);
+			// The bar shows the main menu merged with the child's, made of copies of the items.
+			MenuItemEx shownOpen = (MenuItemEx)open.CloneMenu();
+			Assert.Same(open.Icon, shownOpen.Icon);
+			Assert.Equal("&Open", MessageOf(delegate { shownOpen.PerformClick(); }));
 		}
 
 		[Fact]

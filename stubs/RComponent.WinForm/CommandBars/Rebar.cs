@@ -176,6 +176,7 @@ namespace RComponent.WinForm.CommandBars
 			if(band.Parent != this.owner)
 			{
 				int top = index > 0 ? ((ToolBarEx)this.List[index - 1]).Bottom + 2 : 0;
+				this.owner.Controls.Add(band);
 				int height = band.Height + 2;
 				for(int i = index + 1; i < this.List.Count; i++)
 				{
@@ -186,7 +187,6 @@ namespace RComponent.WinForm.CommandBars
 					}
 				}
 				band.Location = new Point(9, top);
-				this.owner.Controls.Add(band);
 				this.owner.Height = Math.Max(this.owner.Height, this.owner.GetRebarHeight() + 2);
 			}
 		}

@@ -216,10 +216,29 @@ namespace RComponent.WinForm.Menus
 			return item;
 		}
 
-		// Mono asks an item for its size only through a handler of its MeasureItem event.
+		// Mono asks an item for its size only through a handler of its MeasureItem event; a copy
+		// of the item (a merged MDI menu) keeps the handler, so the item measured is the sender.
 		private void MeasureSelf(object sender, MeasureItemEventArgs e)
 		{
-			this.Drawing().Measure(this, e);
+			MenuItem item = (MenuItem)sender;
+			this.Drawing().Measure(item, e);
+			// Mono never draws an owner-drawn item of a form's menu bar: that item draws as a
+			// plain one.
+			if(item.Parent is MainMenu)
+			{
+				item.OwnerDraw = false;
+			}
+		}
+
+		// The copy a merged menu shows is a MenuItemEx with the same image.
+		public override MenuItem CloneMenu()
+		{
+			MenuItemEx clone = new MenuItemEx();
+			clone.CloneMenu(this);
+			clone.icon = this.icon;
+			clone.imageList = this.imageList;
+			clone.imageIndex = this.imageIndex;
+			return clone;
 		}
 
 		protected override void OnDrawItem(DrawItemEventArgs e)
