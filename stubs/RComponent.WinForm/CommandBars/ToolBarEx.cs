@@ -442,6 +442,11 @@ namespace RComponent.WinForm.CommandBars
 			{
 				return;
 			}
+			// A toggle button's item is checked while the button stays pushed.
+			if(e.Button.Style == ToolBarButtonStyle.ToggleButton)
+			{
+				item.Checked = e.Button.Pushed;
+			}
 			if(item.MenuItems.Count > 0)
 			{
 				this.ShowItemMenu(item, e.Button);
