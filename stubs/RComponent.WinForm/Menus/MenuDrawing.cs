@@ -20,13 +20,6 @@ namespace RComponent.WinForm.Menus
 		public Color Selection = Color.FromArgb(182, 189, 210);
 		public Color SelectionBorder = Color.FromArgb(10, 36, 106);
 		public Color Text = SystemColors.MenuText;
-		public Color Bar = SystemColors.Control;
-		public Color BarEnd = SystemColors.Control;
-
-		private static bool OnBar(MenuItem item)
-		{
-			return item.Parent is MainMenu;
-		}
 
 		private static string ShortcutText(MenuItem item)
 		{
@@ -46,7 +39,7 @@ namespace RComponent.WinForm.Menus
 				return;
 			}
 			Size text = Size.Ceiling(e.Graphics.MeasureString(item.Text.Replace("&", ""), this.Font));
-			if(OnBar(item))
+			if(item.Parent is MainMenu)
 			{
 				e.ItemWidth = text.Width + 8;
 				e.ItemHeight = text.Height + 4;
@@ -76,18 +69,6 @@ namespace RComponent.WinForm.Menus
 			format.LineAlignment = StringAlignment.Center;
 			format.HotkeyPrefix = System.Drawing.Text.HotkeyPrefix.Show;
 			Brush text = new SolidBrush(item.Enabled ? this.Text : SystemColors.GrayText);
-			if(OnBar(item))
-			{
-				Fill(graphics, bounds, selected ? this.Selection : this.Bar, selected ? this.Selection : this.BarEnd, 90f);
-				if(selected)
-				{
-					DrawBorder(graphics, bounds, this.SelectionBorder);
-				}
-				format.Alignment = StringAlignment.Center;
-				graphics.DrawString(item.Text, this.Font, text, bounds, format);
-				text.Dispose();
-				return;
-			}
 			Fill(graphics, bounds, this.Back, this.BackEnd.IsEmpty ? this.Back : this.BackEnd, 0f);
 			Fill(graphics, new Rectangle(bounds.X, bounds.Y, StripWidth, bounds.Height), this.StripStart, this.StripEnd, 0f);
 			if(item.Text == "-")

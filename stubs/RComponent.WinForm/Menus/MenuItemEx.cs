@@ -145,7 +145,8 @@ namespace RComponent.WinForm.Menus
 			}
 		}
 
-		// The form's menu bar takes the Office 2003 look.
+		// The menus of the form's menu bar take the Office 2003 look (the bar's own items are
+		// drawn by Mono).
 		public static void SetOffice2003MenuBar(Form form)
 		{
 			if(!office2003Bars.Contains(form))
@@ -272,8 +273,6 @@ namespace RComponent.WinForm.Menus
 				drawing.StripEnd = Color.FromArgb(135, 173, 228);
 				drawing.Selection = Color.FromArgb(255, 238, 194);
 				drawing.SelectionBorder = Color.FromArgb(0, 0, 128);
-				drawing.Bar = Color.FromArgb(221, 236, 254);
-				drawing.BarEnd = Color.FromArgb(129, 169, 226);
 			}
 			return drawing;
 		}
