@@ -253,7 +253,13 @@ namespace RComponent.WinForm.CommandBars
 			}
 		}
 
-		private void DrawBar(Graphics graphics)
+		// A transparent hosted control shows the bar's own background through.
+		protected override void OnPaintBackground(PaintEventArgs e)
+		{
+			this.DrawBackground(e.Graphics);
+		}
+
+		private void DrawBackground(Graphics graphics)
 		{
 			Rectangle bounds = this.ClientRectangle;
 			Color[] colors = this.BackColors();
@@ -268,6 +274,11 @@ namespace RComponent.WinForm.CommandBars
 					graphics.FillRectangle(image, bounds);
 				}
 			}
+		}
+
+		private void DrawBar(Graphics graphics)
+		{
+			this.DrawBackground(graphics);
 			foreach(ToolBarButton button in this.Buttons)
 			{
 				ToolBarItem item = button.Tag as ToolBarItem;
