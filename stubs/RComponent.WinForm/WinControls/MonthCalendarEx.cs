@@ -198,6 +198,19 @@ namespace RComponent.WinForm.WinControls
 			this.Size = this.DefaultSize;
 		}
 
+		/// <summary>
+		/// Unless docked, the calendar keeps the size its months need (a form's scaling included).
+		/// </summary>
+		protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+		{
+			if (this.Dock == DockStyle.None)
+			{
+				width = this.DefaultSize.Width;
+				height = this.DefaultSize.Height;
+			}
+			base.SetBoundsCore(x, y, width, height, specified);
+		}
+
 		private Rectangle MonthBounds(int index)
 		{
 			Size month = this.MonthSize;
@@ -503,6 +516,7 @@ namespace RComponent.WinForm.WinControls
 		{
 			Graphics g = e.Graphics;
 			Rectangle all = this.ClientRectangle;
+			Fill(g, this.BackColor, all);
 			if (this.BackgroundImage != null)
 			{
 				g.DrawImage(this.BackgroundImage, all);
@@ -513,10 +527,6 @@ namespace RComponent.WinForm.WinControls
 				{
 					g.FillRectangle(brush, all);
 				}
-			}
-			else
-			{
-				Fill(g, this.BackColor, all);
 			}
 			int months = this.CalendarDimensions.Width * this.CalendarDimensions.Height;
 			for (int index = 0; index < months; index++)

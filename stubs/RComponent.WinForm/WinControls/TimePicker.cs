@@ -1,4 +1,5 @@
-// Replaces the vendor's TimePicker: a control that picks a time on a Clock and in a SimpleTimePicker.
+// Replaces the vendor's TimePicker: a control that picks a time on a Clock (dragging its hands) and in a
+// SimpleTimePicker under it (keys or arrows), each following the other.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -10,7 +11,6 @@ namespace RComponent.WinForm.WinControls
 	{
 		private int leftMargin;
 		private int rightMargin;
-		private DateTime value = DateTime.Now;
 		private Clock clock = new Clock();
 		private SimpleTimePicker simpleTimePicker = new SimpleTimePicker();
 
@@ -28,8 +28,28 @@ namespace RComponent.WinForm.WinControls
 
 		public TimePicker()
 		{
+			this.clock.Location = new Point(8, 8);
+			this.clock.Size = new Size(120, 120);
+			this.simpleTimePicker.Location = new Point(8, 136);
 			this.Controls.Add(this.clock);
 			this.Controls.Add(this.simpleTimePicker);
+			this.clock.Value = this.simpleTimePicker.Value;
+			this.clock.ValueChanged += new EventHandler(this.OnClockValueChanged);
+			this.simpleTimePicker.ValueChange += new TimeChangeEventHandler(this.OnPickerValueChange);
+		}
+
+		/// <summary>
+		/// A hand dragged on the clock sets the picker's time; a time typed or stepped in the
+		/// picker moves the hands.
+		/// </summary>
+		private void OnClockValueChanged(object sender, EventArgs e)
+		{
+			this.simpleTimePicker.Value = this.simpleTimePicker.Value.Date.Add(this.clock.Value.TimeOfDay);
+		}
+
+		private void OnPickerValueChange(SimpleTimePicker picker, TimeChangeEventArgs e)
+		{
+			this.clock.Value = e.Value;
 		}
 
 		/// <summary>
@@ -52,12 +72,8 @@ namespace RComponent.WinForm.WinControls
 
 		public DateTime Value
 		{
-			get { return this.value; }
-			set
-			{
-				this.value = value;
-				this.simpleTimePicker.Value = value;
-			}
+			get { return this.simpleTimePicker.Value; }
+			set { this.simpleTimePicker.Value = value; }
 		}
 	}
 }
