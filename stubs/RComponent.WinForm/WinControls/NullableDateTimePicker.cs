@@ -1,104 +1,75 @@
-// Replaces the vendor's NullableDateTimePicker: a DateTimePicker that can show a null date, with a TimePicker for the time.
+// Replaces the vendor's NullableDateTimePicker: a date and time picker whose Value may be null (DBNull
+// through data binding, or the Delete key): it then shows NullDateString until a date is picked.
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls
 {
-	public class NullableDateTimePicker : DateTimePicker
+	public class NullableDateTimePicker : DateTimePickerEx
 	{
-		private bool allowKeyboardEditing = true;
-		private DropDownCloseMode dropDownCloseMode;
-		private int dropDownHeight;
-		private int dropDownWidth;
-		private DateTimePickerExFormat format;
 		private string nullDateString = "";
-		private bool showResizeBar;
-		private TimePicker timePicker = new TimePicker();
-
-		public bool AllowKeyboardEditing
-		{
-			get { return this.allowKeyboardEditing; }
-			set { this.allowKeyboardEditing = value; }
-		}
-
-		public DropDownCloseMode DropDownCloseMode
-		{
-			get { return this.dropDownCloseMode; }
-			set { this.dropDownCloseMode = value; }
-		}
-
-		public int DropDownHeight
-		{
-			get { return this.dropDownHeight; }
-			set { this.dropDownHeight = value; }
-		}
-
-		public int DropDownWidth
-		{
-			get { return this.dropDownWidth; }
-			set { this.dropDownWidth = value; }
-		}
-
-		public new DateTimePickerExFormat Format
-		{
-			get { return this.format; }
-			set
-			{
-				this.format = value;
-				if (value == DateTimePickerExFormat.Short)
-				{
-					base.Format = DateTimePickerFormat.Short;
-				}
-				else if (value == DateTimePickerExFormat.LongTime)
-				{
-					base.Format = DateTimePickerFormat.Time;
-				}
-				else if (value == DateTimePickerExFormat.ShortTime)
-				{
-					this.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern;
-					base.Format = DateTimePickerFormat.Custom;
-				}
-				else
-				{
-					base.Format = DateTimePickerFormat.Long;
-				}
-			}
-		}
+		private bool isNull;
 
 		public string NullDateString
 		{
 			get { return this.nullDateString; }
-			set { this.nullDateString = value; }
-		}
-
-		public bool ShowResizeBar
-		{
-			get { return this.showResizeBar; }
-			set { this.showResizeBar = value; }
-		}
-
-		/// <summary>
-		/// A date as the designer writes it (in English) sets Value in any culture; a text that is
-		/// no date is ignored.
-		/// </summary>
-		public override string Text
-		{
-			get { return base.Text; }
 			set
 			{
-				DateTime date;
-				if (value != null && DateTime.TryParse(value, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date))
-				{
-					this.Value = date;
-				}
+				this.nullDateString = value;
+				this.Invalidate();
 			}
 		}
 
-		public TimePicker TimePicker
+		/// <summary>
+		/// The date, or DBNull.Value when none is set; null and DBNull.Value clear it.
+		/// </summary>
+		public new object Value
 		{
-			get { return this.timePicker; }
+			get { return this.isNull ? (object)DBNull.Value : base.Value; }
+			set
+			{
+				if (value == null || value == DBNull.Value)
+				{
+					if (!this.isNull)
+					{
+						this.isNull = true;
+						this.Invalidate();
+						this.OnValueChanged(EventArgs.Empty);
+					}
+					return;
+				}
+				this.Pick((DateTime)value);
+			}
+		}
+
+		protected override string DisplayText
+		{
+			get { return this.isNull ? this.nullDateString : base.DisplayText; }
+		}
+
+		protected override void Pick(DateTime value)
+		{
+			bool wasNull = this.isNull;
+			this.isNull = false;
+			base.Value = value;
+			if (wasNull)
+			{
+				this.Invalidate();
+				this.OnValueChanged(EventArgs.Empty);
+			}
+		}
+
+		/// <summary>
+		/// Delete sets the null date.
+		/// </summary>
+		protected override void OnKeyDown(KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Delete)
+			{
+				this.Value = null;
+				return;
+			}
+			base.OnKeyDown(e);
 		}
 	}
 }
