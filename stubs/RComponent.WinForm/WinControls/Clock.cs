@@ -233,16 +233,9 @@ namespace RComponent.WinForm.WinControls
 			DateTime time;
 			if (this.draggedHand == 2)
 			{
-				int minute = (int)Math.Round(angle / 6f) % 60;
-				time = old.AddMinutes(minute - old.Minute);
-				if (old.Minute > 45 && minute < 15)
-				{
-					time = time.AddHours(1);
-				}
-				else if (old.Minute < 15 && minute > 45)
-				{
-					time = time.AddHours(-1);
-				}
+				// the shorter way round: passing twelve moves the hour on or back
+				int delta = (int)Math.Round(angle / 6f) % 60 - old.Minute;
+				time = old.AddMinutes(delta < -30 ? delta + 60 : (delta > 30 ? delta - 60 : delta));
 			}
 			else
 			{
