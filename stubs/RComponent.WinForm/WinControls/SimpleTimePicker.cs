@@ -67,6 +67,21 @@ namespace RComponent.WinForm.WinControls
 			}
 		}
 
+		/// <summary>
+		/// Mono draws the picker; its frame takes BorderColor.
+		/// </summary>
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			if (!this.borderColor.IsEmpty)
+			{
+				using (Pen pen = new Pen(this.borderColor))
+				{
+					e.Graphics.DrawRectangle(pen, 0, 0, this.Width - 1, this.Height - 1);
+				}
+			}
+		}
+
 		protected override void OnValueChanged(EventArgs e)
 		{
 			base.OnValueChanged(e);
