@@ -1,5 +1,5 @@
-// Replaces the vendor's MonthCalendarEx: a MonthCalendar with the colours, margins and menus of a
-// custom-drawn calendar.
+// Replaces the vendor's MonthCalendarEx: a MonthCalendar that draws its months itself in its own colours,
+// margins, borders and images, selects dates and ranges with the mouse and has month and today menus.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -268,7 +268,7 @@ namespace RComponent.WinForm.WinControls
 		/// The date in the first cell of a month's grid: the month's first day, or the last days of
 		/// the month before back to the first day of the week.
 		/// </summary>
-		public static DateTime GridStart(DateTime month, DayOfWeek firstDay)
+		private static DateTime GridStart(DateTime month, DayOfWeek firstDay)
 		{
 			DateTime first = new DateTime(month.Year, month.Month, 1);
 			return first.AddDays(-(((int)first.DayOfWeek - (int)firstDay + 7) % 7));
@@ -277,7 +277,7 @@ namespace RComponent.WinForm.WinControls
 		/// <summary>
 		/// The range from the anchor to the date, cut to MaxSelectionCount days on the date's side.
 		/// </summary>
-		public static SelectionRange RangeFor(DateTime anchor, DateTime date, int maxCount)
+		private static SelectionRange RangeFor(DateTime anchor, DateTime date, int maxCount)
 		{
 			if (date >= anchor)
 			{
