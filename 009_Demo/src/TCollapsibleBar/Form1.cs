@@ -90,14 +90,14 @@ namespace Demo.TCollapsibleBar
 			this.collapsiblePanel1.Controls.Add(this.linkLabel3);
 			this.collapsiblePanel1.Location = new System.Drawing.Point(12, 12);
 			this.collapsiblePanel1.Name = "collapsiblePanel1";
-			this.collapsiblePanel1.Size = new System.Drawing.Size(176, 104);
+			this.collapsiblePanel1.Size = new System.Drawing.Size(176, 72);
 			this.collapsiblePanel1.TabIndex = 0;
 			this.collapsiblePanel1.TitleText = "Tasks";
 			// 
 			// linkLabel1
 			// 
 			this.linkLabel1.BackColor = System.Drawing.Color.Transparent;
-			this.linkLabel1.Location = new System.Drawing.Point(12, 36);
+			this.linkLabel1.Location = new System.Drawing.Point(12, 8);
 			this.linkLabel1.Name = "linkLabel1";
 			this.linkLabel1.Size = new System.Drawing.Size(150, 16);
 			this.linkLabel1.TabIndex = 0;
@@ -107,7 +107,7 @@ namespace Demo.TCollapsibleBar
 			// linkLabel2
 			// 
 			this.linkLabel2.BackColor = System.Drawing.Color.Transparent;
-			this.linkLabel2.Location = new System.Drawing.Point(12, 56);
+			this.linkLabel2.Location = new System.Drawing.Point(12, 28);
 			this.linkLabel2.Name = "linkLabel2";
 			this.linkLabel2.Size = new System.Drawing.Size(150, 16);
 			this.linkLabel2.TabIndex = 1;
@@ -117,7 +117,7 @@ namespace Demo.TCollapsibleBar
 			// linkLabel3
 			// 
 			this.linkLabel3.BackColor = System.Drawing.Color.Transparent;
-			this.linkLabel3.Location = new System.Drawing.Point(12, 76);
+			this.linkLabel3.Location = new System.Drawing.Point(12, 48);
 			this.linkLabel3.Name = "linkLabel3";
 			this.linkLabel3.Size = new System.Drawing.Size(150, 16);
 			this.linkLabel3.TabIndex = 2;
@@ -130,14 +130,14 @@ namespace Demo.TCollapsibleBar
 			this.collapsiblePanel2.Controls.Add(this.linkLabel5);
 			this.collapsiblePanel2.Location = new System.Drawing.Point(12, 122);
 			this.collapsiblePanel2.Name = "collapsiblePanel2";
-			this.collapsiblePanel2.Size = new System.Drawing.Size(176, 84);
+			this.collapsiblePanel2.Size = new System.Drawing.Size(176, 52);
 			this.collapsiblePanel2.TabIndex = 1;
 			this.collapsiblePanel2.TitleText = "Places";
 			// 
 			// linkLabel4
 			// 
 			this.linkLabel4.BackColor = System.Drawing.Color.Transparent;
-			this.linkLabel4.Location = new System.Drawing.Point(12, 36);
+			this.linkLabel4.Location = new System.Drawing.Point(12, 8);
 			this.linkLabel4.Name = "linkLabel4";
 			this.linkLabel4.Size = new System.Drawing.Size(150, 16);
 			this.linkLabel4.TabIndex = 0;
@@ -147,7 +147,7 @@ namespace Demo.TCollapsibleBar
 			// linkLabel5
 			// 
 			this.linkLabel5.BackColor = System.Drawing.Color.Transparent;
-			this.linkLabel5.Location = new System.Drawing.Point(12, 56);
+			this.linkLabel5.Location = new System.Drawing.Point(12, 28);
 			this.linkLabel5.Name = "linkLabel5";
 			this.linkLabel5.Size = new System.Drawing.Size(150, 16);
 			this.linkLabel5.TabIndex = 1;
@@ -160,14 +160,14 @@ namespace Demo.TCollapsibleBar
 			this.collapsiblePanel3.Controls.Add(this.linkLabel7);
 			this.collapsiblePanel3.Location = new System.Drawing.Point(12, 232);
 			this.collapsiblePanel3.Name = "collapsiblePanel3";
-			this.collapsiblePanel3.Size = new System.Drawing.Size(176, 84);
+			this.collapsiblePanel3.Size = new System.Drawing.Size(176, 52);
 			this.collapsiblePanel3.TabIndex = 2;
 			this.collapsiblePanel3.TitleText = "Details";
 			// 
 			// linkLabel6
 			// 
 			this.linkLabel6.BackColor = System.Drawing.Color.Transparent;
-			this.linkLabel6.Location = new System.Drawing.Point(12, 36);
+			this.linkLabel6.Location = new System.Drawing.Point(12, 8);
 			this.linkLabel6.Name = "linkLabel6";
 			this.linkLabel6.Size = new System.Drawing.Size(150, 16);
 			this.linkLabel6.TabIndex = 0;
@@ -177,7 +177,7 @@ namespace Demo.TCollapsibleBar
 			// linkLabel7
 			// 
 			this.linkLabel7.BackColor = System.Drawing.Color.Transparent;
-			this.linkLabel7.Location = new System.Drawing.Point(12, 56);
+			this.linkLabel7.Location = new System.Drawing.Point(12, 28);
 			this.linkLabel7.Name = "linkLabel7";
 			this.linkLabel7.Size = new System.Drawing.Size(150, 16);
 			this.linkLabel7.TabIndex = 1;

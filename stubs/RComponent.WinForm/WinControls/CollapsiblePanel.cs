@@ -1,4 +1,6 @@
-// Replaces the vendor's CollapsiblePanel: a Panel with a title, which a CollapsibleBar stacks.
+// Replaces the vendor's CollapsiblePanel: a Panel with a title, which a CollapsibleBar stacks and
+// collapses (no height) or expands (to ExpandedHeight).
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -19,13 +21,16 @@ namespace RComponent.WinForm.WinControls
 		public bool DrawTitleWhiteBottomLine
 		{
 			get { return this.drawTitleWhiteBottomLine; }
-			set { this.drawTitleWhiteBottomLine = value; }
+			set { this.drawTitleWhiteBottomLine = value; this.LayoutBar(); }
 		}
 
+		/// <summary>
+		/// The height when open: the last height an open panel was given (100 if none).
+		/// </summary>
 		public int ExpandedHeight
 		{
-			get { return this.expandedHeight; }
-			set { this.expandedHeight = value; }
+			get { return this.expandedHeight > 0 ? this.expandedHeight : 100; }
+			set { this.expandedHeight = value; this.LayoutBar(); }
 		}
 
 		public int ImageIndex
@@ -37,7 +42,50 @@ namespace RComponent.WinForm.WinControls
 		public CollapsiblePanelState PanelState
 		{
 			get { return this.panelState; }
-			set { this.panelState = value; }
+			set
+			{
+				if (value == CollapsiblePanelState.Collapsed && this.panelState == CollapsiblePanelState.Expanded && this.Height > 0)
+				{
+					this.expandedHeight = this.Height;
+				}
+				this.panelState = value;
+				this.LayoutBar();
+			}
+		}
+
+		private void LayoutBar()
+		{
+			if (this.Parent is CollapsibleBar)
+			{
+				this.Parent.PerformLayout();
+			}
+		}
+
+		protected override void OnSizeChanged(EventArgs e)
+		{
+			base.OnSizeChanged(e);
+			if (this.panelState == CollapsiblePanelState.Expanded && this.Height > 0 && this.Height != this.expandedHeight)
+			{
+				this.expandedHeight = this.Height;
+				this.LayoutBar();
+			}
+		}
+
+		/// <summary>
+		/// A theme loaded into the bar gives the panel its back colour.
+		/// </summary>
+		protected override void OnPaintBackground(PaintEventArgs e)
+		{
+			CollapsibleBar bar = this.Parent as CollapsibleBar;
+			if (bar != null && bar.ExplorerBarSettings != null)
+			{
+				using (SolidBrush brush = new SolidBrush(bar.ExplorerBarSettings.NormalHeaderPanelBackColor))
+				{
+					e.Graphics.FillRectangle(brush, this.ClientRectangle);
+				}
+				return;
+			}
+			base.OnPaintBackground(e);
 		}
 
 		public int SelectedImageIndex
@@ -49,25 +97,25 @@ namespace RComponent.WinForm.WinControls
 		public BackgroundStyle TitleBackgroundStyle
 		{
 			get { return this.titleBackgroundStyle; }
-			set { this.titleBackgroundStyle = value; }
+			set { this.titleBackgroundStyle = value; this.LayoutBar(); }
 		}
 
 		public Font TitleFont
 		{
 			get { return this.titleFont; }
-			set { this.titleFont = value; }
+			set { this.titleFont = value; this.LayoutBar(); }
 		}
 
 		public string TitleText
 		{
 			get { return this.titleText; }
-			set { this.titleText = value; }
+			set { this.titleText = value; this.LayoutBar(); }
 		}
 
 		public bool XPSpecialHeader
 		{
 			get { return this.xPSpecialHeader; }
-			set { this.xPSpecialHeader = value; }
+			set { this.xPSpecialHeader = value; this.LayoutBar(); }
 		}
 	}
 }
