@@ -1,9 +1,12 @@
-// Replaces the vendor's TabControlEx: a TabControl with many tab styles, fittings, colours, hidden tabs and a close button.
+// Replaces the vendor's TabControlEx: a TabControl that draws its tabs in several styles and
+// colours, fits them in several ways, hides single tabs (TabPages keeps them), shows a close button
+// whose click the ValidateTabClosing handler may cancel, and raises TabContextMenu on a right click.
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
+using System.Drawing.Drawing2D;
 using RComponent.WinForm.Menus;
 
 namespace RComponent.WinForm.WinControls
@@ -63,7 +66,7 @@ namespace RComponent.WinForm.WinControls
 		public bool AlwaysUseFixedWidth
 		{
 			get { return this.alwaysUseFixedWidth; }
-			set { this.alwaysUseFixedWidth = value; }
+			set { this.alwaysUseFixedWidth = value; this.FitTabs(); }
 		}
 
 		public bool AutomaticOneNoteTabPageBackColor
@@ -75,13 +78,13 @@ namespace RComponent.WinForm.WinControls
 		public BorderStyleEx BorderStyleEx
 		{
 			get { return this.borderStyleEx; }
-			set { this.borderStyleEx = value; }
+			set { this.borderStyleEx = value; this.Invalidate(); }
 		}
 
 		public Color DocumentStyleBackColor
 		{
 			get { return this.documentStyleBackColor; }
-			set { this.documentStyleBackColor = value; }
+			set { this.documentStyleBackColor = value; this.Invalidate(); }
 		}
 
 		public bool DrawDocumentMultilineSeparators
@@ -105,19 +108,19 @@ namespace RComponent.WinForm.WinControls
 		public int FixedWidth
 		{
 			get { return this.fixedWidth; }
-			set { this.fixedWidth = value; }
+			set { this.fixedWidth = value; this.FitTabs(); }
 		}
 
 		public Color FlatStyleSelectedTabBorderColor
 		{
 			get { return this.flatStyleSelectedTabBorderColor; }
-			set { this.flatStyleSelectedTabBorderColor = value; }
+			set { this.flatStyleSelectedTabBorderColor = value; this.Invalidate(); }
 		}
 
 		public Color FlatStyleSelectedTabColor
 		{
 			get { return this.flatStyleSelectedTabColor; }
-			set { this.flatStyleSelectedTabColor = value; }
+			set { this.flatStyleSelectedTabColor = value; this.Invalidate(); }
 		}
 
 		public Color FocusRectangleColor
@@ -129,37 +132,37 @@ namespace RComponent.WinForm.WinControls
 		public Color GlyphsColor
 		{
 			get { return this.glyphsColor; }
-			set { this.glyphsColor = value; }
+			set { this.glyphsColor = value; this.Invalidate(); }
 		}
 
 		public Color GradientEndColor
 		{
 			get { return this.gradientEndColor; }
-			set { this.gradientEndColor = value; }
+			set { this.gradientEndColor = value; this.Invalidate(); }
 		}
 
 		public Color GradientStartColor
 		{
 			get { return this.gradientStartColor; }
-			set { this.gradientStartColor = value; }
+			set { this.gradientStartColor = value; this.Invalidate(); }
 		}
 
 		public bool HideTabs
 		{
 			get { return this.hideTabs; }
-			set { this.hideTabs = value; }
+			set { this.hideTabs = value; this.FitTabs(); }
 		}
 
 		public bool HorizontalText
 		{
 			get { return this.horizontalText; }
-			set { this.horizontalText = value; }
+			set { this.horizontalText = value; this.Invalidate(); }
 		}
 
 		public Color HotTextColor
 		{
 			get { return this.hotTextColor; }
-			set { this.hotTextColor = value; }
+			set { this.hotTextColor = value; this.Invalidate(); }
 		}
 
 		public bool HoverSelect
@@ -171,13 +174,13 @@ namespace RComponent.WinForm.WinControls
 		public bool IgnoreLightSource
 		{
 			get { return this.ignoreLightSource; }
-			set { this.ignoreLightSource = value; }
+			set { this.ignoreLightSource = value; this.Invalidate(); }
 		}
 
 		public new ImageListEx ImageList
 		{
 			get { return this.imageList; }
-			set { this.imageList = value; }
+			set { this.imageList = value; this.Invalidate(); }
 		}
 
 		public bool KeepSelectedTabInSameRow
@@ -201,37 +204,37 @@ namespace RComponent.WinForm.WinControls
 		public Color Office2003SelectedTabEndGradient
 		{
 			get { return this.office2003SelectedTabEndGradient; }
-			set { this.office2003SelectedTabEndGradient = value; }
+			set { this.office2003SelectedTabEndGradient = value; this.Invalidate(); }
 		}
 
 		public Color Office2003SelectedTabStartGradient
 		{
 			get { return this.office2003SelectedTabStartGradient; }
-			set { this.office2003SelectedTabStartGradient = value; }
+			set { this.office2003SelectedTabStartGradient = value; this.Invalidate(); }
 		}
 
 		public Color Office2003TabEndGradient
 		{
 			get { return this.office2003TabEndGradient; }
-			set { this.office2003TabEndGradient = value; }
+			set { this.office2003TabEndGradient = value; this.Invalidate(); }
 		}
 
 		public Color Office2003TabStartGradient
 		{
 			get { return this.office2003TabStartGradient; }
-			set { this.office2003TabStartGradient = value; }
+			set { this.office2003TabStartGradient = value; this.Invalidate(); }
 		}
 
 		public ImageListEx SelectedImageList
 		{
 			get { return this.selectedImageList; }
-			set { this.selectedImageList = value; }
+			set { this.selectedImageList = value; this.Invalidate(); }
 		}
 
 		public bool ShowClose
 		{
 			get { return this.showClose; }
-			set { this.showClose = value; }
+			set { this.showClose = value; this.FitTabs(); }
 		}
 
 		public bool ShowFixedWidthTooltip
@@ -243,31 +246,31 @@ namespace RComponent.WinForm.WinControls
 		public bool ShowIcon
 		{
 			get { return this.showIcon; }
-			set { this.showIcon = value; }
+			set { this.showIcon = value; this.Invalidate(); }
 		}
 
 		public bool ShowOnlySelectedTabText
 		{
 			get { return this.showOnlySelectedTabText; }
-			set { this.showOnlySelectedTabText = value; }
+			set { this.showOnlySelectedTabText = value; this.Invalidate(); }
 		}
 
 		public bool ShowSelectedTextBold
 		{
 			get { return this.showSelectedTextBold; }
-			set { this.showSelectedTextBold = value; }
+			set { this.showSelectedTextBold = value; this.Invalidate(); }
 		}
 
 		public bool ShowText
 		{
 			get { return this.showText; }
-			set { this.showText = value; }
+			set { this.showText = value; this.Invalidate(); }
 		}
 
 		public Color TabBaseColor
 		{
 			get { return this.tabBaseColor; }
-			set { this.tabBaseColor = value; }
+			set { this.tabBaseColor = value; this.Invalidate(); }
 		}
 
 		public PopupMenu TabControlContextMenu
@@ -285,7 +288,11 @@ namespace RComponent.WinForm.WinControls
 		public Color TabsAreaBackColor
 		{
 			get { return this.tabsAreaBackColor; }
-			set { this.tabsAreaBackColor = value; }
+			set
+			{
+				this.tabsAreaBackColor = value;
+				this.BackColor = value == Color.Empty ? SystemColors.Control : value;
+			}
 		}
 
 		public ImageListEx TabsImageList
@@ -303,19 +310,19 @@ namespace RComponent.WinForm.WinControls
 		public TabsStyle TabsStyle
 		{
 			get { return this.tabsStyle; }
-			set { this.tabsStyle = value; }
+			set { this.tabsStyle = value; this.Invalidate(); }
 		}
 
 		public Color TextColor
 		{
 			get { return this.textColor; }
-			set { this.textColor = value; }
+			set { this.textColor = value; this.Invalidate(); }
 		}
 
 		public int VerticalMargin
 		{
 			get { return this.verticalMargin; }
-			set { this.verticalMargin = value; }
+			set { this.verticalMargin = value; this.FitTabs(); }
 		}
 
 		public event TabControlExTabChangeEventHandler SelectedTabChange;
@@ -333,7 +340,7 @@ namespace RComponent.WinForm.WinControls
 			{
 				if (this.tabPages == null)
 				{
-					this.tabPages = new TabPageExCollection(base.TabPages);
+					this.tabPages = new TabPageExCollection(this);
 				}
 				return this.tabPages;
 			}
@@ -351,7 +358,7 @@ namespace RComponent.WinForm.WinControls
 			set
 			{
 				this.tabsFitting = value;
-				this.Multiline = value == TabsFitting.Multiline;
+				this.FitTabs();
 			}
 		}
 
@@ -378,6 +385,12 @@ namespace RComponent.WinForm.WinControls
 					this.Alignment = TabAlignment.Top;
 				}
 			}
+		}
+
+		public TabControlEx()
+		{
+			this.DrawMode = TabDrawMode.OwnerDrawFixed;
+			this.FitTabs();
 		}
 
 		public void BeginInit()
@@ -408,14 +421,16 @@ namespace RComponent.WinForm.WinControls
 		public void SetRowGradientColors(int row, Color startColor, Color endColor)
 		{
 			this.rowGradientColors[row] = new Color[] { startColor, endColor };
+			this.Invalidate();
 		}
 
 		/// <summary>
-		/// Gives the tabs of one row their base and light colours.
+		/// Gives the tabs of one row their base and light (text) colours.
 		/// </summary>
 		public void SetRowTabColors(int row, Color baseColor, Color lightColor)
 		{
 			this.rowTabColors[row] = new Color[] { baseColor, lightColor };
+			this.Invalidate();
 		}
 
 		/// <summary>
@@ -423,9 +438,162 @@ namespace RComponent.WinForm.WinControls
 		/// </summary>
 		public void ShowHiddenTabs()
 		{
-			for (int i = 0; i < this.TabPages.Count; i++)
+			foreach (TabPageEx page in this.TabPages)
 			{
-				this.TabPages[i].HideTab = false;
+				page.HideTab = false;
+			}
+		}
+
+		/// <summary>
+		/// Shows in the strip, in order, the pages of TabPages that are not hidden.
+		/// </summary>
+		internal void ShowPages()
+		{
+			TabPage selected = this.SelectedTab;
+			ArrayList shown = new ArrayList();
+			foreach (TabPageEx page in this.TabPages)
+			{
+				if (!page.HideTab)
+				{
+					shown.Add(page);
+				}
+			}
+			bool same = shown.Count == base.TabPages.Count;
+			for (int i = 0; same && i < shown.Count; i++)
+			{
+				same = base.TabPages[i] == shown[i];
+			}
+			if (same)
+			{
+				return;
+			}
+			this.showing = true;
+			base.TabPages.Clear();
+			base.TabPages.AddRange((TabPage[]) shown.ToArray(typeof(TabPage)));
+			this.showing = false;
+			if (selected != null && shown.Contains(selected))
+			{
+				this.SelectedTab = selected;
+			}
+		}
+
+		private bool showing;
+
+		protected override void OnControlAdded(ControlEventArgs e)
+		{
+			base.OnControlAdded(e);
+			TabPageEx page = e.Control as TabPageEx;
+			if (!this.showing && page != null && !this.TabPages.Contains(page))
+			{
+				this.TabPages.Keep(page);
+			}
+		}
+
+		protected override void OnControlRemoved(ControlEventArgs e)
+		{
+			base.OnControlRemoved(e);
+			if (!this.showing && e.Control is TabPageEx)
+			{
+				this.TabPages.Forget((TabPageEx) e.Control);
+			}
+		}
+
+		/// <summary>
+		/// Sizes the tabs for TabsFitting, the close button and the margins.
+		/// </summary>
+		private void FitTabs()
+		{
+			this.Padding = new Point(this.showClose ? 16 : 6, Math.Max(3, this.verticalMargin));
+			this.Multiline = this.tabsFitting == TabsFitting.Multiline || this.tabsFitting == TabsFitting.FullWidth;
+			int height = this.Font.Height + 2 * this.Padding.Y + 2;
+			if (this.hideTabs)
+			{
+				this.SizeMode = TabSizeMode.Fixed;
+				this.ItemSize = new Size(1, 1);
+			}
+			else if (this.tabsFitting == TabsFitting.FixedWidth || this.alwaysUseFixedWidth)
+			{
+				this.SizeMode = TabSizeMode.Fixed;
+				this.ItemSize = new Size(this.fixedWidth > 0 ? this.fixedWidth : 100, height);
+			}
+			else
+			{
+				this.SizeMode = this.tabsFitting == TabsFitting.FullWidth ? TabSizeMode.FillToRight : TabSizeMode.Normal;
+				this.ItemSize = new Size(0, height);
+			}
+			this.Invalidate();
+		}
+
+		private Rectangle CloseBounds(int index)
+		{
+			Rectangle tab = this.GetTabRect(index);
+			return new Rectangle(tab.Right - 15, tab.Top + (tab.Height - 10) / 2, 10, 10);
+		}
+
+		private int TabAt(Point p)
+		{
+			for (int i = 0; i < base.TabPages.Count; i++)
+			{
+				if (this.GetTabRect(i).Contains(p))
+				{
+					return i;
+				}
+			}
+			return -1;
+		}
+
+		/// <summary>
+		/// Closes a page as its close button does: ValidateTabClosing may cancel; a closed page
+		/// leaves TabPages.
+		/// </summary>
+		public bool CloseTab(TabPageEx page)
+		{
+			TabClosingArgs args = new TabClosingArgs();
+			if (this.ValidateTabClosing != null)
+			{
+				this.ValidateTabClosing(this, page, args);
+			}
+			if (args.Cancel)
+			{
+				return false;
+			}
+			this.TabPages.Remove(page);
+			return true;
+		}
+
+		protected override void OnMouseUp(MouseEventArgs e)
+		{
+			base.OnMouseUp(e);
+			int index = this.TabAt(new Point(e.X, e.Y));
+			if (index < 0)
+			{
+				return;
+			}
+			TabPageEx page = base.TabPages[index] as TabPageEx;
+			if (e.Button == MouseButtons.Left && this.showClose && this.CloseBounds(index).Contains(e.X, e.Y) && page != null)
+			{
+				this.CloseTab(page);
+			}
+			else if (e.Button == MouseButtons.Right)
+			{
+				if (this.TabContextMenu != null)
+				{
+					this.TabContextMenu(this, page, this.tabControlContextMenu);
+				}
+				if (this.tabControlContextMenu != null)
+				{
+					this.tabControlContextMenu.Show(this, new Point(e.X, e.Y));
+				}
+			}
+		}
+
+		protected override void OnMouseMove(MouseEventArgs e)
+		{
+			base.OnMouseMove(e);
+			int index = this.TabAt(new Point(e.X, e.Y));
+			if (this.hoverSelect && index >= 0 && index != this.SelectedIndex)
+			{
+				this.SelectedIndex = index;
 			}
 		}
 
@@ -437,18 +605,175 @@ namespace RComponent.WinForm.WinControls
 				this.SelectedTabChange(this.SelectedTab as TabPageEx);
 			}
 		}
+
+		protected override void OnFontChanged(EventArgs e)
+		{
+			base.OnFontChanged(e);
+			this.FitTabs();
+		}
+
+		/// <summary>
+		/// The row of a tab, 0 the row next to the pages.
+		/// </summary>
+		private int RowOf(int index)
+		{
+			Rectangle tab = this.GetTabRect(index);
+			Rectangle selected = this.SelectedIndex >= 0 ? this.GetTabRect(this.SelectedIndex) : tab;
+			int height = Math.Max(1, tab.Height);
+			return Math.Abs(selected.Top - tab.Top) / height;
+		}
+
+		/// <summary>
+		/// Draws a tab in TabsStyle with the colours set.
+		/// </summary>
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			if (e.Index < 0 || e.Index >= base.TabPages.Count)
+			{
+				return;
+			}
+			Graphics g = e.Graphics;
+			TabPage page = base.TabPages[e.Index];
+			bool selected = e.Index == this.SelectedIndex;
+			Rectangle r = e.Bounds;
+			Color start = SystemColors.Control;
+			Color end = SystemColors.Control;
+			Color text = SystemColors.ControlText;
+			Color border = Color.Empty;
+			switch (this.tabsStyle)
+			{
+				case TabsStyle.Document:
+					start = end = selected ? (this.documentStyleBackColor == Color.Empty ? SystemColors.Window : this.documentStyleBackColor) : SystemColors.ControlLight;
+					border = SystemColors.ControlDark;
+					break;
+				case TabsStyle.Flat:
+					start = end = selected ? (this.flatStyleSelectedTabColor == Color.Empty ? SystemColors.Window : this.flatStyleSelectedTabColor) : this.BackColor;
+					border = selected ? (this.flatStyleSelectedTabBorderColor == Color.Empty ? SystemColors.ControlDarkDark : this.flatStyleSelectedTabBorderColor) : Color.Empty;
+					break;
+				case TabsStyle.HighContrast:
+					start = end = selected ? Color.White : Color.Black;
+					text = selected ? Color.Black : Color.White;
+					border = Color.White;
+					break;
+				case TabsStyle.Office2003:
+					start = selected ? Pick(this.office2003SelectedTabStartGradient, Color.FromArgb(255, 244, 204)) : Pick(this.office2003TabStartGradient, Color.FromArgb(227, 239, 255));
+					end = selected ? Pick(this.office2003SelectedTabEndGradient, Color.FromArgb(255, 208, 145)) : Pick(this.office2003TabEndGradient, Color.FromArgb(123, 164, 224));
+					border = Color.FromArgb(0, 45, 150);
+					break;
+				case TabsStyle.XPTheme:
+					start = Color.White;
+					end = selected ? Color.FromArgb(252, 252, 254) : Color.FromArgb(236, 235, 230);
+					border = selected ? Color.FromArgb(255, 200, 60) : Color.FromArgb(145, 155, 156);
+					break;
+				case TabsStyle.CustomImages:
+					start = Pick(this.gradientStartColor, SystemColors.ControlLightLight);
+					end = Pick(this.gradientEndColor, SystemColors.ControlDark);
+					break;
+				case TabsStyle.OneNote:
+				case TabsStyle.OneNoteLuna:
+					Color[] pastels = this.tabsStyle == TabsStyle.OneNote
+						? new Color[] { Color.FromArgb(138, 168, 228), Color.FromArgb(255, 216, 105), Color.FromArgb(183, 201, 151), Color.FromArgb(238, 149, 151), Color.FromArgb(180, 158, 222), Color.FromArgb(145, 186, 174) }
+						: new Color[] { Color.FromArgb(89, 135, 214), Color.FromArgb(123, 164, 224), Color.FromArgb(158, 190, 245), Color.FromArgb(196, 218, 250) };
+					start = ControlPaint.LightLight(pastels[e.Index % pastels.Length]);
+					end = pastels[e.Index % pastels.Length];
+					border = SystemColors.ControlDarkDark;
+					break;
+				case TabsStyle.OneNoteSystem:
+					start = this.oneNoteCustomColors.LightLightColor;
+					end = this.oneNoteCustomColors.FillColor;
+					border = this.oneNoteCustomColors.DarkDarkColor;
+					break;
+				default:
+					start = end = Pick(this.tabBaseColor, SystemColors.Control);
+					break;
+			}
+			int row = this.RowOf(e.Index);
+			if (this.rowTabColors.ContainsKey(row))
+			{
+				Color[] colors = (Color[]) this.rowTabColors[row];
+				start = end = colors[0];
+				text = colors[1];
+			}
+			if (this.rowGradientColors.ContainsKey(row))
+			{
+				Color[] colors = (Color[]) this.rowGradientColors[row];
+				start = colors[0];
+				end = colors[1];
+			}
+			if (r.Width > 0 && r.Height > 0)
+			{
+				using (LinearGradientBrush brush = new LinearGradientBrush(r, start, end, LinearGradientMode.Vertical))
+				{
+					g.FillRectangle(brush, r);
+				}
+			}
+			if (border != Color.Empty)
+			{
+				using (Pen pen = new Pen(border))
+				{
+					g.DrawRectangle(pen, r.X, r.Y, r.Width - 1, r.Height - 1);
+				}
+			}
+			if (this.textColor != Color.Empty && !this.rowTabColors.ContainsKey(row))
+			{
+				text = this.textColor;
+			}
+			if (!page.Enabled || !this.Enabled)
+			{
+				text = SystemColors.GrayText;
+			}
+			int x = r.X + 4;
+			ImageListEx images = selected && this.selectedImageList != null ? this.selectedImageList : this.imageList;
+			if (this.showIcon && images != null && page.ImageIndex >= 0 && page.ImageIndex < images.Images.Count)
+			{
+				Image image = images.Images[page.ImageIndex];
+				g.DrawImage(image, x, r.Y + (r.Height - image.Height) / 2, image.Width, image.Height);
+				x += image.Width + 2;
+			}
+			if (this.showText && (!this.showOnlySelectedTabText || selected))
+			{
+				Font font = selected && this.showSelectedTextBold ? new Font(this.Font, FontStyle.Bold) : this.Font;
+				using (StringFormat format = new StringFormat())
+				using (SolidBrush brush = new SolidBrush(text))
+				{
+					format.LineAlignment = StringAlignment.Center;
+					format.HotkeyPrefix = System.Drawing.Text.HotkeyPrefix.Show;
+					format.FormatFlags = StringFormatFlags.NoWrap;
+					g.DrawString(page.Text, font, brush, new RectangleF(x, r.Y, r.Right - x - (this.showClose ? 16 : 0), r.Height), format);
+				}
+				if (font != this.Font)
+				{
+					font.Dispose();
+				}
+			}
+			if (this.showClose)
+			{
+				Rectangle close = this.CloseBounds(e.Index);
+				using (Pen pen = new Pen(Pick(this.glyphsColor, text), 2))
+				{
+					g.DrawLine(pen, close.Left, close.Top, close.Right, close.Bottom);
+					g.DrawLine(pen, close.Right, close.Top, close.Left, close.Bottom);
+				}
+			}
+		}
+
+		private static Color Pick(Color color, Color otherwise)
+		{
+			return color == Color.Empty ? otherwise : color;
+		}
 	}
 
 	/// <summary>
-	/// The pages of a TabControlEx, read back as TabPageEx.
+	/// The pages of a TabControlEx, hidden ones too, in order; the strip shows those not hidden.
 	/// </summary>
 	public class TabPageExCollection : IEnumerable
 	{
-		private TabControl.TabPageCollection pages;
+		private TabControlEx owner;
+		private ArrayList pages = new ArrayList();
 
-		public TabPageExCollection(TabControl.TabPageCollection pages)
+		public TabPageExCollection(TabControlEx owner)
 		{
-			this.pages = pages;
+			this.owner = owner;
 		}
 
 		public int Count
@@ -461,24 +786,57 @@ namespace RComponent.WinForm.WinControls
 			get { return (TabPageEx) this.pages[index]; }
 		}
 
-		public void Add(TabPageEx page)
+		public bool Contains(TabPageEx page)
+		{
+			return this.pages.Contains(page);
+		}
+
+		internal void Keep(TabPageEx page)
 		{
 			this.pages.Add(page);
+			page.Owner = this.owner;
+		}
+
+		internal void Forget(TabPageEx page)
+		{
+			this.pages.Remove(page);
+			page.Owner = null;
+		}
+
+		public void Add(TabPageEx page)
+		{
+			if (!this.pages.Contains(page))
+			{
+				this.Keep(page);
+			}
+			this.owner.ShowPages();
 		}
 
 		public void AddRange(TabPageEx[] pages)
 		{
-			this.pages.AddRange(pages);
+			foreach (TabPageEx page in pages)
+			{
+				this.Add(page);
+			}
+		}
+
+		public void Remove(TabPageEx page)
+		{
+			this.Forget(page);
+			this.owner.Controls.Remove(page);
 		}
 
 		public void Clear()
 		{
-			this.pages.Clear();
+			while (this.pages.Count > 0)
+			{
+				this.Remove(this[0]);
+			}
 		}
 
 		public void RemoveAt(int index)
 		{
-			this.pages.RemoveAt(index);
+			this.Remove(this[index]);
 		}
 
 		public IEnumerator GetEnumerator()

@@ -12,11 +12,25 @@ namespace RComponent.WinForm.WinControls
 		private int selectedImageIndex = -1;
 		private int tabFixedWidth;
 		private string tabTooltip = "";
+		private TabControlEx owner;
+
+		internal TabControlEx Owner
+		{
+			get { return this.owner; }
+			set { this.owner = value; }
+		}
 
 		public bool HideTab
 		{
 			get { return this.hideTab; }
-			set { this.hideTab = value; }
+			set
+			{
+				this.hideTab = value;
+				if (this.owner != null)
+				{
+					this.owner.ShowPages();
+				}
+			}
 		}
 
 		public int SelectedImageIndex
