@@ -620,7 +620,7 @@ namespace RComponent.WinForm.WinControls
 			Rectangle tab = this.GetTabRect(index);
 			Rectangle selected = this.SelectedIndex >= 0 ? this.GetTabRect(this.SelectedIndex) : tab;
 			int height = Math.Max(1, tab.Height);
-			return Math.Abs(selected.Top - tab.Top) / height;
+			return (Math.Abs(selected.Top - tab.Top) + height / 2) / height;
 		}
 
 		/// <summary>
