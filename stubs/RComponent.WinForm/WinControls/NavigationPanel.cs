@@ -1,4 +1,6 @@
-// Replaces the vendor's NavigationPanel: a panel of a NavigationBar, holding NavigationSubPanels.
+// Replaces the vendor's NavigationPanel: a panel of a NavigationBar, holding NavigationSubPanels
+// stacked down it, the last one taking the height left; dragging a sub-panel's header sizes it
+// against the one above.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -62,6 +64,39 @@ namespace RComponent.WinForm.WinControls
 		{
 			get { return this.subPanels; }
 		}
+
+		protected override void OnLayout(LayoutEventArgs levent)
+		{
+			base.OnLayout(levent);
+			int y = 0;
+			for (int i = 0; i < this.subPanels.Count; i++)
+			{
+				NavigationSubPanel subPanel = this.subPanels[i];
+				int height = i == this.subPanels.Count - 1 ? Math.Max(0, this.ClientSize.Height - y) : subPanel.Height;
+				subPanel.SetBounds(0, y, this.ClientSize.Width, height);
+				y += height;
+			}
+		}
+
+		/// <summary>
+		/// Moves the divider above a sub-panel by dy, keeping both sub-panels at least a header high.
+		/// </summary>
+		internal void MoveDivider(NavigationSubPanel subPanel, int dy)
+		{
+			int index = this.subPanels.IndexOf(subPanel);
+			if (index < 1)
+			{
+				return;
+			}
+			NavigationSubPanel above = this.subPanels[index - 1];
+			dy = Math.Max(NavigationSubPanel.HeaderHeight - above.Height, Math.Min(subPanel.Height - NavigationSubPanel.HeaderHeight, dy));
+			above.Height += dy;
+			if (index < this.subPanels.Count - 1)
+			{
+				subPanel.Height -= dy;
+			}
+			this.PerformLayout();
+		}
 	}
 
 	/// <summary>
@@ -81,6 +116,11 @@ namespace RComponent.WinForm.WinControls
 			get { return (NavigationSubPanel) this.List[index]; }
 		}
 
+		public int IndexOf(NavigationSubPanel subPanel)
+		{
+			return this.List.IndexOf(subPanel);
+		}
+
 		public int Add(NavigationSubPanel subPanel)
 		{
 			return this.List.Add(subPanel);
@@ -97,6 +137,7 @@ namespace RComponent.WinForm.WinControls
 		protected override void OnInsertComplete(int index, object value)
 		{
 			this.owner.Controls.Add((Control) value);
+			this.owner.PerformLayout();
 		}
 
 		protected override void OnRemoveComplete(int index, object value)
