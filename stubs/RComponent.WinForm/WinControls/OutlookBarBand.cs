@@ -1,4 +1,5 @@
-// Replaces the vendor's OutlookBarBand: a band of an OutlookBar: a ListView of OutlookBarItems under a header.
+// Replaces the vendor's OutlookBarBand: a band of an OutlookBar: a ListView of OutlookBarItems under
+// a header, large icons when it has a large image list, a list of small ones otherwise.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -35,19 +36,47 @@ namespace RComponent.WinForm.WinControls
 		public new ImageListEx LargeImageList
 		{
 			get { return this.largeImageList; }
-			set { this.largeImageList = value; }
+			set
+			{
+				this.largeImageList = value;
+				base.LargeImageList = Copy(value);
+				this.View = value != null ? View.LargeIcon : View.List;
+			}
 		}
 
 		public new ImageListEx SmallImageList
 		{
 			get { return this.smallImageList; }
-			set { this.smallImageList = value; }
+			set
+			{
+				this.smallImageList = value;
+				base.SmallImageList = Copy(value);
+			}
 		}
 
 		public OutlookBarBand(string text)
 		{
 			this.Text = text;
-			this.Dock = DockStyle.Fill;
+			this.BorderStyle = BorderStyle.None;
+			this.View = View.List;
+		}
+
+		/// <summary>
+		/// The images of an ImageListEx in a plain ImageList, for the ListView to draw.
+		/// </summary>
+		private static ImageList Copy(ImageListEx images)
+		{
+			if (images == null)
+			{
+				return null;
+			}
+			ImageList list = new ImageList();
+			list.ImageSize = images.ImageSize;
+			foreach (Image image in images.Images)
+			{
+				list.Images.Add(image);
+			}
+			return list;
 		}
 	}
 }
