@@ -59,55 +59,125 @@ namespace RComponent.WinForm.ToolBox
 			return index;
 		}
 
-		// The tabs are drawn as bars one under another; the items of the selected tab are listed
-		// under its bar. A click on a bar selects that tab.
-		protected override void OnPaint(PaintEventArgs e)
+		private object hot;
+		private RToolBoxItem selectedItem;
+
+		// The bar of each tab and the row of each item of the selected tab, top to bottom: the
+		// keys are RToolBoxTab and RToolBoxItem objects.
+		private ArrayList Layout(ArrayList bounds)
 		{
-			base.OnPaint(e);
+			ArrayList parts = new ArrayList();
 			int y = 0;
 			for(int i = 0; i < this.tabs.Count; i++)
 			{
 				RToolBoxTab tab = (RToolBoxTab)this.tabs[i];
-				Rectangle bar = new Rectangle(0, y, this.Width - 1, this.tabHeight);
-				e.Graphics.FillRectangle(SystemBrushes.Control, bar);
-				e.Graphics.DrawRectangle(SystemPens.ControlDark, bar);
-				Color tabTextColor = i == this.selectedTabIndex ? this.tabSelectedTextColor : this.tabNormalTextColor;
-				using(SolidBrush brush = new SolidBrush(tabTextColor))
-				{
-					e.Graphics.DrawString(tab.Caption, this.Font, brush, 4, y + 2);
-				}
+				parts.Add(tab);
+				bounds.Add(new Rectangle(0, y, this.Width - 1, this.tabHeight));
 				y += this.tabHeight + this.tabSpacing;
 				if(i == this.selectedTabIndex)
 				{
-					using(SolidBrush brush = new SolidBrush(this.itemNormalTextColor))
+					foreach(RToolBoxItem item in tab.Items)
 					{
-						foreach(RToolBoxItem item in tab.Items)
-						{
-							e.Graphics.DrawString(item.Text, this.Font, brush, 8, y + 2);
-							y += this.itemHeight + this.itemSpacing;
-						}
+						parts.Add(item);
+						bounds.Add(new Rectangle(2, y, this.Width - 5, this.itemHeight));
+						y += this.itemHeight + this.itemSpacing;
 					}
+				}
+			}
+			return parts;
+		}
+
+		private object PartAt(Point p)
+		{
+			ArrayList bounds = new ArrayList();
+			ArrayList parts = this.Layout(bounds);
+			for(int i = 0; i < parts.Count; i++)
+			{
+				if(((Rectangle)bounds[i]).Contains(p))
+				{
+					return parts[i];
+				}
+			}
+			return null;
+		}
+
+		// The tabs are drawn as bars one under another; the items of the selected tab are listed
+		// under its bar, in the normal, hover or selected colours.
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			ArrayList bounds = new ArrayList();
+			ArrayList parts = this.Layout(bounds);
+			for(int i = 0; i < parts.Count; i++)
+			{
+				Rectangle r = (Rectangle)bounds[i];
+				RToolBoxTab tab = parts[i] as RToolBoxTab;
+				Color back;
+				Color text;
+				string caption;
+				if(tab != null)
+				{
+					back = SystemColors.Control;
+					text = this.tabs.IndexOf(tab) == this.selectedTabIndex ? this.tabSelectedTextColor : parts[i] == this.hot ? this.tabHoverTextColor : this.tabNormalTextColor;
+					caption = tab.Caption;
+				}
+				else
+				{
+					RToolBoxItem item = (RToolBoxItem)parts[i];
+					back = item == this.selectedItem ? this.itemSelectedColor : item == this.hot ? this.itemHoverColor : (this.itemBackgroundColor == Color.Empty ? this.itemNormalColor : this.itemBackgroundColor);
+					text = item == this.selectedItem ? this.itemSelectedTextColor : item == this.hot ? this.itemHoverTextColor : this.itemNormalTextColor;
+					caption = item.Text;
+				}
+				using(SolidBrush brush = new SolidBrush(back))
+				{
+					e.Graphics.FillRectangle(brush, r);
+				}
+				if(tab != null || this.itemBorderColor != Color.Empty || parts[i] == this.hot || parts[i] == this.selectedItem)
+				{
+					using(Pen pen = new Pen(tab != null || this.itemBorderColor == Color.Empty ? SystemColors.ControlDark : this.itemBorderColor))
+					{
+						e.Graphics.DrawRectangle(pen, r);
+					}
+				}
+				using(SolidBrush brush = new SolidBrush(text))
+				{
+					e.Graphics.DrawString(caption, this.Font, brush, r.X + (tab != null ? 4 : 20), r.Y + 2);
 				}
 			}
 		}
 
+		// A click on a bar selects that tab; a click on an item selects the item.
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			base.OnMouseDown(e);
-			int y = 0;
-			for(int i = 0; i < this.tabs.Count; i++)
+			object part = this.PartAt(new Point(e.X, e.Y));
+			if(part is RToolBoxTab)
 			{
-				if(e.Y >= y && e.Y < y + this.tabHeight)
-				{
-					this.SelectedTabIndex = i;
-					return;
-				}
-				y += this.tabHeight + this.tabSpacing;
-				if(i == this.selectedTabIndex)
-				{
-					y += ((RToolBoxTab)this.tabs[i]).Items.Count * (this.itemHeight + this.itemSpacing);
-				}
+				this.SelectedTabIndex = this.tabs.IndexOf(part);
 			}
+			else if(part is RToolBoxItem)
+			{
+				this.selectedItem = (RToolBoxItem)part;
+				this.Invalidate();
+			}
+		}
+
+		protected override void OnMouseMove(MouseEventArgs e)
+		{
+			base.OnMouseMove(e);
+			object part = this.PartAt(new Point(e.X, e.Y));
+			if(part != this.hot)
+			{
+				this.hot = part;
+				this.Invalidate();
+			}
+		}
+
+		protected override void OnMouseLeave(EventArgs e)
+		{
+			base.OnMouseLeave(e);
+			this.hot = null;
+			this.Invalidate();
 		}
 
 		public bool AllowSwappingByDragDrop
