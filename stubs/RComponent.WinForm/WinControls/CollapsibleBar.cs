@@ -39,6 +39,8 @@ namespace RComponent.WinForm.WinControls
 		public CollapsibleBar()
 		{
 			this.panels = new CollapsiblePanelCollection(this);
+			// docked at the left unless the designer code says otherwise
+			this.Dock = DockStyle.Left;
 			this.Controls.Add(verticalScrollBar);
 			this.verticalScrollBar.Visible = false;
 			this.verticalScrollBar.Scroll += new ScrollEventHandler(this.OnVerticalScroll);

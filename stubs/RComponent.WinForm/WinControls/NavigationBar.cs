@@ -52,6 +52,8 @@ namespace RComponent.WinForm.WinControls
 		public NavigationBar()
 		{
 			this.panels = new NavigationPanelCollection(this);
+			// docked at the left unless the designer code says otherwise
+			this.Dock = DockStyle.Left;
 			this.SetStyle(ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true);
 		}
 

@@ -97,6 +97,8 @@ namespace RComponent.WinForm.WinControls
 		public OutlookBar()
 		{
 			this.bands = new OutlookBarBandCollection(this);
+			// docked at the left unless the designer code says otherwise
+			this.Dock = DockStyle.Left;
 			this.SetStyle(ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true);
 		}
 

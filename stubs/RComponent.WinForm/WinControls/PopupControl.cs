@@ -129,11 +129,6 @@ namespace RComponent.WinForm.WinControls
 		private Size dragStartSize;
 		private bool resizing;
 
-		public bool IsPopupVisible
-		{
-			get { return this.popup != null && this.popup.Visible; }
-		}
-
 		/// <summary>
 		/// Shows the child control at a point of ParentControl (of the screen without one), sized
 		/// DropDownWidth x DropDownHeight.
