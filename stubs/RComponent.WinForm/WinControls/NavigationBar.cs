@@ -119,6 +119,7 @@ namespace RComponent.WinForm.WinControls
 		// how many of the panels with a button show it large (the gripper sets it)
 		private int largeButtons = int.MaxValue;
 		private int hotPanel = -1;
+		private ToolTip toolTip = new ToolTip();
 		private bool dragging;
 		private int dragStartY;
 		private int dragStartCount;
@@ -240,6 +241,7 @@ namespace RComponent.WinForm.WinControls
 			if (hot != this.hotPanel)
 			{
 				this.hotPanel = hot;
+				this.toolTip.SetToolTip(this, hot >= 0 ? this.panels[hot].Tooltip : "");
 				this.Invalidate();
 			}
 		}

@@ -390,6 +390,7 @@ namespace RComponent.WinForm.WinControls
 		public TabControlEx()
 		{
 			this.DrawMode = TabDrawMode.OwnerDrawFixed;
+			this.ShowToolTips = true;
 			this.FitTabs();
 		}
 
@@ -564,6 +565,7 @@ namespace RComponent.WinForm.WinControls
 		protected override void OnMouseUp(MouseEventArgs e)
 		{
 			base.OnMouseUp(e);
+			this.dragged = null;
 			int index = this.TabAt(new Point(e.X, e.Y));
 			if (index < 0)
 			{
@@ -587,10 +589,29 @@ namespace RComponent.WinForm.WinControls
 			}
 		}
 
+		private TabPageEx dragged;
+
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			base.OnMouseDown(e);
+			int index = this.TabAt(new Point(e.X, e.Y));
+			this.dragged = this.tabDrag && e.Button == MouseButtons.Left && index >= 0 ? base.TabPages[index] as TabPageEx : null;
+		}
+
+		/// <summary>
+		/// With TabDrag, a tab dragged onto another takes its place.
+		/// </summary>
 		protected override void OnMouseMove(MouseEventArgs e)
 		{
 			base.OnMouseMove(e);
 			int index = this.TabAt(new Point(e.X, e.Y));
+			if (this.dragged != null && e.Button == MouseButtons.Left && index >= 0 && base.TabPages[index] != this.dragged)
+			{
+				this.TabPages.Move(this.dragged, this.TabPages.IndexOf((TabPageEx) base.TabPages[index]));
+				this.ShowPages();
+				this.SelectedTab = this.dragged;
+				return;
+			}
 			if (this.hoverSelect && index >= 0 && index != this.SelectedIndex)
 			{
 				this.SelectedIndex = index;
@@ -603,6 +624,31 @@ namespace RComponent.WinForm.WinControls
 			if (this.SelectedTabChange != null)
 			{
 				this.SelectedTabChange(this.SelectedTab as TabPageEx);
+			}
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			Rectangle r = this.ClientRectangle;
+			switch (this.borderStyleEx)
+			{
+				case BorderStyleEx.FixedSingle:
+					ControlPaint.DrawBorder(e.Graphics, r, this.fixedSingleBorderColor == Color.Empty ? SystemColors.WindowFrame : this.fixedSingleBorderColor, ButtonBorderStyle.Solid);
+					break;
+				case BorderStyleEx.Fixed3D:
+					ControlPaint.DrawBorder3D(e.Graphics, r, Border3DStyle.Sunken);
+					break;
+				case BorderStyleEx.StaticEdge:
+					ControlPaint.DrawBorder3D(e.Graphics, r, Border3DStyle.SunkenOuter);
+					break;
+				case BorderStyleEx.ModalFrame:
+				case BorderStyleEx.ThickFrame:
+					ControlPaint.DrawBorder3D(e.Graphics, r, Border3DStyle.Raised);
+					break;
+				case BorderStyleEx.RaisedFrame:
+					ControlPaint.DrawBorder3D(e.Graphics, r, Border3DStyle.RaisedInner);
+					break;
 			}
 		}
 
@@ -739,7 +785,21 @@ namespace RComponent.WinForm.WinControls
 					format.LineAlignment = StringAlignment.Center;
 					format.HotkeyPrefix = System.Drawing.Text.HotkeyPrefix.Show;
 					format.FormatFlags = StringFormatFlags.NoWrap;
-					g.DrawString(page.Text, font, brush, new RectangleF(x, r.Y, r.Right - x - (this.showClose ? 16 : 0), r.Height), format);
+					bool vertical = (this.Alignment == TabAlignment.Left || this.Alignment == TabAlignment.Right) && !this.horizontalText;
+					if (vertical)
+					{
+						// tabs at the side read upwards on the left, downwards on the right
+						GraphicsState state = g.Save();
+						g.TranslateTransform(r.X + r.Width / 2f, r.Y + r.Height / 2f);
+						g.RotateTransform(this.Alignment == TabAlignment.Left ? 270 : 90);
+						format.Alignment = StringAlignment.Center;
+						g.DrawString(page.Text, font, brush, new RectangleF(-r.Height / 2f, -r.Width / 2f, r.Height, r.Width), format);
+						g.Restore(state);
+					}
+					else
+					{
+						g.DrawString(page.Text, font, brush, new RectangleF(x, r.Y, r.Right - x - (this.showClose ? 16 : 0), r.Height), format);
+					}
 				}
 				if (font != this.Font)
 				{
@@ -789,6 +849,17 @@ namespace RComponent.WinForm.WinControls
 		public bool Contains(TabPageEx page)
 		{
 			return this.pages.Contains(page);
+		}
+
+		public int IndexOf(TabPageEx page)
+		{
+			return this.pages.IndexOf(page);
+		}
+
+		internal void Move(TabPageEx page, int index)
+		{
+			this.pages.Remove(page);
+			this.pages.Insert(index, page);
 		}
 
 		internal void Keep(TabPageEx page)

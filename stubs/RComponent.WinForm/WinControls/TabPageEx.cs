@@ -48,7 +48,11 @@ namespace RComponent.WinForm.WinControls
 		public string TabTooltip
 		{
 			get { return this.tabTooltip; }
-			set { this.tabTooltip = value; }
+			set
+			{
+				this.tabTooltip = value;
+				this.ToolTipText = value;
+			}
 		}
 
 		public string Title
