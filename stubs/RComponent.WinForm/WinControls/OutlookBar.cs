@@ -89,7 +89,21 @@ namespace RComponent.WinForm.WinControls
 			get { return this.currentBandIndex; }
 			set
 			{
+				int old = this.currentBandIndex;
 				this.currentBandIndex = value;
+				if (this.IsHandleCreated && this.Visible && old >= 0 && old < this.bands.Count && old != value)
+				{
+					// the headers slide to their new places in a few steps
+					this.slideFrom = old;
+					for (int step = 1; step < 6; step++)
+					{
+						this.slide = step / 6f;
+						this.PerformLayout();
+						this.Refresh();
+						System.Threading.Thread.Sleep(15);
+					}
+					this.slideFrom = -1;
+				}
 				this.PerformLayout();
 			}
 		}
@@ -112,12 +126,22 @@ namespace RComponent.WinForm.WinControls
 		/// </summary>
 		private Rectangle HeaderBounds(int index)
 		{
-			int h = this.HeaderHeight;
-			if (index <= this.currentBandIndex)
+			int y = this.HeaderTop(index, this.currentBandIndex);
+			if (this.slideFrom >= 0)
 			{
-				return new Rectangle(0, index * h, this.Width, h);
+				int from = this.HeaderTop(index, this.slideFrom);
+				y = from + (int) ((y - from) * this.slide);
 			}
-			return new Rectangle(0, this.Height - (this.bands.Count - index) * h, this.Width, h);
+			return new Rectangle(0, y, this.Width, this.HeaderHeight);
+		}
+
+		private int slideFrom = -1;
+		private float slide;
+
+		private int HeaderTop(int index, int open)
+		{
+			int h = this.HeaderHeight;
+			return index <= open ? index * h : this.Height - (this.bands.Count - index) * h;
 		}
 
 		protected override void OnLayout(LayoutEventArgs levent)
