@@ -59,6 +59,8 @@ namespace RComponent.WinForm.WinControls
 			this.Text = text;
 			this.BorderStyle = BorderStyle.None;
 			this.View = View.List;
+			// large icons one under another, as in a bar
+			this.Alignment = ListViewAlignment.Left;
 		}
 
 		/// <summary>

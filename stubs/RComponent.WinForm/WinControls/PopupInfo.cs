@@ -325,7 +325,16 @@ namespace RComponent.WinForm.WinControls
 			this.Visible = true;
 			this.window.Controls.Add(this);
 			this.window.Opacity = this.animationStyle == PopupInfoAnimationStyle.Blend ? 0.1 : this.opacity / 100.0;
-			this.window.Show();
+			// owned by the form active at the call, so that it closes with it
+			Form owner = Form.ActiveForm;
+			if (owner != null && owner != this.window)
+			{
+				this.window.Show(owner);
+			}
+			else
+			{
+				this.window.Show();
+			}
 			if (this.animationStyle == PopupInfoAnimationStyle.Blend)
 			{
 				this.blend = new Timer();
