@@ -92,10 +92,11 @@ namespace Samples.Tests {
 			Click(pager, 5, 13);
 			Click(pager, 30, 13);
 			Assert.Equal(0, changes);
-			pager.GoToPage(9);
+			// last, then next past the last page
+			Click(pager, 195, 13);
+			Click(pager, 170, 13);
 			Assert.Equal(3, pager.CurrentPage);
 			Assert.Equal("Page 3 of 3", pager.Text);
-			Click(pager, 195, 13);
 			Assert.Equal(1, changes);
 			pager.Enabled = false;
 			Click(pager, 5, 13);
@@ -248,17 +249,22 @@ namespace Samples.Tests {
 		[Fact]
 		public void TabClosingValidationMayKeepThePage() {
 			TabControlEx tabs = new TabControlEx();
+			tabs.ShowClose = true;
 			TabPageEx first = new TabPageEx();
+			first.Title = "first";
 			TabPageEx second = new TabPageEx();
+			second.Title = "second";
 			tabs.TabPages.AddRange(new TabPageEx[] { first, second });
+			Open(new Form()).Controls.Add(tabs);
 			bool cancel = true;
 			TabPageEx asked = null;
 			tabs.ValidateTabClosing += delegate(TabControlEx control, TabPageEx page, TabClosingArgs args) { asked = page; args.Cancel = cancel; };
-			Assert.False(tabs.CloseTab(second));
+			Rectangle tab = tabs.GetTabRect(1);
+			Click(tabs, tab.Right - 10, tab.Top + tab.Height / 2);
 			Assert.Same(second, asked);
 			Assert.Equal(2, tabs.TabPages.Count);
 			cancel = false;
-			Assert.True(tabs.CloseTab(second));
+			Click(tabs, tab.Right - 10, tab.Top + tab.Height / 2);
 			Assert.Equal(1, tabs.TabPages.Count);
 			// hidden tabs keep their place and come back in order
 			tabs.TabPages.Add(second);

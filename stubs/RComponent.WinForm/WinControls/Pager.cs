@@ -140,7 +140,7 @@ namespace RComponent.WinForm.WinControls
 		/// Goes to a page, kept within 1..PageCount; a move to another page shows "Page n of m" and
 		/// raises PageChange.
 		/// </summary>
-		public void GoToPage(int page)
+		private void GoToPage(int page)
 		{
 			page = Math.Max(1, Math.Min(this.pageCount, page));
 			if (page == this.currentPage)

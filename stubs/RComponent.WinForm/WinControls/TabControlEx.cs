@@ -547,7 +547,7 @@ namespace RComponent.WinForm.WinControls
 		/// Closes a page as its close button does: ValidateTabClosing may cancel; a closed page
 		/// leaves TabPages.
 		/// </summary>
-		public bool CloseTab(TabPageEx page)
+		private bool CloseTab(TabPageEx page)
 		{
 			TabClosingArgs args = new TabClosingArgs();
 			if (this.ValidateTabClosing != null)
