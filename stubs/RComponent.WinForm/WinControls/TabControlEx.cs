@@ -590,6 +590,14 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		private TabPageEx dragged;
+		private int hotTab = -1;
+
+		protected override void OnMouseLeave(EventArgs e)
+		{
+			base.OnMouseLeave(e);
+			this.hotTab = -1;
+			this.Invalidate();
+		}
 
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
@@ -605,6 +613,14 @@ namespace RComponent.WinForm.WinControls
 		{
 			base.OnMouseMove(e);
 			int index = this.TabAt(new Point(e.X, e.Y));
+			if (index != this.hotTab)
+			{
+				this.hotTab = index;
+				if (this.HotTrack)
+				{
+					this.Invalidate();
+				}
+			}
 			if (this.dragged != null && e.Button == MouseButtons.Left && index >= 0 && base.TabPages[index] != this.dragged)
 			{
 				this.TabPages.Move(this.dragged, this.TabPages.IndexOf((TabPageEx) base.TabPages[index]));
@@ -763,6 +779,10 @@ namespace RComponent.WinForm.WinControls
 			if (this.textColor != Color.Empty && !this.rowTabColors.ContainsKey(row))
 			{
 				text = this.textColor;
+			}
+			if (this.HotTrack && e.Index == this.hotTab)
+			{
+				text = Pick(this.hotTextColor, SystemColors.HotTrack);
 			}
 			if (!page.Enabled || !this.Enabled)
 			{
