@@ -81,7 +81,7 @@ namespace RComponent.WinForm.WinControls
 			int total = PanelMargin;
 			foreach (CollapsiblePanel panel in this.panels)
 			{
-				total += this.TitleHeight + (panel.PanelState == CollapsiblePanelState.Expanded ? panel.ExpandedHeight : 0) + Gap;
+				total += this.TitleHeight + panel.ShownHeight + Gap;
 			}
 			bool scroll = total > this.ClientSize.Height;
 			int barWidth = this.verticalScrollBar.Width;
@@ -101,7 +101,7 @@ namespace RComponent.WinForm.WinControls
 			int y = PanelMargin - this.scrollOffset;
 			foreach (CollapsiblePanel panel in this.panels)
 			{
-				int height = panel.PanelState == CollapsiblePanelState.Expanded ? panel.ExpandedHeight : 0;
+				int height = panel.ShownHeight;
 				y += this.TitleHeight;
 				panel.SetBounds(PanelMargin, y, width, height);
 				panel.Visible = height > 0;

@@ -48,9 +48,37 @@ namespace RComponent.WinForm.WinControls
 				{
 					this.expandedHeight = this.Height;
 				}
+				CollapsiblePanelState old = this.panelState;
 				this.panelState = value;
+				CollapsibleBar bar = this.Parent as CollapsibleBar;
+				if (bar != null && bar.IsHandleCreated && bar.Visible && old != value)
+				{
+					// the panel slides open or shut in a few steps
+					int to = value == CollapsiblePanelState.Expanded ? this.ExpandedHeight : 0;
+					int from = this.ExpandedHeight - to;
+					this.sliding = true;
+					for (int step = 1; step < 6; step++)
+					{
+						this.slideHeight = from + (to - from) * step / 6;
+						bar.PerformLayout();
+						bar.Refresh();
+						System.Threading.Thread.Sleep(15);
+					}
+					this.sliding = false;
+				}
 				this.LayoutBar();
 			}
+		}
+
+		private bool sliding;
+		private int slideHeight;
+
+		/// <summary>
+		/// The height the bar gives the panel: none when collapsed, ExpandedHeight when open.
+		/// </summary>
+		internal int ShownHeight
+		{
+			get { return this.sliding ? this.slideHeight : (this.panelState == CollapsiblePanelState.Expanded ? this.ExpandedHeight : 0); }
 		}
 
 		private void LayoutBar()
@@ -64,7 +92,7 @@ namespace RComponent.WinForm.WinControls
 		protected override void OnSizeChanged(EventArgs e)
 		{
 			base.OnSizeChanged(e);
-			if (this.panelState == CollapsiblePanelState.Expanded && this.Height > 0 && this.Height != this.expandedHeight)
+			if (!this.sliding && this.panelState == CollapsiblePanelState.Expanded && this.Height > 0 && this.Height != this.expandedHeight)
 			{
 				this.expandedHeight = this.Height;
 				this.LayoutBar();
