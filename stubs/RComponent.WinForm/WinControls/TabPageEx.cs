@@ -12,11 +12,25 @@ namespace RComponent.WinForm.WinControls
 		private int selectedImageIndex = -1;
 		private int tabFixedWidth;
 		private string tabTooltip = "";
+		private TabControlEx owner;
+
+		internal TabControlEx Owner
+		{
+			get { return this.owner; }
+			set { this.owner = value; }
+		}
 
 		public bool HideTab
 		{
 			get { return this.hideTab; }
-			set { this.hideTab = value; }
+			set
+			{
+				this.hideTab = value;
+				if (this.owner != null)
+				{
+					this.owner.ShowPages();
+				}
+			}
 		}
 
 		public int SelectedImageIndex
@@ -34,7 +48,11 @@ namespace RComponent.WinForm.WinControls
 		public string TabTooltip
 		{
 			get { return this.tabTooltip; }
-			set { this.tabTooltip = value; }
+			set
+			{
+				this.tabTooltip = value;
+				this.ToolTipText = value;
+			}
 		}
 
 		public string Title
