@@ -555,6 +555,14 @@ namespace RComponent.Windows.Forms.CodeEditor
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			Graphics g = e.Graphics;
+			// the screen's resolution may differ from a bitmap's: measure where the text is drawn
+			float width = g.MeasureString(new string('M', 20), this.Font, PointF.Empty, StringFormat.GenericTypographic).Width / 20;
+			if(width != this.charWidth)
+			{
+				this.charWidth = width;
+				this.lineHeight = (int)Math.Ceiling(this.Font.GetHeight(g));
+				this.UpdateScrollBars();
+			}
 			Rectangle area = this.TextArea;
 			int gutter = this.GutterWidth;
 			int top = this.vScroll.Value;
