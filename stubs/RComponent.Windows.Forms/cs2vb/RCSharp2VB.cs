@@ -24,6 +24,7 @@ namespace RComponent.Windows.Forms.cs2vb
 		private Hashtable events = new Hashtable();
 		private Hashtable renamed = new Hashtable();
 		private Hashtable locals = new Hashtable();
+		private Hashtable members = new Hashtable();
 		private bool controlChars;
 		private Stack blocks = new Stack();
 
@@ -152,11 +153,16 @@ namespace RComponent.Windows.Forms.cs2vb
 			this.Comments(member.GetLeadingTrivia());
 			if(!(member is BaseTypeDeclarationSyntax) && !(member is BaseNamespaceDeclarationSyntax))
 			{
+				// the member's parameters and locals by their VB names: _name where VB would take
+				// one for a method or property of the class
 				this.locals = new Hashtable();
 				foreach(SyntaxNode node in member.DescendantNodes())
 				{
-					SyntaxToken name = node is ParameterSyntax ? ((ParameterSyntax)node).Identifier : (node is VariableDeclaratorSyntax && !(member is FieldDeclarationSyntax) ? ((VariableDeclaratorSyntax)node).Identifier : (node is ForEachStatementSyntax ? ((ForEachStatementSyntax)node).Identifier : default(SyntaxToken)));
-					this.locals[name.Text] = name;
+					SyntaxToken name = node is ParameterSyntax ? ((ParameterSyntax)node).Identifier : (node is VariableDeclaratorSyntax && !(member is BaseFieldDeclarationSyntax) ? ((VariableDeclaratorSyntax)node).Identifier : (node is ForEachStatementSyntax ? ((ForEachStatementSyntax)node).Identifier : (node is CatchDeclarationSyntax ? ((CatchDeclarationSyntax)node).Identifier : default(SyntaxToken))));
+					if(name.Text != "")
+					{
+						this.locals[name.Text] = this.members.ContainsKey(name.Text.ToLower()) ? "_" + name.Text : Id(name);
+					}
 				}
 			}
 			string head = this.Attributes(member.AttributeLists) + Modifiers(member);
@@ -241,6 +247,7 @@ namespace RComponent.Windows.Forms.cs2vb
 			head = head.Replace("MustOverride", "MustInherit").Replace("NotOverridable", "NotInheritable").Replace("Shared", "NotInheritable");
 			Hashtable outerEvents = this.events;
 			Hashtable outerRenamed = this.renamed;
+			Hashtable outerMembers = this.members;
 			this.events = new Hashtable();
 			this.renamed = new Hashtable();
 			// VB ignores case: a field named as another member but for case is written _field
@@ -258,6 +265,7 @@ namespace RComponent.Windows.Forms.cs2vb
 					}
 				}
 			}
+			this.members = names;
 			foreach(MemberDeclarationSyntax member in type.Members)
 			{
 				if(member is FieldDeclarationSyntax)
@@ -294,6 +302,7 @@ namespace RComponent.Windows.Forms.cs2vb
 			this.Line("End " + kind);
 			this.events = outerEvents;
 			this.renamed = outerRenamed;
+			this.members = outerMembers;
 		}
 
 		private void Property(PropertyDeclarationSyntax p, string head)
@@ -381,7 +390,7 @@ namespace RComponent.Windows.Forms.cs2vb
 				{
 					mode = m.IsKind(SyntaxKind.ParamsKeyword) ? "ParamArray " : (m.IsKind(SyntaxKind.RefKeyword) || m.IsKind(SyntaxKind.OutKeyword) ? "ByRef " : mode);
 				}
-				parameters.Add((p.Default != null ? "Optional " : "") + mode + Id(p.Identifier) + " As " + this.Type(p.Type) + (p.Default != null ? " = " + this.Expr(p.Default.Value) : ""));
+				parameters.Add((p.Default != null ? "Optional " : "") + mode + this.Local(p.Identifier) + " As " + this.Type(p.Type) + (p.Default != null ? " = " + this.Expr(p.Default.Value) : ""));
 			}
 			return Join(parameters);
 		}
@@ -439,7 +448,7 @@ namespace RComponent.Windows.Forms.cs2vb
 		{
 			string value = v.Initializer != null ? " = " + this.Expr(v.Initializer.Value) : "";
 			bool field = v.Parent.Parent is FieldDeclarationSyntax && this.renamed.ContainsKey(v.Identifier.Text);
-			return (field ? (string)this.renamed[v.Identifier.Text] : Id(v.Identifier)) + (type.IsVar ? "" : " As " + this.Type(type)) + value;
+			return (field ? (string)this.renamed[v.Identifier.Text] : this.Local(v.Identifier)) + (type.IsVar ? "" : " As " + this.Type(type)) + value;
 		}
 
 		#endregion
@@ -536,7 +545,7 @@ namespace RComponent.Windows.Forms.cs2vb
 			else if(s is ForEachStatementSyntax)
 			{
 				ForEachStatementSyntax f = (ForEachStatementSyntax)s;
-				this.Nested("For Each " + Id(f.Identifier) + (f.Type.IsVar ? "" : " As " + this.Type(f.Type)) + " In " + this.Expr(f.Expression), f.Statement, "For", "Next");
+				this.Nested("For Each " + this.Local(f.Identifier) + (f.Type.IsVar ? "" : " As " + this.Type(f.Type)) + " In " + this.Expr(f.Expression), f.Statement, "For", "Next");
 			}
 			else if(s is ReturnStatementSyntax)
 			{
@@ -594,7 +603,7 @@ namespace RComponent.Windows.Forms.cs2vb
 				this.Nested("Try", t.Block, "Try", null);
 				foreach(CatchClauseSyntax c in t.Catches)
 				{
-					string caught = c.Declaration == null ? "" : " " + (c.Declaration.Identifier.Text != "" ? Id(c.Declaration.Identifier) : "ex") + " As " + this.Type(c.Declaration.Type);
+					string caught = c.Declaration == null ? "" : " " + (c.Declaration.Identifier.Text != "" ? this.Local(c.Declaration.Identifier) : "ex") + " As " + this.Type(c.Declaration.Type);
 					this.Nested("Catch" + caught + (c.Filter != null ? " When " + this.Expr(c.Filter.FilterExpression) : ""), c.Block, "Try", null);
 				}
 				if(t.Finally != null)
@@ -748,9 +757,13 @@ namespace RComponent.Windows.Forms.cs2vb
 			}
 			if(e is ThisExpressionSyntax) return "Me";
 			if(e is BaseExpressionSyntax) return "MyBase";
-			if(e is IdentifierNameSyntax && this.renamed.ContainsKey(((IdentifierNameSyntax)e).Identifier.Text) && !this.locals.ContainsKey(((IdentifierNameSyntax)e).Identifier.Text))
+			if(e is IdentifierNameSyntax)
 			{
-				return (string)this.renamed[((IdentifierNameSyntax)e).Identifier.Text];
+				string name = ((IdentifierNameSyntax)e).Identifier.Text;
+				if(this.locals.ContainsKey(name) || this.renamed.ContainsKey(name))
+				{
+					return (string)(this.locals.ContainsKey(name) ? this.locals[name] : this.renamed[name]);
+				}
 			}
 			if(e is TypeSyntax) return this.Type((TypeSyntax)e);
 			if(e is MemberAccessExpressionSyntax)
@@ -797,7 +810,8 @@ namespace RComponent.Windows.Forms.cs2vb
 					}
 				}
 				string bounds = sizes.Count > 0 ? Join(sizes) : new string(',', a.Type.RankSpecifiers[0].Rank - 1);
-				return "New " + this.Type(a.Type.ElementType) + "(" + bounds + ") " + (a.Initializer != null ? this.Expr(a.Initializer) : "{}");
+				string jagged = a.Type.RankSpecifiers.Count > 1 ? this.Type(a.Type).Substring(this.Type(a.Type.ElementType).Length + a.Type.RankSpecifiers[0].Rank + 1) : "";
+				return "New " + this.Type(a.Type.ElementType) + "(" + bounds + ")" + jagged + " " + (a.Initializer != null ? this.Expr(a.Initializer) : "{}");
 			}
 			if(e is InitializerExpressionSyntax)
 			{
@@ -876,7 +890,6 @@ namespace RComponent.Windows.Forms.cs2vb
 			}
 			if(op == "+" && (IsText(b.Left) || IsText(b.Right)))
 			{
-				op = "&";
 				return left + " & " + this.Expr(b.Right);
 			}
 			return left + " " + (operators.ContainsKey(op) ? operators[op] : op) + " " + this.Expr(b.Right);
@@ -946,6 +959,11 @@ namespace RComponent.Windows.Forms.cs2vb
 				return Id(((IdentifierNameSyntax)t).Identifier);
 			}
 			return t.ToString();
+		}
+
+		private string Local(SyntaxToken token)
+		{
+			return this.locals.ContainsKey(token.Text) ? (string)this.locals[token.Text] : Id(token);
 		}
 
 		// A name that is a VB keyword stands in brackets.
