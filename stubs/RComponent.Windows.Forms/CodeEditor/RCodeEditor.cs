@@ -44,6 +44,8 @@ namespace RComponent.Windows.Forms.CodeEditor
 		private ArrayList lines = new ArrayList(new string[] { "" });
 		private int caretLine;
 		private int caretColumn;
+		private int anchorLine;
+		private int anchorColumn;
 		private VScrollBar vScroll;
 		private HScrollBar hScroll;
 		private float charWidth = 8;
@@ -356,23 +358,126 @@ namespace RComponent.Windows.Forms.CodeEditor
 					this.caretColumn = this.CurrentLine.Length;
 					break;
 				case Keys.Delete:
-					if(this.caretColumn < line.Length) this.CurrentLine = line.Remove(this.caretColumn, 1);
-					else if(this.caretLine < this.lines.Count - 1) { this.CurrentLine = line + this.lines[this.caretLine + 1]; this.lines.RemoveAt(this.caretLine + 1); }
+					if(!this.DeleteSelection())
+					{
+						if(this.caretColumn < line.Length) this.CurrentLine = line.Remove(this.caretColumn, 1);
+						else if(this.caretLine < this.lines.Count - 1) { this.CurrentLine = line + this.lines[this.caretLine + 1]; this.lines.RemoveAt(this.caretLine + 1); }
+					}
 					this.TextEdited();
-					break;
+					return;
+				case Keys.A:
+				case Keys.C:
+				case Keys.X:
+				case Keys.V:
+					if(e.Control)
+					{
+						this.ClipboardKey(e.KeyCode);
+					}
+					return;
 				default:
 					return;
 			}
 			this.caretColumn = Math.Min(this.caretColumn, this.CurrentLine.Length);
+			// Shift keeps the other end of the selection where it was.
+			if(!e.Shift)
+			{
+				this.anchorLine = this.caretLine;
+				this.anchorColumn = this.caretColumn;
+			}
 			this.CaretMoved();
+		}
+
+		private void ClipboardKey(Keys key)
+		{
+			if(key == Keys.A)
+			{
+				this.anchorLine = 0;
+				this.anchorColumn = 0;
+				this.caretLine = this.lines.Count - 1;
+				this.caretColumn = this.CurrentLine.Length;
+				this.CaretMoved();
+				return;
+			}
+			int[] range = this.Selection;
+			if(range != null && key != Keys.V)
+			{
+				StringBuilder text = new StringBuilder();
+				for(int l = range[0]; l <= range[2]; l++)
+				{
+					string line = (string)this.lines[l];
+					int to = l == range[2] ? range[3] : line.Length;
+					int from = l == range[0] ? range[1] : 0;
+					text.Append(line.Substring(from, to - from)).Append(l < range[2] ? "\r\n" : "");
+				}
+				Clipboard.SetDataObject(text.ToString(), true);
+			}
+			if(key == Keys.C || (range == null && key == Keys.X))
+			{
+				return;
+			}
+			this.DeleteSelection();
+			if(key == Keys.V && Clipboard.GetDataObject().GetDataPresent(DataFormats.Text))
+			{
+				string[] pasted = ((string)Clipboard.GetDataObject().GetData(DataFormats.Text)).Replace("\r\n", "\n").Split('\n');
+				string line = this.CurrentLine;
+				string after = line.Substring(this.caretColumn);
+				this.CurrentLine = line.Substring(0, this.caretColumn) + pasted[0];
+				for(int i = 1; i < pasted.Length; i++)
+				{
+					this.lines.Insert(++this.caretLine, pasted[i]);
+				}
+				this.caretColumn = this.CurrentLine.Length;
+				this.CurrentLine = this.CurrentLine + after;
+			}
+			this.TextEdited();
+		}
+
+		// The selection as {first line, column, last line, column}, or null when there is none.
+		private int[] Selection
+		{
+			get
+			{
+				if(this.anchorLine == this.caretLine && this.anchorColumn == this.caretColumn)
+				{
+					return null;
+				}
+				bool caretFirst = this.caretLine < this.anchorLine || (this.caretLine == this.anchorLine && this.caretColumn < this.anchorColumn);
+				return caretFirst ? new int[] { this.caretLine, this.caretColumn, this.anchorLine, this.anchorColumn } : new int[] { this.anchorLine, this.anchorColumn, this.caretLine, this.caretColumn };
+			}
+		}
+
+		// Removes the selected text; false when nothing is selected.
+		private bool DeleteSelection()
+		{
+			int[] range = this.Selection;
+			if(range == null)
+			{
+				return false;
+			}
+			string last = (string)this.lines[range[2]];
+			this.lines[range[0]] = ((string)this.lines[range[0]]).Substring(0, range[1]) + last.Substring(range[3]);
+			this.lines.RemoveRange(range[0] + 1, range[2] - range[0]);
+			this.caretLine = range[0];
+			this.caretColumn = range[1];
+			return true;
 		}
 
 		protected override void OnKeyPress(KeyPressEventArgs e)
 		{
 			base.OnKeyPress(e);
+			char c = e.KeyChar;
+			if(c < ' ' && c != '\b' && c != '\r' && c != '\n' && c != '\t')
+			{
+				return;
+			}
+			e.Handled = true;
+			if(this.DeleteSelection() && c == '\b')
+			{
+				this.TextEdited();
+				return;
+			}
 			string line = this.CurrentLine;
 			string before = line.Substring(0, this.caretColumn);
-			char c = e.KeyChar;
 			if(c == '\b')
 			{
 				if(this.caretColumn > 0)
@@ -393,7 +498,7 @@ namespace RComponent.Windows.Forms.CodeEditor
 				this.lines.Insert(++this.caretLine, indent + line.Substring(this.caretColumn));
 				this.caretColumn = indent.Length;
 			}
-			else if(c == '\t' || c >= ' ')
+			else
 			{
 				// A closing brace typed first on a line goes back one level.
 				if(c == '}' && this.indentStyle == IndentStyle.Smart && before.Length > 0 && before.Trim() == "")
@@ -403,25 +508,41 @@ namespace RComponent.Windows.Forms.CodeEditor
 				this.CurrentLine = before + c + line.Substring(this.caretColumn);
 				this.caretColumn = before.Length + 1;
 			}
-			else
-			{
-				return;
-			}
-			e.Handled = true;
 			this.TextEdited();
 		}
 
+		// A click puts the caret at the character under the mouse (Shift: selects up to it); a
+		// drag selects.
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			base.OnMouseDown(e);
 			this.Focus();
-			this.caretLine = Math.Max(0, Math.Min(this.lines.Count - 1, this.vScroll.Value + e.Y / this.lineHeight));
+			this.CaretTo(e.X, e.Y, (Control.ModifierKeys & Keys.Shift) != 0);
+		}
+
+		protected override void OnMouseMove(MouseEventArgs e)
+		{
+			base.OnMouseMove(e);
+			if(e.Button == MouseButtons.Left)
+			{
+				this.CaretTo(e.X, e.Y, true);
+			}
+		}
+
+		private void CaretTo(int x, int y, bool extend)
+		{
+			this.caretLine = Math.Max(0, Math.Min(this.lines.Count - 1, this.vScroll.Value + y / this.lineHeight));
 			string line = this.CurrentLine;
-			int target = (int)Math.Round((e.X - this.TextArea.Left + this.hScroll.Value) / this.charWidth);
+			int target = (int)Math.Round((x - this.TextArea.Left + this.hScroll.Value) / this.charWidth);
 			this.caretColumn = 0;
 			while(this.caretColumn < line.Length && Column(line, this.caretColumn + 1) <= target)
 			{
 				this.caretColumn++;
+			}
+			if(!extend)
+			{
+				this.anchorLine = this.caretLine;
+				this.anchorColumn = this.caretColumn;
 			}
 			this.CaretMoved();
 		}
@@ -458,6 +579,8 @@ namespace RComponent.Windows.Forms.CodeEditor
 
 		private void TextEdited()
 		{
+			this.anchorLine = this.caretLine;
+			this.anchorColumn = this.caretColumn;
 			this.UpdateScrollBars();
 			this.CaretMoved();
 			base.OnTextChanged(EventArgs.Empty);
@@ -569,6 +692,7 @@ namespace RComponent.Windows.Forms.CodeEditor
 			int x0 = area.Left - this.hScroll.Value;
 			StringFormat format = StringFormat.GenericTypographic;
 			g.Clear(this.BackColor);
+			int[] selection = this.Selection;
 			int[] match = this.showMatchingBracket ? MatchingBracket(this.lines, this.caretLine, this.caretColumn) : null;
 			bool inComment = false;
 			for(int l = 0; l < top + area.Height / this.lineHeight + 1; l++)
@@ -593,6 +717,12 @@ namespace RComponent.Windows.Forms.CodeEditor
 				{
 					g.FillRectangle(Brushes.LightYellow, area.Left, y, area.Width, this.lineHeight);
 					g.DrawRectangle(Pens.Khaki, area.Left, y, area.Width - 1, this.lineHeight - 1);
+				}
+				if(selection != null && l >= selection[0] && l <= selection[2])
+				{
+					float from = l == selection[0] ? Column(line, selection[1]) : 0;
+					float to = l == selection[2] ? Column(line, selection[3]) : Column(line, line.Length) + 1;
+					g.FillRectangle(Brushes.LightSteelBlue, x0 + from * this.charWidth, y, (to - from) * this.charWidth, this.lineHeight);
 				}
 				int at = 0;
 				spans.Add(new int[] { line.Length, 0, 0 });
