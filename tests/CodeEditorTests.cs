@@ -119,6 +119,19 @@ namespace Samples.Tests {
 		}
 
 		[Fact]
+		public void ShiftSelectsAndTypingReplacesTheSelection() {
+			RCodeEditor editor = new RCodeEditor();
+			editor.Text = "abc\r\ndef";
+			Press(editor, Keys.Right);
+			Press(editor, Keys.Down | Keys.Shift);
+			Type(editor, "X");
+			Assert.Equal("aXef", editor.Text);
+			Press(editor, Keys.Shift | Keys.Home);
+			Type(editor, "\b");
+			Assert.Equal("ef", editor.Text);
+		}
+
+		[Fact]
 		public void TheBracketBeforeTheCaretFindsItsMate() {
 			ArrayList lines = new ArrayList(new string[] { "f(a, (b)) {", "  x[0]; }", "((" });
 			Assert.Equal(new int[] { 0, 8 }, RCodeEditor.MatchingBracket(lines, 0, 2));
