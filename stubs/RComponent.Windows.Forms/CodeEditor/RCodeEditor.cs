@@ -2,8 +2,9 @@
 // draws them in a fixed-width font, coloured by the keywords, comments and strings of its
 // Language (NONE: plain), with line numbers, the caret's row marked as LineViewerStyle says, the
 // bracket matching the one before the caret, and the markers its Show* settings turn on. Typing
-// edits the text; Enter indents the new line (IndentStyle.Smart). Load is raised once, when the
-// control is first created on screen.
+// edits the text; Enter indents the new line (IndentStyle.Smart); Shift or a mouse drag selects,
+// Ctrl+A, C, X and V select all, copy, cut and paste. Load is raised once, when the control is
+// first created on screen.
 using System;
 using System.Collections;
 using System.Drawing;
@@ -55,7 +56,7 @@ namespace RComponent.Windows.Forms.CodeEditor
 
 		public RCodeEditor()
 		{
-			this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.Selectable | ControlStyles.ResizeRedraw, true);
+			this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.Selectable | ControlStyles.ResizeRedraw, true);
 			this.BackColor = Color.White;
 			this.Cursor = Cursors.IBeam;
 			this.Font = new Font(FontFamily.GenericMonospace, 9.75F);
