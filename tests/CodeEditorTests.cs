@@ -151,6 +151,7 @@ namespace Samples.Tests {
 		[InlineData("class C { void M() { object o = new Button(); Control c = (Control)o; c.Text = \"a\\\"b\" + 1; c.Controls.AddRange(new Control[] { c }); } }", "Dim o As Object = New Button()|Dim c As Control = CType(o, Control)|c.Text = \"a\"\"b\" & 1|c.Controls.AddRange(New Control() {c})")]
 		[InlineData("class C { void M() { if (a && !b || c == null) x = 1; else if (x != 2) x = 3; else { x = 4; } } }", "If a AndAlso Not b OrElse c Is Nothing Then|x = 1|ElseIf x <> 2 Then|x = 3|Else|x = 4|End If")]
 		[InlineData("class C { void M() { for (int i = 0; i < n; i++) { if (i == 2) break; } foreach (string s in list) x += 1; while (x > 0) x--; } }", "For i As Integer = 0 To n - 1|If i = 2 Then|Exit For|End If|Next|For Each s As String In list|x += 1|Next|While x > 0|x -= 1|End While")]
+		[InlineData("class C { void M() { a[i++] = ++j; int k = n--; } }", "Private Sub M()|j += 1|a(i) = j|i += 1|Dim k As Integer = n|n -= 1|End Sub")]
 		[InlineData("class C {\n#region R\n\t// note\n\tint x; // x\n#endregion\n}", "Friend Class C|#Region \"R\"|' note|Private x As Integer ' x|#End Region|End Class")]
 		public void EachConstructIsWrittenAsVisualBasic(string csharp, string vb) {
 			Assert.Contains(vb, Lines(new RCSharp2VB().Execute(csharp)));

@@ -26,6 +26,7 @@ namespace RComponent.Windows.Forms.cs2vb
 		private Hashtable locals = new Hashtable();
 		private Hashtable members = new Hashtable();
 		private bool controlChars;
+		private bool hoisted;
 		private Stack blocks = new Stack();
 
 		public RCSharp2VB()
@@ -494,16 +495,35 @@ namespace RComponent.Windows.Forms.cs2vb
 			{
 				this.Body(s);
 			}
-			else if(s is ExpressionStatementSyntax)
+			else if(s is ExpressionStatementSyntax || s is LocalDeclarationStatementSyntax)
 			{
-				this.Line(this.ExprStatement(((ExpressionStatementSyntax)s).Expression) + tail);
-			}
-			else if(s is LocalDeclarationStatementSyntax)
-			{
-				LocalDeclarationStatementSyntax local = (LocalDeclarationStatementSyntax)s;
-				foreach(VariableDeclaratorSyntax v in local.Declaration.Variables)
+				// x++ inside a statement: VB steps x on a line of its own, after it (++x before)
+				ExpressionSyntax top = s is ExpressionStatementSyntax ? ((ExpressionStatementSyntax)s).Expression : null;
+				ArrayList after = new ArrayList();
+				foreach(SyntaxNode node in s.DescendantNodes())
 				{
-					this.Line((local.IsConst ? "Const " : "Dim ") + this.Declarator(v, local.Declaration.Type) + tail);
+					if(node != top && this.Step(node as ExpressionSyntax) != null && !(node is AssignmentExpressionSyntax))
+					{
+						if(node is PostfixUnaryExpressionSyntax) after.Add(this.ExprStatement((ExpressionSyntax)node)); else this.Line(this.ExprStatement((ExpressionSyntax)node));
+					}
+				}
+				this.hoisted = true;
+				if(top != null)
+				{
+					this.Line(this.ExprStatement(top) + tail);
+				}
+				else
+				{
+					LocalDeclarationStatementSyntax local = (LocalDeclarationStatementSyntax)s;
+					foreach(VariableDeclaratorSyntax v in local.Declaration.Variables)
+					{
+						this.Line((local.IsConst ? "Const " : "Dim ") + this.Declarator(v, local.Declaration.Type) + tail);
+					}
+				}
+				this.hoisted = false;
+				foreach(string step in after)
+				{
+					this.Line(step);
 				}
 			}
 			else if(s is IfStatementSyntax)
@@ -668,6 +688,10 @@ namespace RComponent.Windows.Forms.cs2vb
 
 		private string Step(ExpressionSyntax e)
 		{
+			if(e == null)
+			{
+				return null;
+			}
 			if(e.IsKind(SyntaxKind.PostIncrementExpression) || e.IsKind(SyntaxKind.PreIncrementExpression))
 			{
 				return "1";
@@ -756,6 +780,10 @@ namespace RComponent.Windows.Forms.cs2vb
 				}
 			}
 			if(e is ThisExpressionSyntax) return "Me";
+			if(this.hoisted && (e is PostfixUnaryExpressionSyntax || e.IsKind(SyntaxKind.PreIncrementExpression) || e.IsKind(SyntaxKind.PreDecrementExpression)))
+			{
+				return this.Expr(e is PostfixUnaryExpressionSyntax ? ((PostfixUnaryExpressionSyntax)e).Operand : ((PrefixUnaryExpressionSyntax)e).Operand);
+			}
 			if(e is BaseExpressionSyntax) return "MyBase";
 			if(e is IdentifierNameSyntax)
 			{
