@@ -417,9 +417,10 @@ namespace RComponent.Windows.Forms.CodeEditor
 				return;
 			}
 			this.DeleteSelection();
-			if(key == Keys.V && Clipboard.GetDataObject().GetDataPresent(DataFormats.Text))
+			IDataObject data = key == Keys.V ? Clipboard.GetDataObject() : null;
+			if(data != null && data.GetDataPresent(DataFormats.Text))
 			{
-				string[] pasted = ((string)Clipboard.GetDataObject().GetData(DataFormats.Text)).Replace("\r\n", "\n").Split('\n');
+				string[] pasted = ((string)data.GetData(DataFormats.Text)).Replace("\r\n", "\n").Split('\n');
 				string line = this.CurrentLine;
 				string after = line.Substring(this.caretColumn);
 				this.CurrentLine = line.Substring(0, this.caretColumn) + pasted[0];
