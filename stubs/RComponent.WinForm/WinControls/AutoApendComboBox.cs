@@ -1,20 +1,66 @@
-// Replaces the vendor's AutoApendComboBox: a ComboBox whose typed text is completed from its list.
+// Replaces the vendor's AutoApendComboBox: a ComboBox that appends each entry typed in it to its list,
+// kept under a name for as long as the program runs, and completes typing from that list.
+using System;
+using System.Collections;
 using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls
 {
 	public class AutoApendComboBox : ComboBox
 	{
-		private bool drawRoundedCorners;
+		private static Hashtable lists = new Hashtable();
 
-		private string apendText;
+		private bool drawRoundedCorners;
+		private ArrayList entries = new ArrayList();
 
 		/// <summary>
-		/// Sets the text appended when completing (kept for the completion of a later issue).
+		/// Names the list the entries are kept in: boxes given the same name share it, and a box
+		/// made later under that name lists what was entered before.
 		/// </summary>
 		public void SetAutoApend(string text)
 		{
-			this.apendText = text;
+			if (!lists.ContainsKey(text))
+			{
+				lists[text] = new ArrayList();
+			}
+			this.entries = (ArrayList)lists[text];
+			this.Items.Clear();
+			this.Items.AddRange(this.entries.ToArray());
+		}
+
+		protected override void OnKeyUp(KeyEventArgs e)
+		{
+			base.OnKeyUp(e);
+			ComboCompletion.Complete(this, this.Items, e);
+		}
+
+		protected override void OnKeyDown(KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Enter)
+			{
+				this.Apend();
+			}
+			base.OnKeyDown(e);
+		}
+
+		protected override void OnValidated(EventArgs e)
+		{
+			this.Apend();
+			base.OnValidated(e);
+		}
+
+		/// <summary>
+		/// Appends the text to the list unless it is empty or listed already.
+		/// </summary>
+		private void Apend()
+		{
+			string text = this.Text.Trim();
+			if (text.Length == 0 || this.FindStringExact(text) >= 0)
+			{
+				return;
+			}
+			this.entries.Add(text);
+			this.Items.Add(text);
 		}
 
 		public bool DrawRoundedCorners

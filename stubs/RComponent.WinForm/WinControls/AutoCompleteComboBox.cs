@@ -5,5 +5,10 @@ namespace RComponent.WinForm.WinControls
 {
 	public class AutoCompleteComboBox : ComboBox
 	{
+		protected override void OnKeyUp(KeyEventArgs e)
+		{
+			base.OnKeyUp(e);
+			ComboCompletion.Complete(this, this.Items, e);
+		}
 	}
 }
