@@ -108,7 +108,7 @@ namespace RComponent.WinForm.WinControls
 				this.list.Items.Add(item);
 			}
 			int height = Math.Min(this.MaxDropDownItems, this.Items.Count) * this.ItemHeight + 2;
-			this.dropDown.Show(new Size(this.DropDownWidth, height), LeftRightAlignment.Left);
+			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), height), LeftRightAlignment.Left);
 			this.list.TopIndex = 0;
 		}
 

@@ -1,4 +1,5 @@
-// Replaces the vendor's ColorComboBox: a ComboBox listing colours.
+// Replaces the vendor's ColorComboBox: a ComboBox listing colours by name, each drawn after a sample of
+// the colour in the chosen shape.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -15,6 +16,64 @@ namespace RComponent.WinForm.WinControls
 		private EnhancedSelection enhancedSelection;
 		private bool toolBarUse;
 		private VisualStyle visualStyle;
+
+		public ColorComboBox()
+		{
+			this.DrawMode = DrawMode.OwnerDrawFixed;
+		}
+
+		/// <summary>
+		/// An item: the sample of the named colour, then the name.
+		/// </summary>
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			e.DrawBackground();
+			if (e.Index < 0 || e.Index >= this.Items.Count)
+			{
+				return;
+			}
+			string name = this.Items[e.Index].ToString();
+			Rectangle bounds = e.Bounds;
+			Rectangle sample = new Rectangle(bounds.Left + 2, bounds.Top + 2, bounds.Height * 3 / 2, bounds.Height - 5);
+			if (this.colorPreviewShape == ColorPreviewShape.Round)
+			{
+				sample.Width = sample.Height;
+			}
+			e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			using (System.Drawing.Drawing2D.GraphicsPath path = SamplePath(this.colorPreviewShape, sample))
+			using (Brush brush = new SolidBrush(Color.FromName(name)))
+			{
+				e.Graphics.FillPath(brush, path);
+				e.Graphics.DrawPath(Pens.Black, path);
+			}
+			using (Brush brush = new SolidBrush(this.Enabled ? e.ForeColor : SystemColors.GrayText))
+			{
+				e.Graphics.DrawString(name, this.Font, brush, bounds.Left + bounds.Height * 3 / 2 + 6, bounds.Top + (bounds.Height - this.Font.Height) / 2);
+			}
+		}
+
+		/// <summary>
+		/// The outline of a colour sample: a circle, an ellipse or a heart filling bounds.
+		/// </summary>
+		internal static System.Drawing.Drawing2D.GraphicsPath SamplePath(ColorPreviewShape shape, Rectangle bounds)
+		{
+			System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
+			if (shape == ColorPreviewShape.Heart)
+			{
+				float x = bounds.X;
+				float y = bounds.Y;
+				float w = bounds.Width;
+				float h = bounds.Height;
+				path.AddBezier(x + w / 2, y + h, x, y + h / 2, x, y, x + w / 2, y + h / 4);
+				path.AddBezier(x + w / 2, y + h / 4, x + w, y, x + w, y + h / 2, x + w / 2, y + h);
+				path.CloseFigure();
+			}
+			else
+			{
+				path.AddEllipse(bounds);
+			}
+			return path;
+		}
 
 		/// <summary>
 		/// A list left empty by its owner holds the names of the standard colours.
@@ -54,7 +113,11 @@ namespace RComponent.WinForm.WinControls
 		public ColorPreviewShape ColorPreviewShape
 		{
 			get { return this.colorPreviewShape; }
-			set { this.colorPreviewShape = value; }
+			set
+			{
+				this.colorPreviewShape = value;
+				this.Invalidate();
+			}
 		}
 
 		public Color CustomBorderColor

@@ -1,4 +1,6 @@
-// Replaces the vendor's ColorPickerDropDown: a borderless popup window holding a ColorPicker.
+// Replaces the vendor's ColorPickerDropDown: a borderless popup window holding a grid of colours; a click
+// in the grid picks a colour and closes it.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -6,15 +8,17 @@ namespace RComponent.WinForm.WinControls
 {
 	public class ColorPickerDropDown : Form
 	{
+		private ColorGrid grid = new ColorGrid();
+
 		public ColorPickerDropDown()
 		{
 			this.FormBorderStyle = FormBorderStyle.None;
 			this.ShowInTaskbar = false;
 			this.StartPosition = FormStartPosition.Manual;
-			this.Size = new Size(150, 24);
-			ColorPicker picker = new ColorPicker();
-			picker.Dock = DockStyle.Fill;
-			this.Controls.Add(picker);
+			this.ClientSize = this.grid.Size;
+			this.grid.Dock = DockStyle.Fill;
+			this.grid.ColorClick += new EventHandler(this.GridColorClick);
+			this.Controls.Add(this.grid);
 		}
 
 		/// <summary>
@@ -24,6 +28,17 @@ namespace RComponent.WinForm.WinControls
 		{
 			this.Location = location;
 			this.Show();
+		}
+
+		protected override void OnDeactivate(EventArgs e)
+		{
+			base.OnDeactivate(e);
+			this.Close();
+		}
+
+		private void GridColorClick(object sender, EventArgs e)
+		{
+			this.Close();
 		}
 	}
 }

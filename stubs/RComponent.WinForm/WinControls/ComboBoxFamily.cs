@@ -36,8 +36,7 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		/// <summary>
-		/// Shows the view under the owner, at least as wide as the owner; aligned Right, the right
-		/// edges meet.
+		/// Shows the view under the owner, of the given size; aligned Right, the right edges meet.
 		/// </summary>
 		public void Show(Size size, LeftRightAlignment alignment)
 		{
@@ -46,7 +45,7 @@ namespace RComponent.WinForm.WinControls
 			{
 				combo.DroppedDown = false;
 			}
-			int width = Math.Max(size.Width, this.owner.Width);
+			int width = size.Width;
 			this.host.Size = new Size(width, size.Height);
 			this.host.Control.Size = this.host.Size;
 			int x = alignment == LeftRightAlignment.Right ? this.owner.Width - width : 0;
@@ -125,6 +124,84 @@ namespace RComponent.WinForm.WinControls
 			box.Text = typed + match.Substring(typed.Length);
 			box.SelectionStart = typed.Length;
 			box.SelectionLength = match.Length - typed.Length;
+		}
+	}
+
+	/// <summary>
+	/// A grid of 40 colours to pick from with a click.
+	/// </summary>
+	internal class ColorGrid : Control
+	{
+		private const int Cell = 18;
+		private static readonly int[] Palette = new int[] {
+			0x000000, 0x993300, 0x333300, 0x003300, 0x003366, 0x000080, 0x333399, 0x333333,
+			0x800000, 0xFF6600, 0x808000, 0x008000, 0x008080, 0x0000FF, 0x666699, 0x808080,
+			0xFF0000, 0xFF9900, 0x99CC00, 0x339966, 0x33CCCC, 0x3366FF, 0x800080, 0x999999,
+			0xFF00FF, 0xFFCC00, 0xFFFF00, 0x00FF00, 0x00FFFF, 0x00CCFF, 0x993366, 0xC0C0C0,
+			0xFF99CC, 0xFFCC99, 0xFFFF99, 0xCCFFCC, 0xCCFFFF, 0x99CCFF, 0xCC99FF, 0xFFFFFF };
+
+		public event EventHandler ColorClick;
+
+		private Color clickedColor;
+
+		public ColorGrid()
+		{
+			this.BackColor = SystemColors.Window;
+			this.Size = new Size(8 * Cell + 5, 5 * Cell + 5);
+		}
+
+		/// <summary>
+		/// The colour of the cell clicked last.
+		/// </summary>
+		public Color ClickedColor
+		{
+			get { return this.clickedColor; }
+		}
+
+		/// <summary>
+		/// The colour of the cell at index (row by row).
+		/// </summary>
+		public static Color ColorAt(int index)
+		{
+			return Color.FromArgb(255, Color.FromArgb(Palette[index]));
+		}
+
+		private Rectangle CellBounds(int index)
+		{
+			return new Rectangle(3 + (index % 8) * Cell, 3 + (index / 8) * Cell, Cell - 3, Cell - 3);
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, this.Width - 1, this.Height - 1);
+			for (int i = 0; i < Palette.Length; i++)
+			{
+				Rectangle cell = CellBounds(i);
+				using (Brush brush = new SolidBrush(ColorAt(i)))
+				{
+					e.Graphics.FillRectangle(brush, cell);
+				}
+				e.Graphics.DrawRectangle(Pens.Gray, cell);
+			}
+		}
+
+		protected override void OnMouseUp(MouseEventArgs e)
+		{
+			base.OnMouseUp(e);
+			for (int i = 0; i < Palette.Length; i++)
+			{
+				Rectangle cell = CellBounds(i);
+				cell.Inflate(2, 2);
+				if (cell.Contains(e.X, e.Y))
+				{
+					this.clickedColor = ColorAt(i);
+					if (ColorClick != null)
+					{
+						ColorClick(this, EventArgs.Empty);
+					}
+					return;
+				}
+			}
 		}
 	}
 }
