@@ -1,4 +1,4 @@
-// Replaces the vendor's AutoApendComboBox: a ComboBox that appends each entry typed in it to its list,
+// Replaces the vendor's AutoApendComboBox: a ComboBox that appends each entry typed in it (ended by Enter) to its list,
 // kept under a name for as long as the program runs, and completes typing from that list.
 using System;
 using System.Collections;
@@ -41,12 +41,6 @@ namespace RComponent.WinForm.WinControls
 				this.Apend();
 			}
 			base.OnKeyDown(e);
-		}
-
-		protected override void OnValidated(EventArgs e)
-		{
-			this.Apend();
-			base.OnValidated(e);
 		}
 
 		/// <summary>

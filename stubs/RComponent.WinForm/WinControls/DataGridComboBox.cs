@@ -1,4 +1,7 @@
-// Replaces the vendor's DataGridComboBox: a ComboBox whose drop-down is a DataGrid.
+// Replaces the vendor's DataGridComboBox: a ComboBox whose drop-down is a DataGrid; its text is the value
+// of the cell chosen in it.
+using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls
@@ -6,6 +9,49 @@ namespace RComponent.WinForm.WinControls
 	public class DataGridComboBox : ComboBox
 	{
 		private DataGrid dataGrid = new DataGrid();
+		private DropDownCloseMode dropDownCloseMode = DropDownCloseMode.MultipleClicks;
+		private ComboDropDown dropDown;
+
+		/// <summary>
+		/// The view drops down in place of the box's own list (once that has opened: Mono opens it
+		/// after this event).
+		/// </summary>
+		protected override void OnDropDown(EventArgs e)
+		{
+			base.OnDropDown(e);
+			this.BeginInvoke(new MethodInvoker(this.ShowDropDown));
+		}
+
+		private void ShowDropDown()
+		{
+			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
+		}
+
+		/// <summary>
+		/// Shows the chosen text; a choice closes the drop-down unless its close mode keeps it open.
+		/// </summary>
+		private void Choose(string text)
+		{
+			this.Text = text;
+			if (ComboDropDown.ClosesOnChoice(this.dropDownCloseMode))
+			{
+				this.dropDown.Close();
+			}
+		}
+
+		public DataGridComboBox()
+		{
+			this.dataGrid.CurrentCellChanged += new EventHandler(this.GridCurrentCellChanged);
+			this.dropDown = new ComboDropDown(this, this.dataGrid);
+		}
+
+		private void GridCurrentCellChanged(object sender, EventArgs e)
+		{
+			if (this.dropDown.Visible)
+			{
+				Choose(Convert.ToString(this.dataGrid[this.dataGrid.CurrentCell]));
+			}
+		}
 
 		public DataGrid DataGrid
 		{

@@ -23,6 +23,37 @@ namespace RComponent.WinForm.WinControls
 			}
 		}
 
+		/// <summary>
+		/// On show, the drive holding the working folder is chosen, unless one is already.
+		/// </summary>
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			if (this.SelectedIndex < 0)
+			{
+				this.SelectedIndex = IndexOfPath(this.Items, Environment.CurrentDirectory);
+			}
+		}
+
+		/// <summary>
+		/// The index of the drive whose root holds path: the longest root that path starts with.
+		/// </summary>
+		internal static int IndexOfPath(System.Collections.IList drives, string path)
+		{
+			int found = drives.Count > 0 ? 0 : -1;
+			int length = -1;
+			for (int i = 0; i < drives.Count; i++)
+			{
+				string root = ((DriveInfo)drives[i]).DrivePath;
+				if (path.StartsWith(root) && root.Length > length)
+				{
+					found = i;
+					length = root.Length;
+				}
+			}
+			return found;
+		}
+
 		protected override void OnSelectedIndexChanged(EventArgs e)
 		{
 			base.OnSelectedIndexChanged(e);

@@ -1,4 +1,7 @@
-// Replaces the vendor's ExplorerTreeComboBox: a ComboBox whose drop-down is an ExplorerTree.
+// Replaces the vendor's ExplorerTreeComboBox: a ComboBox whose drop-down is an ExplorerTree; its text is
+// the chosen folder's name.
+using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls
@@ -9,6 +12,49 @@ namespace RComponent.WinForm.WinControls
 		private ExplorerTree explorerTree = new ExplorerTree();
 		private int imageIndex;
 		private bool keepOpenWhenClickingOnGlyph;
+		private ComboDropDown dropDown;
+
+		/// <summary>
+		/// The view drops down in place of the box's own list (once that has opened: Mono opens it
+		/// after this event).
+		/// </summary>
+		protected override void OnDropDown(EventArgs e)
+		{
+			base.OnDropDown(e);
+			this.BeginInvoke(new MethodInvoker(this.ShowDropDown));
+		}
+
+		private void ShowDropDown()
+		{
+			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
+		}
+
+		/// <summary>
+		/// Shows the chosen text; a choice closes the drop-down unless its close mode keeps it open.
+		/// </summary>
+		private void Choose(string text)
+		{
+			this.Text = text;
+			if (ComboDropDown.ClosesOnChoice(this.dropDownCloseMode))
+			{
+				this.dropDown.Close();
+			}
+		}
+
+		public ExplorerTreeComboBox()
+		{
+			this.explorerTree.AfterSelect += new TreeViewEventHandler(this.TreeAfterSelect);
+			this.dropDown = new ComboDropDown(this, this.explorerTree);
+		}
+
+		private void TreeAfterSelect(object sender, TreeViewEventArgs e)
+		{
+			if (this.dropDown.Visible)
+			{
+				Choose(e.Node.Text);
+			}
+		}
+
 
 		public DropDownCloseMode DropDownCloseMode
 		{

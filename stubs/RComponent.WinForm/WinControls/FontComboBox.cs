@@ -1,4 +1,5 @@
-// Replaces the vendor's FontComboBox: a ComboBox listing the installed font families.
+// Replaces the vendor's FontComboBox: a ComboBox listing the installed font families, each name drawn in
+// its own family's font unless told otherwise.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -8,16 +9,60 @@ namespace RComponent.WinForm.WinControls
 	{
 		private Color customBorderColor;
 		private bool disableHotTracking;
-		private bool displayStringsUsingFamilyFont;
+		private bool displayStringsUsingFamilyFont = true;
 		private bool drawArrowHighlightedOnFixedBorder;
 		private EnhancedSelection enhancedSelection;
 
 		public FontComboBox()
 		{
+			this.DrawMode = DrawMode.OwnerDrawFixed;
+			System.Collections.ArrayList names = new System.Collections.ArrayList();
 			foreach (FontFamily family in FontFamily.Families)
 			{
-				this.Items.Add(family.Name);
+				names.Add(family.Name);
 			}
+			names.Sort();
+			this.Items.AddRange(names.ToArray());
+		}
+
+		/// <summary>
+		/// An item: the family's name, in that family's font (regular, or the first style it has).
+		/// </summary>
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			e.DrawBackground();
+			if (e.Index < 0 || e.Index >= this.Items.Count)
+			{
+				return;
+			}
+			string name = this.Items[e.Index].ToString();
+			Font font = this.Font;
+			if (this.displayStringsUsingFamilyFont)
+			{
+				font = FamilyFont(name, this.Font.Size, this.Font.Unit);
+			}
+			using (Brush brush = new SolidBrush(this.Enabled ? e.ForeColor : SystemColors.GrayText))
+			{
+				e.Graphics.DrawString(name, font, brush, e.Bounds.Left + 2, e.Bounds.Top + (e.Bounds.Height - font.Height) / 2);
+			}
+			if (font != this.Font)
+			{
+				font.Dispose();
+			}
+		}
+
+		private static Font FamilyFont(string name, float size, GraphicsUnit unit)
+		{
+			FontFamily family = new FontFamily(name);
+			FontStyle[] styles = new FontStyle[] { FontStyle.Regular, FontStyle.Bold, FontStyle.Italic };
+			foreach (FontStyle style in styles)
+			{
+				if (family.IsStyleAvailable(style))
+				{
+					return new Font(family, size, style, unit);
+				}
+			}
+			return new Font(family, size, unit);
 		}
 
 		public Color CustomBorderColor
@@ -35,7 +80,11 @@ namespace RComponent.WinForm.WinControls
 		public bool DisplayStringsUsingFamilyFont
 		{
 			get { return this.displayStringsUsingFamilyFont; }
-			set { this.displayStringsUsingFamilyFont = value; }
+			set
+			{
+				this.displayStringsUsingFamilyFont = value;
+				this.Invalidate();
+			}
 		}
 
 		public bool DrawArrowHighlightedOnFixedBorder

@@ -1,4 +1,6 @@
-// Replaces the vendor's ListViewComboBox: a ComboBox whose drop-down is a ListViewEx.
+// Replaces the vendor's ListViewComboBox: a ComboBox whose drop-down is a ListViewEx; its text is the
+// chosen item's column DisplayColumnIndex, or in CheckedList mode that column of the checked items.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
@@ -20,6 +22,67 @@ namespace RComponent.WinForm.WinControls
 		private ListViewEx listView = new ListViewEx();
 		private Color resizeBarColor;
 		private Color resizeGripColor;
+		private ComboDropDown dropDown;
+
+		/// <summary>
+		/// The view drops down in place of the box's own list (once that has opened: Mono opens it
+		/// after this event).
+		/// </summary>
+		protected override void OnDropDown(EventArgs e)
+		{
+			base.OnDropDown(e);
+			this.BeginInvoke(new MethodInvoker(this.ShowDropDown));
+		}
+
+		private void ShowDropDown()
+		{
+			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), this.dropDownAlignment);
+		}
+
+		/// <summary>
+		/// Shows the chosen text; a choice closes the drop-down unless its close mode keeps it open.
+		/// </summary>
+		private void Choose(string text)
+		{
+			this.Text = text;
+			if (ComboDropDown.ClosesOnChoice(this.dropDownCloseMode))
+			{
+				this.dropDown.Close();
+			}
+		}
+
+		public ListViewComboBox()
+		{
+			this.listView.View = View.Details;
+			this.listView.FullRowSelect = true;
+			this.listView.SelectedIndexChanged += new EventHandler(this.ListViewSelectedIndexChanged);
+			this.listView.ItemChecked += new ItemCheckedEventHandler(this.ListViewItemChecked);
+			this.dropDown = new ComboDropDown(this, this.listView);
+		}
+
+		private string ColumnText(ListViewItem item)
+		{
+			return this.displayColumnIndex < item.SubItems.Count ? item.SubItems[this.displayColumnIndex].Text : item.Text;
+		}
+
+		private void ListViewSelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (this.displayMode != ListViewComboBoxDisplayMode.CheckedList && this.listView.SelectedItems.Count > 0 && this.dropDown.Visible)
+			{
+				Choose(ColumnText(this.listView.SelectedItems[0]));
+			}
+		}
+
+		private void ListViewItemChecked(object sender, ItemCheckedEventArgs e)
+		{
+			string text = string.Empty;
+			foreach (ListViewItem item in this.listView.CheckedItems)
+			{
+				text += (text.Length > 0 ? ", " : string.Empty) + ColumnText(item);
+			}
+			this.Text = text;
+		}
+
 
 		public ArrayList Buttons
 		{
@@ -59,7 +122,11 @@ namespace RComponent.WinForm.WinControls
 		public ListViewComboBoxDisplayMode DisplayMode
 		{
 			get { return this.displayMode; }
-			set { this.displayMode = value; }
+			set
+			{
+				this.displayMode = value;
+				this.listView.CheckBoxes = value == ListViewComboBoxDisplayMode.CheckedList;
+			}
 		}
 
 		public LeftRightAlignment DropDownAlignment

@@ -1,4 +1,5 @@
-// Replaces the vendor's MultilineListComboBox: a ComboBox whose drop-down is a MultilineListBox.
+// Replaces the vendor's MultilineListComboBox: a ComboBox whose drop-down is a MultilineListBox; its text
+// is the chosen item's title.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -12,6 +13,50 @@ namespace RComponent.WinForm.WinControls
 		private DropDownCloseMode dropDownCloseMode;
 		private DropDownResizeMode dropDownResizeMode;
 		private MultilineListBox multilineList = new MultilineListBox();
+		private ComboDropDown dropDown;
+
+		/// <summary>
+		/// The view drops down in place of the box's own list (once that has opened: Mono opens it
+		/// after this event).
+		/// </summary>
+		protected override void OnDropDown(EventArgs e)
+		{
+			base.OnDropDown(e);
+			this.BeginInvoke(new MethodInvoker(this.ShowDropDown));
+		}
+
+		private void ShowDropDown()
+		{
+			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
+		}
+
+		/// <summary>
+		/// Shows the chosen text; a choice closes the drop-down unless its close mode keeps it open.
+		/// </summary>
+		private void Choose(string text)
+		{
+			this.Text = text;
+			if (ComboDropDown.ClosesOnChoice(this.dropDownCloseMode))
+			{
+				this.dropDown.Close();
+			}
+		}
+
+		public MultilineListComboBox()
+		{
+			this.multilineList.SelectedIndexChanged += new EventHandler(this.ListSelectedIndexChanged);
+			this.dropDown = new ComboDropDown(this, this.multilineList);
+		}
+
+		private void ListSelectedIndexChanged(object sender, EventArgs e)
+		{
+			int index = this.multilineList.SelectedIndex;
+			if (this.dropDown.Visible && index >= 0 && index < this.multilineList.Items.Count)
+			{
+				Choose(this.multilineList.Items[index].Text);
+			}
+		}
+
 
 		public Color CustomBorderColor
 		{

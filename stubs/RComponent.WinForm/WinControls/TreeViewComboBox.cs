@@ -1,4 +1,5 @@
-// Replaces the vendor's TreeViewComboBox: a ComboBox whose drop-down is a TreeViewEx.
+// Replaces the vendor's TreeViewComboBox: a ComboBox whose drop-down is a TreeViewEx; its text is the
+// chosen node's text, or its full path in FullPath mode.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -15,6 +16,49 @@ namespace RComponent.WinForm.WinControls
 		private bool showResizeBar;
 		private ArrayList buttons = new ArrayList();
 		private TreeViewEx treeView = new TreeViewEx();
+		private ComboDropDown dropDown;
+
+		/// <summary>
+		/// The view drops down in place of the box's own list (once that has opened: Mono opens it
+		/// after this event).
+		/// </summary>
+		protected override void OnDropDown(EventArgs e)
+		{
+			base.OnDropDown(e);
+			this.BeginInvoke(new MethodInvoker(this.ShowDropDown));
+		}
+
+		private void ShowDropDown()
+		{
+			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
+		}
+
+		/// <summary>
+		/// Shows the chosen text; a choice closes the drop-down unless its close mode keeps it open.
+		/// </summary>
+		private void Choose(string text)
+		{
+			this.Text = text;
+			if (ComboDropDown.ClosesOnChoice(this.dropDownCloseMode))
+			{
+				this.dropDown.Close();
+			}
+		}
+
+		public TreeViewComboBox()
+		{
+			this.treeView.AfterSelect += new TreeViewEventHandler(this.TreeViewAfterSelect);
+			this.dropDown = new ComboDropDown(this, this.treeView);
+		}
+
+		private void TreeViewAfterSelect(object sender, TreeViewEventArgs e)
+		{
+			if (this.dropDown.Visible)
+			{
+				Choose(this.displayMode == TreeViewComboBoxDisplayMode.FullPath ? e.Node.FullPath : e.Node.Text);
+			}
+		}
+
 
 		public TreeViewComboBoxDisplayMode DisplayMode
 		{

@@ -1,0 +1,154 @@
+extern alias p009;
+
+namespace Samples.Tests {
+	using System;
+	using System.Drawing;
+	using System.IO;
+	using System.Reflection;
+	using System.Windows.Forms;
+	using RComponent.WinForm.WinControls;
+	using Xunit;
+
+	// The combo box and picker samples of part 009, each made as the launcher makes it, driven
+	// through its controls as a user would.
+	public class ComboBoxTests {
+		private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+		private static object Field(object obj, string name) {
+			Type type = obj.GetType();
+			while (type.GetField(name, Private) == null) {
+				type = type.BaseType;
+			}
+			return type.GetField(name, Private).GetValue(obj);
+		}
+
+		private static void Call(object obj, string name, params object[] args) {
+			Type type = obj.GetType();
+			BindingFlags any = Private | BindingFlags.Public;
+			while (type.GetMethod(name, any) == null) {
+				type = type.BaseType;
+			}
+			type.GetMethod(name, any).Invoke(obj, args);
+		}
+
+		private static Form Open(Form form) {
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
+		[Fact]
+		public void CheckBoxComboBoxTicksAnItemInItsDropDownAndLogsTheChange() {
+			Form form = Open(new p009::Demo.CheckBoxComboBox.Form1());
+			CheckComboBox combo = (CheckComboBox)Field(form, "checkBoxComboBox1");
+			Assert.Equal("Otawa, Los Angeles", combo.Text);
+			Call(combo, "ShowDropDown");
+			ListBox list = (ListBox)Field(combo, "list");
+			Rectangle row = list.GetItemRectangle(0);
+			Call(list, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, row.X + 5, row.Y + 3, 0));
+			Call(Field(combo, "dropDown"), "Close");
+			Application.DoEvents();
+			ListBox log = (ListBox)Field(form, "listBoxEx1");
+			Assert.Equal("Checked State Changed: New York to True", log.Items[0]);
+			Assert.Equal("HidDropDown event received...", log.Items[log.Items.Count - 1]);
+			Assert.Equal("New York, Otawa, Los Angeles", combo.Text);
+			form.Close();
+		}
+
+		[Fact]
+		public void AutoComboBoxesCompleteTypingAndKeepWhatWasEntered() {
+			Form form = Open(new p009::Demo.AutoComboBoxes.Form1());
+			ComboBox complete = (ComboBox)Field(form, "autoCompleteComboBox1");
+			complete.Text = "ni";
+			complete.SelectionStart = 2;
+			Call(complete, "OnKeyUp", new KeyEventArgs(Keys.I));
+			Assert.Equal("Nicaragua", complete.Text);
+			Assert.Equal("caragua", complete.SelectedText);
+			complete.Text = "x";
+			complete.SelectionStart = 1;
+			Call(complete, "OnKeyUp", new KeyEventArgs(Keys.X));
+			Assert.Equal("x", complete.Text);
+
+			ComboBox apend = (ComboBox)Field(form, "autoApendComboBox1");
+			apend.Text = "Kiwi";
+			Call(apend, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+			Call(apend, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+			Assert.Equal(1, apend.Items.Count);
+			form.Close();
+			// a second showing lists what was entered under the same name, and only there
+			form = Open(new p009::Demo.AutoComboBoxes.Form1());
+			ComboBox again = (ComboBox)Field(form, "autoApendComboBox1");
+			Assert.Equal(1, again.Items.Count);
+			Assert.Equal("Kiwi", again.Items[0]);
+			Assert.Equal(0, ((ComboBox)Field(form, "autoApendComboBox2")).Items.Count);
+			form.Close();
+		}
+
+		[Fact]
+		public void VSNetColorPickerPaintsItsSampleWithTheColourClickedInTheGrid() {
+			Form form = Open(new p009::Demo.VSNetColorPicker.Form1());
+			ColorPicker picker = (ColorPicker)Field(form, "colorPicker1");
+			Call(picker, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 180, 10, 0));
+			Control grid = (Control)Field(picker, "grid");
+			// the first cell of the second row: dark red
+			Call(grid, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 8, 26, 0));
+			Assert.Equal(Color.FromArgb(128, 0, 0), ((Label)Field(form, "label1")).BackColor);
+			form.Close();
+		}
+
+		[Fact]
+		public void CustomColorComboBoxesDrawEachColourBeforeItsName() {
+			Form form = Open(new p009::Demo.CustomColorComboBoxes.Form1());
+			ComboBox combo = (ComboBox)Field(form, "colorComboBox2");
+			Bitmap bitmap = new Bitmap(176, 18);
+			using (Graphics g = Graphics.FromImage(bitmap)) {
+				Call(combo, "OnDrawItem", new DrawItemEventArgs(g, combo.Font, new Rectangle(0, 0, 176, 18), 2, DrawItemState.None));
+			}
+			Assert.Equal(Color.Blue.ToArgb(), bitmap.GetPixel(15, 9).ToArgb());
+			form.Close();
+		}
+
+		[Fact]
+		public void VSNetComboBoxShowsTheChosenColour() {
+			Form form = Open(new p009::Demo.VSNetComboBox.Form1());
+			ComboBox combo = (ComboBox)Field(form, "colorComboBox");
+			combo.SelectedIndex = combo.FindStringExact("Tomato");
+			Assert.Equal(Color.Tomato, ((PictureBox)Field(form, "colorPictureBox")).BackColor);
+			form.Close();
+		}
+
+		[Fact]
+		public void FontComboBoxListsThisMachinesFontsAndSetsTheSampleFont() {
+			Form form = Open(new p009::Demo.TFontComboBox.Form1());
+			ComboBox combo = (ComboBox)Field(form, "fontComboBox1");
+			Assert.Equal(FontFamily.Families.Length, combo.Items.Count);
+			for (int i = 1; i < combo.Items.Count; i++) {
+				Assert.True(string.Compare((string)combo.Items[i - 1], (string)combo.Items[i]) <= 0);
+			}
+			combo.SelectedIndex = 3;
+			Assert.Equal((string)combo.Items[3], ((Label)Field(form, "label1")).Font.Name);
+			form.Close();
+		}
+
+		[Fact]
+		public void DriveComboBoxDescribesTheDriveOfTheWorkingFolder() {
+			Form form = Open(new p009::Demo.TDriveComboBox.Form1());
+			ListBox info = (ListBox)Field(form, "listBox1");
+			string root = Path.GetPathRoot(Environment.CurrentDirectory);
+			Assert.True(new System.Collections.ArrayList(info.Items).Contains("Drive Path: " + root));
+			form.Close();
+		}
+
+		[Fact]
+		public void AdvancedComboBoxShowsTheFullPathOfTheNodeChosenInItsTree() {
+			Form form = Open(new p009::Demo.TAdvancedComboBoxes.Form1());
+			TreeViewComboBox combo = (TreeViewComboBox)Field(form, "treeViewComboBox2");
+			Call(combo, "ShowDropDown");
+			TreeNode node = combo.TreeView.Nodes[0].Nodes[0].Nodes[0];
+			combo.TreeView.SelectedNode = node;
+			Assert.Equal(node.FullPath, combo.Text);
+			Assert.Equal(3, combo.Text.Split('\\').Length);
+			form.Close();
+		}
+	}
+}
