@@ -85,6 +85,29 @@ namespace Samples.Tests {
 		}
 
 		[Fact]
+		public void AutoCompleteSuggestsThisMachinesPathsAsTheyAreTyped() {
+			Form form = Open(new p009::Demo.AutoComplete.Form1());
+			string folder = Run.NewFolder() + Path.DirectorySeparatorChar;
+			Directory.CreateDirectory(folder + "alpha");
+			File.WriteAllText(folder + "beta.txt", "");
+			TextBox box = (TextBox)Field(form, "textBoxEx1");
+			box.Text = folder + "b";
+			Assert.Equal(new string[] { folder + "alpha", folder + "beta.txt" }, Strings(box.AutoCompleteCustomSource));
+			ComboBox combo = (ComboBox)Field(form, "textComboBox1");
+			combo.Text = folder + "missing" + Path.DirectorySeparatorChar + "x";
+			Assert.Equal(new string[0], Strings(combo.AutoCompleteCustomSource));
+			combo.Text = folder + "a";
+			Assert.Equal(2, combo.AutoCompleteCustomSource.Count);
+			form.Close();
+		}
+
+		private static string[] Strings(AutoCompleteStringCollection source) {
+			string[] strings = new string[source.Count];
+			source.CopyTo(strings, 0);
+			return strings;
+		}
+
+		[Fact]
 		public void VSNetColorPickerPaintsItsSampleWithTheColourClickedInTheGrid() {
 			Form form = Open(new p009::Demo.VSNetColorPicker.Form1());
 			ColorPicker picker = (ColorPicker)Field(form, "colorPicker1");
@@ -141,6 +164,8 @@ namespace Samples.Tests {
 
 		[Fact]
 		public void AdvancedComboBoxShowsTheFullPathOfTheNodeChosenInItsTree() {
+			// the form reads DataSet.xml from the working folder: the launcher's
+			Directory.SetCurrentDirectory(Path.GetDirectoryName(new Uri(typeof(p009::Demo.DemoLunch).Assembly.CodeBase).LocalPath));
 			Form form = Open(new p009::Demo.TAdvancedComboBoxes.Form1());
 			TreeViewComboBox combo = (TreeViewComboBox)Field(form, "treeViewComboBox2");
 			Call(combo, "ShowDropDown");

@@ -1,8 +1,10 @@
 // Helpers of the vendor's combo boxes and pickers (no vendor class of their own): the drop-down
-// window in which a combo box shows its view, and the completion of typed text from a list.
+// window in which a combo box shows its view, the completion of typed text from a list or from the
+// file system, and the colour grid of the colour pickers.
 using System;
 using System.Collections;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls
@@ -202,6 +204,68 @@ namespace RComponent.WinForm.WinControls
 					return;
 				}
 			}
+		}
+	}
+
+	/// <summary>
+	/// Completion of a path typed in a text box from this machine's folders: the text box suggests
+	/// from the entries of the folder typed so far, refreshed whenever that folder changes.
+	/// </summary>
+	internal class ShellCompletion
+	{
+		private string folder;
+
+		/// <summary>
+		/// The folder part of text: up to and with its last separator; empty when it has none.
+		/// </summary>
+		public static string Folder(string text)
+		{
+			int end = Math.Max(text.LastIndexOf('/'), text.LastIndexOf('\\'));
+			return text.Substring(0, end + 1);
+		}
+
+		/// <summary>
+		/// The entries of folder, each written as folder and the entry's name, sorted; none when the
+		/// folder does not exist or cannot be read.
+		/// </summary>
+		public static string[] Entries(string folder)
+		{
+			if (folder.Length == 0 || !Directory.Exists(folder))
+			{
+				return new string[0];
+			}
+			string[] names;
+			try
+			{
+				names = Directory.GetFileSystemEntries(folder);
+			}
+			catch (UnauthorizedAccessException)
+			{
+				return new string[0];
+			}
+			for (int i = 0; i < names.Length; i++)
+			{
+				names[i] = folder + Path.GetFileName(names[i]);
+			}
+			Array.Sort(names);
+			return names;
+		}
+
+		/// <summary>
+		/// The entries of the folder in text as a new source (Mono's combo box sees only a source
+		/// given to it anew), or null when that folder is the one of the last call.
+		/// </summary>
+		public AutoCompleteStringCollection Update(string text)
+		{
+			string typed = Folder(text);
+			if (typed == this.folder)
+			{
+				return null;
+			}
+			this.folder = typed;
+			AutoCompleteStringCollection source = new AutoCompleteStringCollection();
+			source.AddRange(Entries(typed));
+			return source;
 		}
 	}
 }

@@ -1,4 +1,5 @@
-// Replaces the vendor's TextBoxEx: a TextBox with a flat, hot-tracked border and shell auto completion.
+// Replaces the vendor's TextBoxEx: a TextBox with a flat, hot-tracked border and shell auto completion (paths
+// from this machine's folders).
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -17,6 +18,7 @@ namespace RComponent.WinForm.WinControls
 		private Color hotTrackingBorderColor = Color.Empty;
 		private bool shellAutoComplete;
 		private ShellAutoCompleteFlags shellAutoCompleteFlags;
+		private ShellCompletion shellCompletion = new ShellCompletion();
 
 		public Color BorderColor
 		{
@@ -81,8 +83,8 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		/// <summary>
-		/// The shell's completion is the base control's own: file names, the history or the recently
-		/// used list.
+		/// The shell's completion: file names from this machine's folders (as the text is typed), or
+		/// the base control's history or recently used list.
 		/// </summary>
 		private void ApplyShellAutoComplete()
 		{
@@ -101,9 +103,22 @@ namespace RComponent.WinForm.WinControls
 			}
 			else
 			{
-				this.AutoCompleteSource = AutoCompleteSource.FileSystem;
+				this.AutoCompleteSource = AutoCompleteSource.CustomSource;
 			}
 			this.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+		}
+
+		protected override void OnTextChanged(EventArgs e)
+		{
+			if (this.AutoCompleteSource == AutoCompleteSource.CustomSource && this.shellAutoComplete)
+			{
+				AutoCompleteStringCollection source = this.shellCompletion.Update(this.Text);
+				if (source != null)
+				{
+					this.AutoCompleteCustomSource = source;
+				}
+			}
+			base.OnTextChanged(e);
 		}
 	}
 }

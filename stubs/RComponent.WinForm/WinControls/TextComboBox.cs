@@ -1,4 +1,5 @@
-// Replaces the vendor's TextComboBox: a ComboBox for text, with shell auto completion.
+// Replaces the vendor's TextComboBox: a ComboBox for text, with shell auto completion (paths from this machine's
+// folders).
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -11,6 +12,7 @@ namespace RComponent.WinForm.WinControls
 		private Color disableBackColor = Color.Empty;
 		private bool shellAutoComplete;
 		private ShellAutoCompleteFlags shellAutoCompleteFlags;
+		private ShellCompletion shellCompletion = new ShellCompletion();
 		private bool toolBarCombo;
 
 		public Color DisableBackColor
@@ -40,8 +42,8 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		/// <summary>
-		/// The shell's completion is the base control's own: file names, the history or the recently
-		/// used list.
+		/// The shell's completion: file names from this machine's folders (as the text is typed), or
+		/// the base control's history or recently used list.
 		/// </summary>
 		private void ApplyShellAutoComplete()
 		{
@@ -60,9 +62,22 @@ namespace RComponent.WinForm.WinControls
 			}
 			else
 			{
-				this.AutoCompleteSource = AutoCompleteSource.FileSystem;
+				this.AutoCompleteSource = AutoCompleteSource.CustomSource;
 			}
 			this.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+		}
+
+		protected override void OnTextChanged(EventArgs e)
+		{
+			if (this.AutoCompleteSource == AutoCompleteSource.CustomSource && this.shellAutoComplete)
+			{
+				AutoCompleteStringCollection source = this.shellCompletion.Update(this.Text);
+				if (source != null)
+				{
+					this.AutoCompleteCustomSource = source;
+				}
+			}
+			base.OnTextChanged(e);
 		}
 
 		public TextComboBox()
