@@ -31,12 +31,13 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		/// <summary>
-		/// Shows the chosen text; a choice closes the drop-down unless its close mode keeps it open.
+		/// Shows the chosen text; a choice in the drop-down closes it unless its close mode keeps it
+		/// open.
 		/// </summary>
 		private void Choose(string text)
 		{
 			this.Text = text;
-			if (ComboDropDown.ClosesOnChoice(this.dropDownCloseMode))
+			if (this.dropDown.Visible && ComboDropDown.ClosesOnChoice(this.dropDownCloseMode))
 			{
 				this.dropDown.Close();
 			}
@@ -51,7 +52,7 @@ namespace RComponent.WinForm.WinControls
 		private void ListSelectedIndexChanged(object sender, EventArgs e)
 		{
 			int index = this.multilineList.SelectedIndex;
-			if (this.dropDown.Visible && index >= 0 && index < this.multilineList.Items.Count)
+			if (index >= 0 && index < this.multilineList.Items.Count)
 			{
 				Choose(this.multilineList.Items[index].Text);
 			}

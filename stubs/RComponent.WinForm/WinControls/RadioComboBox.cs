@@ -1,4 +1,5 @@
-// Replaces the vendor's RadioComboBox: a ComboBox whose drop-down is a RadioListBox.
+// Replaces the vendor's RadioComboBox: a ComboBox whose drop-down is a RadioListBox; its text is the item
+// chosen there.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -10,6 +11,37 @@ namespace RComponent.WinForm.WinControls
 	{
 		private bool showResizeBar;
 		private RadioListBox radioListBox = new RadioListBox();
+		private ComboDropDown dropDown;
+
+		public RadioComboBox()
+		{
+			this.radioListBox.SelectedIndexChanged += new EventHandler(this.ListSelectedIndexChanged);
+			this.dropDown = new ComboDropDown(this, this.radioListBox);
+		}
+
+		/// <summary>
+		/// The list drops down in place of the box's own list (once that has opened: Mono opens it
+		/// after this event).
+		/// </summary>
+		protected override void OnDropDown(EventArgs e)
+		{
+			base.OnDropDown(e);
+			this.BeginInvoke(new MethodInvoker(this.ShowDropDown));
+		}
+
+		private void ShowDropDown()
+		{
+			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
+		}
+
+		private void ListSelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (this.radioListBox.SelectedItem != null && this.dropDown.Visible)
+			{
+				this.Text = this.radioListBox.SelectedItem.ToString();
+				this.dropDown.Close();
+			}
+		}
 
 		public bool ShowResizeBar
 		{
