@@ -35,12 +35,28 @@ namespace RComponent.WinForm.WinControls
 			get { return 0; }
 		}
 
+		/// <summary>
+		/// The file system's type as the system's mount table names it (ext4 where Mono says only
+		/// ext), else as Mono has it.
+		/// </summary>
 		public string FileSystemName
 		{
 			get
 			{
 				try
 				{
+					if (System.IO.File.Exists("/proc/mounts"))
+					{
+						string root = drive.RootDirectory.FullName;
+						foreach (string line in System.IO.File.ReadAllLines("/proc/mounts"))
+						{
+							string[] fields = line.Split(' ');
+							if (fields.Length > 2 && fields[1].Replace("\\040", " ") == root)
+							{
+								return fields[2];
+							}
+						}
+					}
 					return drive.DriveFormat;
 				}
 				catch (Exception)
