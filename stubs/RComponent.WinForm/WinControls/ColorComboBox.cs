@@ -19,6 +19,7 @@ namespace RComponent.WinForm.WinControls
 
 		public ColorComboBox()
 		{
+			this.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.DrawMode = DrawMode.OwnerDrawFixed;
 		}
 
