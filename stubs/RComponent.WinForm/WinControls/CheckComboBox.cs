@@ -184,41 +184,11 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		/// <summary>
-		/// The box shows the checked items, after the buttons standing at its left.
+		/// The box shows the checked items, between the buttons it holds.
 		/// </summary>
 		protected override void OnDrawItem(DrawItemEventArgs e)
 		{
-			e.DrawBackground();
-			Rectangle bounds = e.Bounds;
-			int left = bounds.Left + 1;
-			foreach (Control control in this.Controls)
-			{
-				if (control.Visible && control.Left < this.Width / 2)
-				{
-					left = Math.Max(left, control.Right + 2);
-				}
-			}
-			Color color = this.Enabled ? e.ForeColor : SystemColors.GrayText;
-			using (Brush brush = new SolidBrush(color))
-			{
-				e.Graphics.DrawString(this.Text, this.Font, brush, new RectangleF(left, bounds.Top + (bounds.Height - this.Font.Height) / 2, this.TextRight(bounds) - left, this.Font.Height));
-			}
-		}
-
-		/// <summary>
-		/// Where the text ends: before the buttons standing at the right.
-		/// </summary>
-		private int TextRight(Rectangle bounds)
-		{
-			int right = bounds.Right;
-			foreach (Control control in this.Controls)
-			{
-				if (control.Visible && control.Left >= this.Width / 2)
-				{
-					right = Math.Min(right, control.Left - 2);
-				}
-			}
-			return right;
+			ComboText.Draw(this, e, this.Text);
 		}
 
 		public bool CheckBoxesRightAligned

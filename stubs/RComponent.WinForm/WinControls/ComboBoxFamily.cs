@@ -268,4 +268,49 @@ namespace RComponent.WinForm.WinControls
 			return source;
 		}
 	}
+
+	/// <summary>
+	/// The text of a combo box drawn by the box itself (its own list being a drop-down list).
+	/// </summary>
+	internal class ComboText
+	{
+		/// <summary>
+		/// Draws text in the box, after the buttons standing at its left and before those at its
+		/// right.
+		/// </summary>
+		public static void Draw(ComboBox box, DrawItemEventArgs e, string text)
+		{
+			e.DrawBackground();
+			Rectangle bounds = e.Bounds;
+			int left = bounds.Left + 1;
+			foreach (Control control in box.Controls)
+			{
+				if (control.Visible && control.Left < box.Width / 2)
+				{
+					left = Math.Max(left, control.Right + 2);
+				}
+			}
+			Color color = box.Enabled ? e.ForeColor : SystemColors.GrayText;
+			using (Brush brush = new SolidBrush(color))
+			{
+				e.Graphics.DrawString(text, box.Font, brush, new RectangleF(left, bounds.Top + (bounds.Height - box.Font.Height) / 2, TextRight(box, bounds) - left, box.Font.Height));
+			}
+		}
+
+		/// <summary>
+		/// Where the text ends: before the buttons standing at the right.
+		/// </summary>
+		private static int TextRight(ComboBox box, Rectangle bounds)
+		{
+			int right = bounds.Right;
+			foreach (Control control in box.Controls)
+			{
+				if (control.Visible && control.Left >= box.Width / 2)
+				{
+					right = Math.Min(right, control.Left - 2);
+				}
+			}
+			return right;
+		}
+	}
 }

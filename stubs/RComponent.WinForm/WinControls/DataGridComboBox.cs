@@ -40,8 +40,31 @@ namespace RComponent.WinForm.WinControls
 			}
 		}
 
+		private string text = string.Empty;
+
+		/// <summary>
+		/// The text chosen in the drop-down (or given), drawn by the box between its buttons.
+		/// </summary>
+		public override string Text
+		{
+			get { return this.text; }
+			set
+			{
+				this.text = value == null ? string.Empty : value;
+				this.Invalidate();
+				this.OnTextChanged(EventArgs.Empty);
+			}
+		}
+
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			ComboText.Draw(this, e, this.text);
+		}
+
 		public DataGridComboBox()
 		{
+			this.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.DrawMode = DrawMode.OwnerDrawFixed;
 			this.dataGrid.CurrentCellChanged += new EventHandler(this.GridCurrentCellChanged);
 			this.dropDown = new ComboDropDown(this, this.dataGrid);
 		}

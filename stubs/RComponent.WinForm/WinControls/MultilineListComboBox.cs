@@ -43,10 +43,45 @@ namespace RComponent.WinForm.WinControls
 			}
 		}
 
+		private string text = string.Empty;
+
+		/// <summary>
+		/// The text chosen in the drop-down (or given), drawn by the box between its buttons.
+		/// </summary>
+		public override string Text
+		{
+			get { return this.text; }
+			set
+			{
+				this.text = value == null ? string.Empty : value;
+				this.Invalidate();
+				this.OnTextChanged(EventArgs.Empty);
+			}
+		}
+
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			ComboText.Draw(this, e, this.text);
+		}
+
 		public MultilineListComboBox()
 		{
+			this.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.DrawMode = DrawMode.OwnerDrawFixed;
 			this.multilineList.SelectedIndexChanged += new EventHandler(this.ListSelectedIndexChanged);
 			this.dropDown = new ComboDropDown(this, this.multilineList);
+		}
+
+		/// <summary>
+		/// On show, the box holds the item its list has selected.
+		/// </summary>
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			if (this.text.Length == 0)
+			{
+				this.ListSelectedIndexChanged(this.multilineList, e);
+			}
 		}
 
 		private void ListSelectedIndexChanged(object sender, EventArgs e)

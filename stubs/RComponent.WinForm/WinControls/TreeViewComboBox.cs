@@ -46,8 +46,31 @@ namespace RComponent.WinForm.WinControls
 			}
 		}
 
+		private string text = string.Empty;
+
+		/// <summary>
+		/// The text chosen in the drop-down (or given), drawn by the box between its buttons.
+		/// </summary>
+		public override string Text
+		{
+			get { return this.text; }
+			set
+			{
+				this.text = value == null ? string.Empty : value;
+				this.Invalidate();
+				this.OnTextChanged(EventArgs.Empty);
+			}
+		}
+
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			ComboText.Draw(this, e, this.text);
+		}
+
 		public TreeViewComboBox()
 		{
+			this.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.DrawMode = DrawMode.OwnerDrawFixed;
 			this.treeView.AfterSelect += new TreeViewEventHandler(this.TreeViewAfterSelect);
 			this.dropDown = new ComboDropDown(this, this.treeView);
 		}
@@ -55,6 +78,18 @@ namespace RComponent.WinForm.WinControls
 		private void TreeViewAfterSelect(object sender, TreeViewEventArgs e)
 		{
 			Choose(this.displayMode == TreeViewComboBoxDisplayMode.FullPath ? e.Node.FullPath : e.Node.Text);
+		}
+
+		/// <summary>
+		/// On show, the box holds the node its tree has selected.
+		/// </summary>
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			if (this.text.Length == 0 && this.treeView.SelectedNode != null)
+			{
+				this.TreeViewAfterSelect(this.treeView, new TreeViewEventArgs(this.treeView.SelectedNode));
+			}
 		}
 
 
