@@ -17,12 +17,41 @@ namespace RComponent.WinForm.WinControls
 		private Control owner;
 		private ToolStripDropDown dropDown = new ToolStripDropDown();
 		private ToolStripControlHost host;
+		private Panel bar;
+		private Color barColor = SystemColors.Control;
+		private Color gripColor = SystemColors.ControlDark;
+		private Color closeColor = SystemColors.ControlText;
+		private DropDownResizeMode resizeMode = DropDownResizeMode.Resizable;
+		private Point dragStart = Point.Empty;
+		private Size dragSize;
 
 		public event EventHandler Closed;
 
-		public ComboDropDown(Control owner, Control view)
+		public ComboDropDown(Control owner, Control view) : this(owner, view, false)
+		{
+		}
+
+		/// <summary>
+		/// With a bar, the view stands above a bar holding a close button at its left and a grip
+		/// at its right that resizes the drop-down.
+		/// </summary>
+		public ComboDropDown(Control owner, Control view, bool withBar)
 		{
 			this.owner = owner;
+			if (withBar)
+			{
+				Panel frame = new Panel();
+				this.bar = new Panel();
+				this.bar.Height = 14;
+				this.bar.Dock = DockStyle.Bottom;
+				this.bar.Paint += new PaintEventHandler(this.BarPaint);
+				this.bar.MouseDown += new MouseEventHandler(this.BarMouseDown);
+				this.bar.MouseMove += new MouseEventHandler(this.BarMouseMove);
+				this.bar.MouseUp += new MouseEventHandler(this.BarMouseUp);
+				frame.Controls.Add(view);
+				frame.Controls.Add(this.bar);
+				view = frame;
+			}
 			this.host = new ToolStripControlHost(view);
 			this.host.AutoSize = false;
 			this.host.Margin = Padding.Empty;
@@ -47,6 +76,11 @@ namespace RComponent.WinForm.WinControls
 			{
 				combo.DroppedDown = false;
 			}
+			if (this.bar != null)
+			{
+				// docked only now: until shown the view keeps the size its owner gives it
+				this.bar.Parent.Controls[0].Dock = DockStyle.Fill;
+			}
 			int width = size.Width;
 			this.host.Size = new Size(width, size.Height);
 			this.host.Control.Size = this.host.Size;
@@ -59,6 +93,86 @@ namespace RComponent.WinForm.WinControls
 		public void Close()
 		{
 			this.dropDown.Close();
+		}
+
+		/// <summary>
+		/// Sets the bar's colours (Color.Empty keeps the standard one) and how it resizes.
+		/// </summary>
+		public void SetBar(bool show, Color back, Color grip, Color close, DropDownResizeMode mode)
+		{
+			if (this.bar == null)
+			{
+				return;
+			}
+			this.bar.Visible = show;
+			this.barColor = back.IsEmpty ? SystemColors.Control : back;
+			this.gripColor = grip.IsEmpty ? SystemColors.ControlDark : grip;
+			this.closeColor = close.IsEmpty ? SystemColors.ControlText : close;
+			this.resizeMode = mode;
+		}
+
+		private void BarPaint(object sender, PaintEventArgs e)
+		{
+			Graphics g = e.Graphics;
+			int h = this.bar.Height;
+			using (Brush back = new SolidBrush(this.barColor))
+			{
+				g.FillRectangle(back, this.bar.ClientRectangle);
+			}
+			using (Pen close = new Pen(this.closeColor, 2))
+			{
+				g.DrawLine(close, 4, 3, h - 4, h - 3);
+				g.DrawLine(close, 4, h - 3, h - 4, 3);
+			}
+			using (Brush grip = new SolidBrush(this.gripColor))
+			{
+				for (int i = 0; i < 3; i++)
+				{
+					for (int j = 0; j <= i; j++)
+					{
+						g.FillRectangle(grip, this.bar.Width - 4 - j * 4, h - 4 - (i - j) * 4, 2, 2);
+					}
+				}
+			}
+		}
+
+		private void BarMouseDown(object sender, MouseEventArgs e)
+		{
+			if (e.X < this.bar.Height)
+			{
+				this.Close();
+			}
+			else if (e.X > this.bar.Width - this.bar.Height)
+			{
+				this.dragStart = Control.MousePosition;
+				this.dragSize = this.host.Size;
+			}
+		}
+
+		/// <summary>
+		/// Dragging the grip resizes the drop-down: downwards only in DownOnly mode.
+		/// </summary>
+		private void BarMouseMove(object sender, MouseEventArgs e)
+		{
+			if (this.dragStart.IsEmpty)
+			{
+				return;
+			}
+			Point mouse = Control.MousePosition;
+			int width = this.dragSize.Width;
+			if (this.resizeMode == DropDownResizeMode.Resizable)
+			{
+				width = Math.Max(this.owner.Width, width + mouse.X - this.dragStart.X);
+			}
+			int height = Math.Max(3 * this.bar.Height, this.dragSize.Height + mouse.Y - this.dragStart.Y);
+			this.host.Size = new Size(width, height);
+			this.host.Control.Size = this.host.Size;
+			this.dropDown.Size = this.host.Size;
+		}
+
+		private void BarMouseUp(object sender, MouseEventArgs e)
+		{
+			this.dragStart = Point.Empty;
 		}
 
 		/// <summary>

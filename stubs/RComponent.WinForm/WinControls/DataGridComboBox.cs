@@ -24,6 +24,7 @@ namespace RComponent.WinForm.WinControls
 
 		private void ShowDropDown()
 		{
+			this.dropDown.SetBar(true, Color.Empty, Color.Empty, Color.Empty, DropDownResizeMode.Resizable);
 			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
 		}
 
@@ -66,7 +67,7 @@ namespace RComponent.WinForm.WinControls
 			this.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.DrawMode = DrawMode.OwnerDrawFixed;
 			this.dataGrid.CurrentCellChanged += new EventHandler(this.GridCurrentCellChanged);
-			this.dropDown = new ComboDropDown(this, this.dataGrid);
+			this.dropDown = new ComboDropDown(this, this.dataGrid, true);
 		}
 
 		private void GridCurrentCellChanged(object sender, EventArgs e)

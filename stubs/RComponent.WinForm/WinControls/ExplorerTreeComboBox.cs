@@ -26,6 +26,7 @@ namespace RComponent.WinForm.WinControls
 
 		private void ShowDropDown()
 		{
+			this.dropDown.SetBar(true, Color.Empty, Color.Empty, Color.Empty, DropDownResizeMode.Resizable);
 			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
 		}
 
@@ -68,7 +69,7 @@ namespace RComponent.WinForm.WinControls
 			this.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.DrawMode = DrawMode.OwnerDrawFixed;
 			this.explorerTree.AfterSelect += new TreeViewEventHandler(this.TreeAfterSelect);
-			this.dropDown = new ComboDropDown(this, this.explorerTree);
+			this.dropDown = new ComboDropDown(this, this.explorerTree, true);
 		}
 
 		private void TreeAfterSelect(object sender, TreeViewEventArgs e)

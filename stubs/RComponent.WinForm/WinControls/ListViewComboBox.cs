@@ -36,6 +36,7 @@ namespace RComponent.WinForm.WinControls
 
 		private void ShowDropDown()
 		{
+			this.dropDown.SetBar(true, this.resizeBarColor, this.resizeGripColor, this.closeButtonForeColor, this.dropDownResizeMode);
 			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), this.dropDownAlignment);
 		}
 
@@ -81,7 +82,7 @@ namespace RComponent.WinForm.WinControls
 			this.listView.FullRowSelect = true;
 			this.listView.SelectedIndexChanged += new EventHandler(this.ListViewSelectedIndexChanged);
 			this.listView.ItemChecked += new ItemCheckedEventHandler(this.ListViewItemChecked);
-			this.dropDown = new ComboDropDown(this, this.listView);
+			this.dropDown = new ComboDropDown(this, this.listView, true);
 		}
 
 		private string ColumnText(ListViewItem item)

@@ -27,6 +27,7 @@ namespace RComponent.WinForm.WinControls
 
 		private void ShowDropDown()
 		{
+			this.dropDown.SetBar(true, Color.Empty, Color.Empty, Color.Empty, this.dropDownResizeMode);
 			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
 		}
 
@@ -69,7 +70,7 @@ namespace RComponent.WinForm.WinControls
 			this.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.DrawMode = DrawMode.OwnerDrawFixed;
 			this.multilineList.SelectedIndexChanged += new EventHandler(this.ListSelectedIndexChanged);
-			this.dropDown = new ComboDropDown(this, this.multilineList);
+			this.dropDown = new ComboDropDown(this, this.multilineList, true);
 		}
 
 		/// <summary>

@@ -9,7 +9,7 @@ namespace RComponent.WinForm.WinControls
 {
 	public class RadioComboBox : ComboBox
 	{
-		private bool showResizeBar;
+		private bool showResizeBar = true;
 		private RadioListBox radioListBox = new RadioListBox();
 		private ComboDropDown dropDown;
 
@@ -39,7 +39,7 @@ namespace RComponent.WinForm.WinControls
 			this.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.DrawMode = DrawMode.OwnerDrawFixed;
 			this.radioListBox.SelectedIndexChanged += new EventHandler(this.ListSelectedIndexChanged);
-			this.dropDown = new ComboDropDown(this, this.radioListBox);
+			this.dropDown = new ComboDropDown(this, this.radioListBox, true);
 		}
 
 		/// <summary>
@@ -54,6 +54,7 @@ namespace RComponent.WinForm.WinControls
 
 		private void ShowDropDown()
 		{
+			this.dropDown.SetBar(this.showResizeBar, Color.Empty, Color.Empty, Color.Empty, DropDownResizeMode.Resizable);
 			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
 		}
 

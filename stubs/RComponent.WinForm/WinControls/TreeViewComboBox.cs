@@ -13,7 +13,7 @@ namespace RComponent.WinForm.WinControls
 		private TreeViewComboBoxDisplayMode displayMode;
 		private DropDownCloseMode dropDownCloseMode;
 		private bool keepOpenWhenClickingOnGlyph;
-		private bool showResizeBar;
+		private bool showResizeBar = true;
 		private ArrayList buttons = new ArrayList();
 		private TreeViewEx treeView = new TreeViewEx();
 		private ComboDropDown dropDown;
@@ -30,6 +30,7 @@ namespace RComponent.WinForm.WinControls
 
 		private void ShowDropDown()
 		{
+			this.dropDown.SetBar(this.showResizeBar, Color.Empty, Color.Empty, Color.Empty, DropDownResizeMode.Resizable);
 			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
 		}
 
@@ -72,7 +73,7 @@ namespace RComponent.WinForm.WinControls
 			this.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.DrawMode = DrawMode.OwnerDrawFixed;
 			this.treeView.AfterSelect += new TreeViewEventHandler(this.TreeViewAfterSelect);
-			this.dropDown = new ComboDropDown(this, this.treeView);
+			this.dropDown = new ComboDropDown(this, this.treeView, true);
 		}
 
 		private void TreeViewAfterSelect(object sender, TreeViewEventArgs e)
