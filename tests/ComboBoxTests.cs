@@ -42,7 +42,8 @@ namespace Samples.Tests {
 			Form form = Open(new p009::Demo.CheckBoxComboBox.Form1());
 			CheckComboBox combo = (CheckComboBox)Field(form, "checkBoxComboBox1");
 			Assert.Equal("Otawa, Los Angeles", combo.Text);
-			Call(combo, "ShowDropDown");
+			Call(combo, "OnDropDown", EventArgs.Empty);
+			Application.DoEvents();
 			ListBox list = (ListBox)Field(combo, "list");
 			Rectangle row = list.GetItemRectangle(0);
 			Call(list, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, row.X + 5, row.Y + 3, 0));
@@ -168,7 +169,8 @@ namespace Samples.Tests {
 			Directory.SetCurrentDirectory(Path.GetDirectoryName(new Uri(typeof(p009::Demo.DemoLunch).Assembly.CodeBase).LocalPath));
 			Form form = Open(new p009::Demo.TAdvancedComboBoxes.Form1());
 			TreeViewComboBox combo = (TreeViewComboBox)Field(form, "treeViewComboBox2");
-			Call(combo, "ShowDropDown");
+			Call(combo, "OnDropDown", EventArgs.Empty);
+			Application.DoEvents();
 			TreeNode node = combo.TreeView.Nodes[0].Nodes[0].Nodes[0];
 			combo.TreeView.SelectedNode = node;
 			Assert.Equal(node.FullPath, combo.Text);

@@ -89,17 +89,11 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		/// <summary>
-		/// The box's own list closes as it opens (once it has opened: Mono opens it after this
-		/// event), and the check boxes drop down instead.
+		/// The check boxes drop down in place of the box's own list.
 		/// </summary>
 		protected override void OnDropDown(EventArgs e)
 		{
 			base.OnDropDown(e);
-			this.BeginInvoke(new MethodInvoker(this.ShowDropDown));
-		}
-
-		private void ShowDropDown()
-		{
 			this.list.Font = this.Font;
 			this.list.ItemHeight = this.ItemHeight;
 			this.list.Items.Clear();
@@ -108,8 +102,7 @@ namespace RComponent.WinForm.WinControls
 				this.list.Items.Add(item);
 			}
 			int height = Math.Min(this.MaxDropDownItems, this.Items.Count) * this.ItemHeight + 2;
-			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), height), LeftRightAlignment.Left);
-			this.list.TopIndex = 0;
+			this.dropDown.ShowLater(new Size(Math.Max(this.DropDownWidth, this.Width), height), LeftRightAlignment.Left);
 		}
 
 		private void DropDownClosed(object sender, EventArgs e)

@@ -24,6 +24,8 @@ namespace RComponent.WinForm.WinControls
 		private DropDownResizeMode resizeMode = DropDownResizeMode.Resizable;
 		private Point dragStart = Point.Empty;
 		private Size dragSize;
+		private Size pendingSize;
+		private LeftRightAlignment pendingAlignment;
 
 		public event EventHandler Closed;
 
@@ -88,6 +90,35 @@ namespace RComponent.WinForm.WinControls
 			this.dropDown.Show(this.owner, new Point(x, this.owner.Height));
 			this.host.Control.Location = Point.Empty;
 			this.host.Control.Focus();
+		}
+
+		/// <summary>
+		/// Shows the view from the owner's DropDown event: once Mono has opened the combo box's own
+		/// list (it does after that event), which then closes.
+		/// </summary>
+		public void ShowLater(Size size, LeftRightAlignment alignment)
+		{
+			this.pendingSize = size;
+			this.pendingAlignment = alignment;
+			this.owner.BeginInvoke(new MethodInvoker(this.ShowPending));
+		}
+
+		private void ShowPending()
+		{
+			this.Show(this.pendingSize, this.pendingAlignment);
+		}
+
+		/// <summary>
+		/// Shows the text chosen as the owner's; a choice in the drop-down closes it unless the close
+		/// mode keeps it open.
+		/// </summary>
+		public void Choose(string text, DropDownCloseMode mode)
+		{
+			this.owner.Text = text;
+			if (this.Visible && ClosesOnChoice(mode))
+			{
+				this.Close();
+			}
 		}
 
 		public void Close()
@@ -179,7 +210,7 @@ namespace RComponent.WinForm.WinControls
 		/// Whether a choice in the view closes the drop-down: in MultipleClicks and ClickOutside
 		/// modes only a click outside it does.
 		/// </summary>
-		public static bool ClosesOnChoice(DropDownCloseMode mode)
+		private static bool ClosesOnChoice(DropDownCloseMode mode)
 		{
 			return mode != DropDownCloseMode.MultipleClicks && mode != DropDownCloseMode.ClickOutside;
 		}

@@ -13,32 +13,13 @@ namespace RComponent.WinForm.WinControls
 		private ComboDropDown dropDown;
 
 		/// <summary>
-		/// The view drops down in place of the box's own list (once that has opened: Mono opens it
-		/// after this event).
+		/// The view drops down in place of the box's own list.
 		/// </summary>
 		protected override void OnDropDown(EventArgs e)
 		{
 			base.OnDropDown(e);
-			this.BeginInvoke(new MethodInvoker(this.ShowDropDown));
-		}
-
-		private void ShowDropDown()
-		{
 			this.dropDown.SetBar(true, Color.Empty, Color.Empty, Color.Empty, DropDownResizeMode.Resizable);
-			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
-		}
-
-		/// <summary>
-		/// Shows the chosen text; a choice in the drop-down closes it unless its close mode keeps it
-		/// open.
-		/// </summary>
-		private void Choose(string text)
-		{
-			this.Text = text;
-			if (this.dropDown.Visible && ComboDropDown.ClosesOnChoice(this.dropDownCloseMode))
-			{
-				this.dropDown.Close();
-			}
+			this.dropDown.ShowLater(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
 		}
 
 		private string text = string.Empty;
@@ -74,7 +55,7 @@ namespace RComponent.WinForm.WinControls
 		{
 			if (this.dropDown.Visible)
 			{
-				Choose(Convert.ToString(this.dataGrid[this.dataGrid.CurrentCell]));
+				this.dropDown.Choose(Convert.ToString(this.dataGrid[this.dataGrid.CurrentCell]), this.dropDownCloseMode);
 			}
 		}
 

@@ -25,32 +25,13 @@ namespace RComponent.WinForm.WinControls
 		private ComboDropDown dropDown;
 
 		/// <summary>
-		/// The view drops down in place of the box's own list (once that has opened: Mono opens it
-		/// after this event).
+		/// The view drops down in place of the box's own list.
 		/// </summary>
 		protected override void OnDropDown(EventArgs e)
 		{
 			base.OnDropDown(e);
-			this.BeginInvoke(new MethodInvoker(this.ShowDropDown));
-		}
-
-		private void ShowDropDown()
-		{
 			this.dropDown.SetBar(true, this.resizeBarColor, this.resizeGripColor, this.closeButtonForeColor, this.dropDownResizeMode);
-			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), this.dropDownAlignment);
-		}
-
-		/// <summary>
-		/// Shows the chosen text; a choice in the drop-down closes it unless its close mode keeps it
-		/// open.
-		/// </summary>
-		private void Choose(string text)
-		{
-			this.Text = text;
-			if (this.dropDown.Visible && ComboDropDown.ClosesOnChoice(this.dropDownCloseMode))
-			{
-				this.dropDown.Close();
-			}
+			this.dropDown.ShowLater(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), this.dropDownAlignment);
 		}
 
 		private string text = string.Empty;
@@ -94,7 +75,7 @@ namespace RComponent.WinForm.WinControls
 		{
 			if (this.displayMode != ListViewComboBoxDisplayMode.CheckedList && this.listView.SelectedItems.Count > 0 && this.dropDown.Visible)
 			{
-				Choose(ColumnText(this.listView.SelectedItems[0]));
+				this.dropDown.Choose(ColumnText(this.listView.SelectedItems[0]), this.dropDownCloseMode);
 			}
 		}
 

@@ -43,19 +43,13 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		/// <summary>
-		/// The list drops down in place of the box's own list (once that has opened: Mono opens it
-		/// after this event).
+		/// The list drops down in place of the box's own list.
 		/// </summary>
 		protected override void OnDropDown(EventArgs e)
 		{
 			base.OnDropDown(e);
-			this.BeginInvoke(new MethodInvoker(this.ShowDropDown));
-		}
-
-		private void ShowDropDown()
-		{
 			this.dropDown.SetBar(this.showResizeBar, Color.Empty, Color.Empty, Color.Empty, DropDownResizeMode.Resizable);
-			this.dropDown.Show(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
+			this.dropDown.ShowLater(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
 		}
 
 		private void ListSelectedIndexChanged(object sender, EventArgs e)
