@@ -1,4 +1,6 @@
-// Replaces the vendor's ListViewComboBox: a ComboBox whose drop-down is a ListViewEx.
+// Replaces the vendor's ListViewComboBox: a ComboBox whose drop-down is a ListViewEx; its text is the
+// chosen item's column DisplayColumnIndex, or in CheckedList mode that column of the checked items.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
@@ -20,6 +22,73 @@ namespace RComponent.WinForm.WinControls
 		private ListViewEx listView = new ListViewEx();
 		private Color resizeBarColor;
 		private Color resizeGripColor;
+		private ComboDropDown dropDown;
+
+		/// <summary>
+		/// The view drops down in place of the box's own list.
+		/// </summary>
+		protected override void OnDropDown(EventArgs e)
+		{
+			base.OnDropDown(e);
+			this.dropDown.SetBar(true, this.resizeBarColor, this.resizeGripColor, this.closeButtonForeColor, this.dropDownResizeMode);
+			this.dropDown.ShowLater(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), this.dropDownAlignment);
+		}
+
+		private string text = string.Empty;
+
+		/// <summary>
+		/// The text chosen in the drop-down (or given), drawn by the box between its buttons.
+		/// </summary>
+		public override string Text
+		{
+			get { return this.text; }
+			set
+			{
+				this.text = value == null ? string.Empty : value;
+				this.Invalidate();
+				this.OnTextChanged(EventArgs.Empty);
+			}
+		}
+
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			ComboText.Draw(this, e, this.text);
+		}
+
+		public ListViewComboBox()
+		{
+			this.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.DrawMode = DrawMode.OwnerDrawFixed;
+			this.listView.View = View.Details;
+			this.listView.FullRowSelect = true;
+			this.listView.SelectedIndexChanged += new EventHandler(this.ListViewSelectedIndexChanged);
+			this.listView.ItemChecked += new ItemCheckedEventHandler(this.ListViewItemChecked);
+			this.dropDown = new ComboDropDown(this, this.listView, true);
+		}
+
+		private string ColumnText(ListViewItem item)
+		{
+			return this.displayColumnIndex < item.SubItems.Count ? item.SubItems[this.displayColumnIndex].Text : item.Text;
+		}
+
+		private void ListViewSelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (this.displayMode != ListViewComboBoxDisplayMode.CheckedList && this.listView.SelectedItems.Count > 0 && this.dropDown.Visible)
+			{
+				this.dropDown.Choose(ColumnText(this.listView.SelectedItems[0]), this.dropDownCloseMode);
+			}
+		}
+
+		private void ListViewItemChecked(object sender, ItemCheckedEventArgs e)
+		{
+			string text = string.Empty;
+			foreach (ListViewItem item in this.listView.CheckedItems)
+			{
+				text += (text.Length > 0 ? ", " : string.Empty) + ColumnText(item);
+			}
+			this.Text = text;
+		}
+
 
 		public ArrayList Buttons
 		{
@@ -59,7 +128,11 @@ namespace RComponent.WinForm.WinControls
 		public ListViewComboBoxDisplayMode DisplayMode
 		{
 			get { return this.displayMode; }
-			set { this.displayMode = value; }
+			set
+			{
+				this.displayMode = value;
+				this.listView.CheckBoxes = value == ListViewComboBoxDisplayMode.CheckedList;
+			}
 		}
 
 		public LeftRightAlignment DropDownAlignment
