@@ -346,10 +346,22 @@ namespace RComponent.WinForm.WinControls
 			}
 		}
 
+		// Set between BeginInit and EndInit, the index counts in TabPages as the designer code
+		// leaves them, so it is applied at EndInit.
 		public int SelectedTabIndex
 		{
 			get { return this.SelectedIndex; }
-			set { this.SelectedIndex = value; }
+			set
+			{
+				if (this.initializing)
+				{
+					this.initialIndex = value;
+				}
+				else
+				{
+					this.SelectedIndex = value;
+				}
+			}
 		}
 
 		public TabsFitting TabsFitting
@@ -394,12 +406,21 @@ namespace RComponent.WinForm.WinControls
 			this.FitTabs();
 		}
 
+		private bool initializing;
+		private int initialIndex = -1;
+
 		public void BeginInit()
 		{
+			this.initializing = true;
 		}
 
 		public void EndInit()
 		{
+			this.initializing = false;
+			if (this.initialIndex >= 0 && this.initialIndex < this.TabCount)
+			{
+				this.SelectedIndex = this.initialIndex;
+			}
 		}
 
 		public void BeginUpdate()
@@ -894,9 +915,14 @@ namespace RComponent.WinForm.WinControls
 			page.Owner = null;
 		}
 
+		// A page already held moves to the end, as a control added again to its parent does.
 		public void Add(TabPageEx page)
 		{
-			if (!this.pages.Contains(page))
+			if (this.pages.Contains(page))
+			{
+				this.Move(page, this.pages.Count - 1);
+			}
+			else
 			{
 				this.Keep(page);
 			}
