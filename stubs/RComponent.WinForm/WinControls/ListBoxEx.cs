@@ -24,6 +24,43 @@ namespace RComponent.WinForm.WinControls
 			this.itemIconIndices[item] = iconIndex;
 		}
 
+		/// <summary>
+		/// Drawn by the list itself (DrawMode not Normal): the selection in its colours (the
+		/// unfocused ones when the list has no focus), the item's icon, its text.
+		/// </summary>
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			base.OnDrawItem(e);
+			if (e.Index < 0 || e.Index >= this.Items.Count)
+			{
+				return;
+			}
+			bool selected = (e.State & DrawItemState.Selected) == DrawItemState.Selected;
+			bool unfocused = !this.Focused && !this.selectedItemUnfocusBackColor.IsEmpty;
+			Color back = unfocused ? this.selectedItemUnfocusBackColor : this.selectedItemBackColor;
+			ListDrawing.Back(e.Graphics, e.Bounds, this.BackColor, selected, unfocused ? null : this.enhancedSelection, back, unfocused ? Color.Empty : this.selectedItemBorderColor);
+			Color fore = this.Enabled ? this.ForeColor : SystemColors.GrayText;
+			if (selected && this.Enabled)
+			{
+				Color selectedFore = unfocused ? this.selectedItemUnfocusForeColor : this.selectedItemForeColor;
+				if (!selectedFore.IsEmpty)
+				{
+					fore = selectedFore;
+				}
+				else if (back.IsEmpty && this.enhancedSelection == null)
+				{
+					fore = SystemColors.HighlightText;
+				}
+			}
+			int x = e.Bounds.X + 2;
+			object icon = this.itemIconIndices[this.Items[e.Index]];
+			if (icon != null)
+			{
+				x += ListDrawing.Image(e.Graphics, this.imageList, (int) icon, x, e.Bounds) + 4;
+			}
+			ListDrawing.Text(e.Graphics, this.GetItemText(this.Items[e.Index]), this.Font, fore, new Rectangle(x, e.Bounds.Y, e.Bounds.Right - x, e.Bounds.Height));
+		}
+
 		public EnhancedSelection EnhancedSelection
 		{
 			get { return this.enhancedSelection; }

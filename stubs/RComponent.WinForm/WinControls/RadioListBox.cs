@@ -18,6 +18,12 @@ namespace RComponent.WinForm.WinControls
 		private Color selectedItemUnfocusForeColor = Color.Empty;
 		private bool xPThemedRadioButtons;
 		private Hashtable itemIconIndexes = new Hashtable();
+		private int checkedIndex = -1;
+
+		public RadioListBox()
+		{
+			this.DrawMode = DrawMode.OwnerDrawFixed;
+		}
 
 		public bool CheckOnSelection
 		{
@@ -73,6 +79,92 @@ namespace RComponent.WinForm.WinControls
 		public void SetItemIconIndex(int iconIndex, object item)
 		{
 			this.itemIconIndexes[item] = iconIndex;
+		}
+
+		/// <summary>
+		/// A click on an item's radio button checks that item; with CheckOnSelection selecting it
+		/// is enough. One item is checked at a time; with SelectCheckedItem the checked item is
+		/// selected too.
+		/// </summary>
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			base.OnMouseDown(e);
+			int index = this.IndexFromPoint(e.X, e.Y);
+			if (index >= 0 && e.X < RadioWidth() + 4)
+			{
+				Check(index);
+			}
+		}
+
+		protected override void OnSelectedIndexChanged(EventArgs e)
+		{
+			base.OnSelectedIndexChanged(e);
+			if (this.checkOnSelection && this.SelectedIndex >= 0)
+			{
+				Check(this.SelectedIndex);
+			}
+		}
+
+		private void Check(int index)
+		{
+			this.checkedIndex = index;
+			if (this.selectCheckedItem && this.SelectedIndex != index)
+			{
+				this.SelectedIndex = index;
+			}
+			this.Invalidate();
+		}
+
+		private int RadioWidth()
+		{
+			return 13;
+		}
+
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			if (e.Index < 0 || e.Index >= this.Items.Count)
+			{
+				return;
+			}
+			Graphics g = e.Graphics;
+			Rectangle bounds = e.Bounds;
+			bool selected = (e.State & DrawItemState.Selected) == DrawItemState.Selected;
+			Color fore = this.Enabled ? this.ForeColor : SystemColors.GrayText;
+			Color selectedBack = Color.Empty;
+			if (selected && !this.Focused && !this.selectedItemUnfocusBackColor.IsEmpty)
+			{
+				selectedBack = this.selectedItemUnfocusBackColor;
+			}
+			ListDrawing.Back(g, bounds, this.BackColor, selected, selectedBack.IsEmpty ? this.enhancedSelection : null, selectedBack, Color.Empty);
+			if (selected && this.Enabled)
+			{
+				if (!this.Focused && !this.selectedItemUnfocusForeColor.IsEmpty)
+				{
+					fore = this.selectedItemUnfocusForeColor;
+				}
+				else if (this.enhancedSelection == null && selectedBack.IsEmpty)
+				{
+					fore = SystemColors.HighlightText;
+				}
+			}
+			int size = RadioWidth();
+			ButtonState state = e.Index == this.checkedIndex ? ButtonState.Checked : ButtonState.Normal;
+			if (!this.xPThemedRadioButtons)
+			{
+				state |= ButtonState.Flat;
+			}
+			if (!this.Enabled)
+			{
+				state |= ButtonState.Inactive;
+			}
+			ControlPaint.DrawRadioButton(g, bounds.X + 2, bounds.Y + (bounds.Height - size) / 2, size, size, state);
+			int x = bounds.X + size + 6;
+			object icon = this.itemIconIndexes[this.Items[e.Index]];
+			if (icon != null)
+			{
+				x += ListDrawing.Image(g, this.imageList, (int) icon, x, bounds) + 4;
+			}
+			ListDrawing.Text(g, this.GetItemText(this.Items[e.Index]), this.Font, fore, new Rectangle(x, bounds.Y, bounds.Right - x, bounds.Height));
 		}
 	}
 }
