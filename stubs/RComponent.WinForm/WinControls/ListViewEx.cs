@@ -1,5 +1,6 @@
 // Replaces the vendor's ListViewEx: a ListView that sorts on a column click, embeds controls in
 // sub-items and keeps the colours of a custom-drawn header and selection.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
@@ -45,10 +46,171 @@ namespace RComponent.WinForm.WinControls
 
 		public event ColumnResizeEventHandler ColumnResizeEnd;
 
+		private bool resizingColumn;
+		private ImageList rowHeightList = new ImageList();
+
 		public ListViewEx()
 		{
-			// the lists are shown with their columns
+			// the lists are shown with their columns, drawn by the list itself
 			this.View = View.Details;
+			this.OwnerDraw = true;
+			this.FullRowSelect = true;
+		}
+
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			SetRowHeight();
+			if (this.initialSortedColumn >= 0 && this.sortColumn < 0)
+			{
+				SetSortColumnIndex(this.initialSortedColumn);
+			}
+			FitLastColumn();
+		}
+
+		/// <summary>
+		/// A row is ListViewItemNumberOfLines lines of the list's font high (or as high as the
+		/// icons of SmallImageListEx): the list takes the height of its rows from its small image
+		/// list, so it gets one of that size.
+		/// </summary>
+		private void SetRowHeight()
+		{
+			int height = this.Font.Height * this.listViewItemNumberOfLines + 2;
+			int width = 1;
+			if (this.smallImageListEx != null)
+			{
+				height = Math.Max(height, this.smallImageListEx.ImageSize.Height);
+				width = this.smallImageListEx.ImageSize.Width;
+			}
+			if (this.SmallImageList == this.rowHeightList && this.rowHeightList.ImageSize == new Size(width, height))
+			{
+				return;
+			}
+			this.rowHeightList.ImageSize = new Size(width, Math.Min(height, 256));
+			this.SmallImageList = this.rowHeightList;
+		}
+
+		protected override void OnResize(EventArgs e)
+		{
+			base.OnResize(e);
+			FitLastColumn();
+		}
+
+		/// <summary>
+		/// With AutoSizeLastColumn the last column takes the width the others leave.
+		/// </summary>
+		private void FitLastColumn()
+		{
+			if (!this.autoSizeLastColumn || this.Columns.Count == 0)
+			{
+				return;
+			}
+			int width = this.ClientSize.Width;
+			for (int i = 0; i < this.Columns.Count - 1; i++)
+			{
+				width -= this.Columns[i].Width;
+			}
+			if (width > 20 && this.Columns[this.Columns.Count - 1].Width != width)
+			{
+				this.Columns[this.Columns.Count - 1].Width = width;
+			}
+		}
+
+		/// <summary>
+		/// A drag of a column's edge raises ColumnResizeStart when the width first changes and
+		/// ColumnResizeEnd once it has changed.
+		/// </summary>
+		protected override void OnColumnWidthChanging(ColumnWidthChangingEventArgs e)
+		{
+			base.OnColumnWidthChanging(e);
+			if (!this.resizingColumn)
+			{
+				this.resizingColumn = true;
+				if (ColumnResizeStart != null)
+				{
+					ColumnResizeStart(this, e.ColumnIndex);
+				}
+			}
+		}
+
+		protected override void OnColumnWidthChanged(ColumnWidthChangedEventArgs e)
+		{
+			base.OnColumnWidthChanged(e);
+			if (this.resizingColumn)
+			{
+				this.resizingColumn = false;
+				if (ColumnResizeEnd != null)
+				{
+					ColumnResizeEnd(this, e.ColumnIndex);
+				}
+			}
+			PlaceEmbeddedControls();
+		}
+
+		protected override void OnDrawColumnHeader(DrawListViewColumnHeaderEventArgs e)
+		{
+			if (this.headerNumberOfLines <= 1)
+			{
+				e.DrawDefault = true;
+				return;
+			}
+			e.DrawBackground();
+			Rectangle bounds = new Rectangle(e.Bounds.X + 4, e.Bounds.Y, e.Bounds.Width - 6, e.Bounds.Height);
+			TextRenderer.DrawText(e.Graphics, e.Header.Text, this.Font, bounds, this.headerForeColor.IsEmpty ? this.ForeColor : this.headerForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+		}
+
+		protected override void OnDrawItem(DrawListViewItemEventArgs e)
+		{
+			e.DrawDefault = this.View != View.Details;
+			// the rows are drawn anew when the list scrolls: embedded controls follow them
+			PlaceEmbeddedControls();
+		}
+
+		/// <summary>
+		/// A cell: the selection (EnhancedSelection or the selection colours), else the back of
+		/// the sorted column when PaintSortedColumnBackground, then the icon (first column) and
+		/// the text on as many lines as it has.
+		/// </summary>
+		protected override void OnDrawSubItem(DrawListViewSubItemEventArgs e)
+		{
+			Graphics g = e.Graphics;
+			Rectangle bounds = e.Bounds;
+			ListViewItem item = e.Item;
+			bool selected = item.Selected && (this.Focused || !this.HideSelection);
+			Color back = item.BackColor;
+			if (e.ColumnIndex == this.sortColumn && this.paintSortedColumnBackground)
+			{
+				back = this.sortedColumnBackColor.IsEmpty ? Color.FromArgb(247, 247, 247) : this.sortedColumnBackColor;
+			}
+			Color selectedBack = this.Focused || this.selectedItemUnfocusBackColor.IsEmpty ? this.selectedItemBackColor : this.selectedItemUnfocusBackColor;
+			Color fore = item.ForeColor;
+			if (selected)
+			{
+				if (!this.selectedItemForeColor.IsEmpty)
+				{
+					fore = this.selectedItemForeColor;
+				}
+				else if (this.enhancedSelection == null && selectedBack.IsEmpty)
+				{
+					fore = SystemColors.HighlightText;
+				}
+			}
+			using (SolidBrush brush = new SolidBrush(back))
+			{
+				g.FillRectangle(brush, bounds);
+			}
+			if (selected)
+			{
+				ListDrawing.Back(g, bounds, back, true, this.enhancedSelection, selectedBack, this.selectedItemBorderColor);
+			}
+			int x = bounds.X + 2;
+			if (e.ColumnIndex == 0 && this.smallImageListEx != null)
+			{
+				x += ListDrawing.Image(g, this.smallImageListEx, item.ImageIndex, x, bounds) + 2;
+			}
+			Font font = this.useListViewFontForItemsAndSubItems ? this.Font : e.SubItem.Font;
+			Rectangle text = new Rectangle(x, bounds.Y, bounds.Right - x, bounds.Height);
+			TextRenderer.DrawText(g, e.SubItem.Text, font, text, fore, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
 		}
 
 		/// <summary>
@@ -57,6 +219,14 @@ namespace RComponent.WinForm.WinControls
 		public void AddEmbeddedControl(ListViewItem.ListViewSubItem subItem, Control control)
 		{
 			RemoveEmbeddedControl(subItem);
+			// a control shows over one sub-item at a time: added again, it moves
+			foreach (DictionaryEntry entry in new Hashtable(embeddedControls))
+			{
+				if (entry.Value == control)
+				{
+					embeddedControls.Remove(entry.Key);
+				}
+			}
 			embeddedControls[subItem] = control;
 			this.Controls.Add(control);
 			PlaceEmbeddedControls();
@@ -91,12 +261,23 @@ namespace RComponent.WinForm.WinControls
 				{
 					control.Bounds = bounds;
 				}
+				// a row scrolled under the header or out of the list hides its control
+				bool visible = this.TopItem != null && bounds.Top >= this.TopItem.Bounds.Top && bounds.Top < this.ClientSize.Height;
+				if (control.Visible != visible)
+				{
+					control.Visible = visible;
+					control.BringToFront();
+				}
 			}
 		}
 
 		public void EnableSorting()
 		{
 			sortingEnabled = true;
+			if (sortColumn < 0 && initialSortedColumn >= 0 && this.IsHandleCreated)
+			{
+				SetSortColumnIndex(initialSortedColumn);
+			}
 		}
 
 		public void DisableSorting()
@@ -139,11 +320,12 @@ namespace RComponent.WinForm.WinControls
 
 		private void Sort(int column)
 		{
-			if (!sortingEnabled)
+			if (!sortingEnabled || this.VirtualMode)
 			{
 				return;
 			}
 			this.ListViewItemSorter = new ColumnComparer(column, ascending);
+			this.Invalidate();
 		}
 
 		/// <summary>
@@ -175,7 +357,7 @@ namespace RComponent.WinForm.WinControls
 		public bool AutoSizeLastColumn
 		{
 			get { return this.autoSizeLastColumn; }
-			set { this.autoSizeLastColumn = value; }
+			set { this.autoSizeLastColumn = value; FitLastColumn(); }
 		}
 
 		public bool CheckBookLookEnabled
@@ -259,13 +441,13 @@ namespace RComponent.WinForm.WinControls
 		public int ListViewItemNumberOfLines
 		{
 			get { return this.listViewItemNumberOfLines; }
-			set { this.listViewItemNumberOfLines = value; }
+			set { this.listViewItemNumberOfLines = value; if (this.IsHandleCreated) SetRowHeight(); }
 		}
 
 		public bool PaintSortedColumnBackground
 		{
 			get { return this.paintSortedColumnBackground; }
-			set { this.paintSortedColumnBackground = value; }
+			set { this.paintSortedColumnBackground = value; this.Invalidate(); }
 		}
 
 		public Color SelectedItemBackColor
@@ -301,7 +483,7 @@ namespace RComponent.WinForm.WinControls
 		public ImageListEx SmallImageListEx
 		{
 			get { return this.smallImageListEx; }
-			set { this.smallImageListEx = value; }
+			set { this.smallImageListEx = value; if (this.IsHandleCreated) SetRowHeight(); }
 		}
 
 		public Color SortedColumnBackColor
