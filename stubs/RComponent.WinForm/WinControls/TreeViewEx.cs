@@ -81,28 +81,99 @@ namespace RComponent.WinForm.WinControls
 			this.Controls.Add(control);
 		}
 
+		private TreeNode anchor;
+		private bool picked;
+		private ArrayList painted = new ArrayList();
+
 		protected override void OnAfterSelect(TreeViewEventArgs e)
 		{
 			if (e.Node != null)
 			{
-				if (this.multiSelection && (Control.ModifierKeys & Keys.Control) == Keys.Control)
+				this.picked = true;
+				Pick(e.Node, Control.ModifierKeys);
+			}
+			base.OnAfterSelect(e);
+		}
+
+		/// <summary>
+		/// A Control click on the node already selected takes it out of (or back into) the
+		/// selection: the tree raises no AfterSelect for it.
+		/// </summary>
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			this.picked = false;
+			base.OnMouseDown(e);
+			TreeNode node = this.GetNodeAt(e.X, e.Y);
+			if (!this.picked && node != null && node == this.SelectedNode && (Control.ModifierKeys & Keys.Control) == Keys.Control)
+			{
+				Pick(node, Keys.Control);
+			}
+		}
+
+		/// <summary>
+		/// With MultiSelection, Control adds a node to the selection or takes it out, Shift selects
+		/// the shown nodes from the last node picked to this one; else the node is selected alone.
+		/// </summary>
+		internal void Pick(TreeNode node, Keys modifiers)
+		{
+			bool control = this.multiSelection && (modifiers & Keys.Control) == Keys.Control;
+			bool shift = this.multiSelection && (modifiers & Keys.Shift) == Keys.Shift && this.anchor != null && this.anchor.TreeView == this;
+			if (control)
+			{
+				if (this.selectedNodes.Contains(node))
 				{
-					if (this.selectedNodes.Contains(e.Node))
-					{
-						this.selectedNodes.Remove(e.Node);
-					}
-					else
-					{
-						this.selectedNodes.Add(e.Node);
-					}
+					this.selectedNodes.Remove(node);
 				}
 				else
 				{
-					this.selectedNodes.Clear();
-					this.selectedNodes.Add(e.Node);
+					this.selectedNodes.Add(node);
+				}
+				this.anchor = node;
+			}
+			else if (shift)
+			{
+				this.selectedNodes.Clear();
+				bool down = this.anchor.Bounds.Top <= node.Bounds.Top;
+				for (TreeNode n = this.anchor; n != null; n = down ? n.NextVisibleNode : n.PrevVisibleNode)
+				{
+					this.selectedNodes.Add(n);
+					if (n == node)
+					{
+						break;
+					}
 				}
 			}
-			base.OnAfterSelect(e);
+			else
+			{
+				this.selectedNodes.Clear();
+				this.selectedNodes.Add(node);
+				this.anchor = node;
+			}
+			PaintSelection();
+		}
+
+		/// <summary>
+		/// The selected nodes other than the tree's own selected node are shown in the selection
+		/// colour (SelectedItemColor, else the system's highlight).
+		/// </summary>
+		private void PaintSelection()
+		{
+			foreach (TreeNode node in this.painted)
+			{
+				node.BackColor = Color.Empty;
+				node.ForeColor = Color.Empty;
+			}
+			this.painted.Clear();
+			foreach (TreeNode node in this.selectedNodes)
+			{
+				if (node == this.SelectedNode)
+				{
+					continue;
+				}
+				node.BackColor = this.selectedItemColor.IsEmpty ? SystemColors.Highlight : this.selectedItemColor;
+				node.ForeColor = this.selectedItemColor.IsEmpty ? SystemColors.HighlightText : this.ForeColor;
+				this.painted.Add(node);
+			}
 		}
 	}
 }
