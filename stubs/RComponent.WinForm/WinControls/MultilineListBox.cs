@@ -15,7 +15,7 @@ namespace RComponent.WinForm.WinControls
 		private Color gradientEndColor = Color.Empty;
 		private Color gradientStartColor = Color.Empty;
 		private Font itemFont;
-		private int numberOfLines;
+		private int numberOfLines = 1;
 		private Color oddRowsBorderColor = Color.Empty;
 		private Color selectedItemBackColor = Color.Empty;
 		private Color selectedItemBorderColor = Color.Empty;
@@ -29,6 +29,121 @@ namespace RComponent.WinForm.WinControls
 		private int pendingSelectedIndex = -1;
 		private HScrollBarEx horizontalScrollBar = new HScrollBarEx();
 		private VScrollBarEx verticalScrollBar = new VScrollBarEx();
+
+		public MultilineListBox()
+		{
+			this.DrawMode = DrawMode.OwnerDrawFixed;
+			this.verticalScrollBar.ValueChanged += new EventHandler(this.VerticalScrollBarValueChanged);
+		}
+
+		/// <summary>
+		/// The scroll bar counts pixels: it shows the row its value reaches.
+		/// </summary>
+		private void VerticalScrollBarValueChanged(object sender, EventArgs e)
+		{
+			if (this.ItemHeight > 0 && base.Items.Count > 0)
+			{
+				this.TopIndex = Math.Min(this.verticalScrollBar.Value / this.ItemHeight, base.Items.Count - 1);
+			}
+		}
+
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			this.ItemHeight = RowHeight();
+		}
+
+		protected override void OnLayout(LayoutEventArgs e)
+		{
+			base.OnLayout(e);
+			this.verticalScrollBar.Maximum = Math.Max(0, base.Items.Count * this.ItemHeight);
+			this.verticalScrollBar.LargeChange = Math.Max(1, this.ClientSize.Height);
+			this.verticalScrollBar.SmallChange = Math.Max(1, this.ItemHeight);
+		}
+
+		private Font TitleFont
+		{
+			get { return this.itemFont != null ? this.itemFont : this.Font; }
+		}
+
+		private Font LineFont
+		{
+			get { return this.subItemFont != null ? this.subItemFont : this.Font; }
+		}
+
+		/// <summary>
+		/// A row: the title line in ItemFont and NumberOfLines - 1 sub lines in SubItemFont, with
+		/// ExtraVerticalMargin above and below.
+		/// </summary>
+		internal int RowHeight()
+		{
+			int lines = Math.Max(1, this.numberOfLines);
+			return Math.Min(255, this.TitleFont.Height + (lines - 1) * this.LineFont.Height + 2 * this.extraVerticalMargin + 4);
+		}
+
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			if (e.Index < 0 || e.Index >= this.Items.Count)
+			{
+				return;
+			}
+			Graphics g = e.Graphics;
+			Rectangle bounds = e.Bounds;
+			MultilineListBoxItem item = this.Items[e.Index];
+			bool selected = (e.State & DrawItemState.Selected) == DrawItemState.Selected;
+			if (!this.gradientStartColor.IsEmpty && !this.gradientEndColor.IsEmpty)
+			{
+				ListDrawing.Gradient(g, bounds, this.gradientStartColor, this.gradientEndColor);
+			}
+			else
+			{
+				Color back = e.Index % 2 == 1 && !this.oddRowsColor.IsEmpty ? this.oddRowsColor : this.BackColor;
+				ListDrawing.Back(g, bounds, back, false, null, Color.Empty, Color.Empty);
+				if (e.Index % 2 == 1 && !this.oddRowsBorderColor.IsEmpty)
+				{
+					using (Pen pen = new Pen(this.oddRowsBorderColor))
+					{
+						g.DrawRectangle(pen, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
+					}
+				}
+			}
+			if (selected)
+			{
+				Color selectedBack = this.Focused || this.selectedItemUnfocusColor.IsEmpty ? this.selectedItemBackColor : this.selectedItemUnfocusColor;
+				Rectangle box = new Rectangle(bounds.X + 1, bounds.Y + 1, bounds.Width - 2, bounds.Height - 2);
+				ListDrawing.Back(g, box, selectedBack.IsEmpty ? SystemColors.Highlight : selectedBack, true, null, selectedBack.IsEmpty ? SystemColors.Highlight : selectedBack, this.selectedItemBorderColor);
+			}
+			if (this.drawDividerLine)
+			{
+				using (Pen pen = new Pen(this.dividerLineColor.IsEmpty ? SystemColors.ControlDark : this.dividerLineColor))
+				{
+					g.DrawLine(pen, bounds.X, bounds.Bottom - 1, bounds.Right, bounds.Bottom - 1);
+				}
+			}
+			int x = bounds.X + 4;
+			if (this.showCheckBoxes)
+			{
+				ControlPaint.DrawCheckBox(g, x, bounds.Y + 4 + this.extraVerticalMargin, 13, 13, ButtonState.Flat);
+				x += 17;
+			}
+			int y = bounds.Y + 2 + this.extraVerticalMargin;
+			Color fore = item.ForeColor.IsEmpty ? this.ForeColor : item.ForeColor;
+			using (Font font = new Font(this.TitleFont, item.FontStyle))
+			{
+				ListDrawing.Text(g, item.Text, font, fore, new Rectangle(x, y, bounds.Right - x, this.TitleFont.Height));
+			}
+			y += this.TitleFont.Height;
+			for (int i = 0; i < item.SubItems.Count && i < this.numberOfLines - 1; i++)
+			{
+				MultilineListBoxSubItem line = item.SubItems[i];
+				int left = x + line.LeftMargin;
+				using (Font font = new Font(this.LineFont, line.FontStyle))
+				{
+					ListDrawing.Text(g, line.Text, font, line.ForeColor.IsEmpty ? fore : line.ForeColor, new Rectangle(left, y, bounds.Right - left, this.LineFont.Height));
+				}
+				y += this.LineFont.Height;
+			}
+		}
 
 		public Color DividerLineColor
 		{
