@@ -138,6 +138,42 @@ namespace RComponent.WinForm.WinControls
 			}
 		}
 
+		/// <summary>
+		/// A right click on a node selects it and shows its context menu (Expand or Collapse),
+		/// which OnContextMenu handlers may add to first.
+		/// </summary>
+		protected override void OnMouseUp(MouseEventArgs e)
+		{
+			base.OnMouseUp(e);
+			TreeNode node = this.GetNodeAt(e.X, e.Y);
+			if (e.Button != MouseButtons.Right || node == null)
+			{
+				return;
+			}
+			this.SelectedNode = node;
+			ContextMenu menu = NodeMenu(node);
+			menu.Show(this, new Point(e.X, e.Y));
+		}
+
+		internal ContextMenu NodeMenu(TreeNode node)
+		{
+			ContextMenu menu = new ContextMenu();
+			menu.MenuItems.Add(new MenuItem(node.IsExpanded ? "Collapse" : "Expand", new EventHandler(this.OnExpandItemClicked)));
+			if (OnContextMenu != null)
+			{
+				OnContextMenu(this, node, menu);
+			}
+			return menu;
+		}
+
+		private void OnExpandItemClicked(object sender, EventArgs e)
+		{
+			if (this.SelectedNode != null)
+			{
+				this.SelectedNode.Toggle();
+			}
+		}
+
 		private bool ShowsFile(string file)
 		{
 			string extension = Path.GetExtension(file);
