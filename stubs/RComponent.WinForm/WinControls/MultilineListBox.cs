@@ -160,7 +160,11 @@ namespace RComponent.WinForm.WinControls
 		public int ExtraVerticalMargin
 		{
 			get { return this.extraVerticalMargin; }
-			set { this.extraVerticalMargin = value; }
+			set
+			{
+				this.extraVerticalMargin = value;
+				this.ItemHeight = RowHeight();
+			}
 		}
 
 		public Color GradientEndColor
@@ -178,13 +182,21 @@ namespace RComponent.WinForm.WinControls
 		public Font ItemFont
 		{
 			get { return this.itemFont; }
-			set { this.itemFont = value; }
+			set
+			{
+				this.itemFont = value;
+				this.ItemHeight = RowHeight();
+			}
 		}
 
 		public int NumberOfLines
 		{
 			get { return this.numberOfLines; }
-			set { this.numberOfLines = value; }
+			set
+			{
+				this.numberOfLines = value;
+				this.ItemHeight = RowHeight();
+			}
 		}
 
 		public Color OddRowsBorderColor
@@ -220,7 +232,11 @@ namespace RComponent.WinForm.WinControls
 		public Font SubItemFont
 		{
 			get { return this.subItemFont; }
-			set { this.subItemFont = value; }
+			set
+			{
+				this.subItemFont = value;
+				this.ItemHeight = RowHeight();
+			}
 		}
 
 		public bool SubItemsUseIcons

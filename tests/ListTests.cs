@@ -1,0 +1,162 @@
+extern alias p009;
+
+namespace Samples.Tests {
+	using System;
+	using System.Collections;
+	using System.IO;
+	using System.Reflection;
+	using System.Windows.Forms;
+	using Xunit;
+
+	// The list samples of part 009, each built as the launcher builds it and driven through its
+	// controls.
+	public class ListTests {
+		private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+		private static object Field(object obj, string name) {
+			return obj.GetType().GetField(name, Private).GetValue(obj);
+		}
+
+		private static object Call(object obj, string name, params object[] args) {
+			Type type = obj.GetType();
+			MethodInfo method = null;
+			while (method == null) {
+				method = type.GetMethod(name, Private | BindingFlags.Public | BindingFlags.DeclaredOnly);
+				type = type.BaseType;
+			}
+			return method.Invoke(obj, args);
+		}
+
+		private static string[] Column(ListView list, int column) {
+			string[] texts = new string[list.Items.Count];
+			for (int i = 0; i < texts.Length; i++) {
+				texts[i] = list.Items[i].SubItems[column].Text;
+			}
+			return texts;
+		}
+
+		private static TreeNode Find(TreeNodeCollection nodes, string text) {
+			foreach (TreeNode node in nodes) {
+				if (node.Text == text) {
+					return node;
+				}
+				TreeNode found = Find(node.Nodes, text);
+				if (found != null) {
+					return found;
+				}
+			}
+			return null;
+		}
+
+		[Fact]
+		public void SortedListViewSortsByTheClickedColumnOneWayThenTheOther() {
+			using (Form form = new p009::Demo.SortedListView.Form1()) {
+				form.Show();
+				ListView list = (ListView)Field(form, "listViewEx1");
+				// InitialSortedColumn 0: sorted by name from the start
+				Assert.Equal(new string[] { "Apple", "Banana", "Cherry", "Kiwi", "Lemon", "Plum" }, Column(list, 0));
+				Call(list, "OnColumnClick", new ColumnClickEventArgs(2));
+				Assert.Equal(new string[] { "Chile", "Ecuador", "Italy", "New Zealand", "Spain", "Turkey" }, Column(list, 2));
+				Call(list, "OnColumnClick", new ColumnClickEventArgs(2));
+				Assert.Equal(new string[] { "Turkey", "Spain", "New Zealand", "Italy", "Ecuador", "Chile" }, Column(list, 2));
+				Call(list, "OnColumnClick", new ColumnClickEventArgs(1));
+				Assert.Equal("Brown", list.Items[0].SubItems[1].Text);
+			}
+		}
+
+		[Fact]
+		public void TreeViewMultipleSelectionListsTheNodesPickedWithShiftAndControl() {
+			using (Form form = new p009::Demo.TreeViewMultipleSelection.Form1()) {
+				form.Show();
+				TreeView tree = (TreeView)Field(form, "treeView1");
+				tree.SelectedNode = Find(tree.Nodes, "Folder 1");
+				Call(tree, "Pick", Find(tree.Nodes, "Folder 4"), Keys.Shift);
+				Call(tree, "Pick", Find(tree.Nodes, "Folder 6"), Keys.Control);
+				Call(tree, "Pick", Find(tree.Nodes, "Folder 2"), Keys.Control);
+				Call(form, "OnAddClicked", null, EventArgs.Empty);
+				ListBox list = (ListBox)Field(form, "listBox");
+				Assert.Equal(new object[] { "Folder 1", "Folder 3", "Folder 4", "Folder 6" }, new ArrayList(list.Items).ToArray());
+				// a plain pick leaves that node alone; Shift from a node below reaches upwards
+				Call(tree, "Pick", Find(tree.Nodes, "Folder 6"), Keys.None);
+				Call(tree, "Pick", Find(tree.Nodes, "Folder 5"), Keys.Shift);
+				Call(form, "OnAddClicked", null, EventArgs.Empty);
+				Assert.Equal(new object[] { "Folder 6", "Folder 5" }, new ArrayList(list.Items).ToArray());
+			}
+		}
+
+		[Fact]
+		public void MultilineListBoxRowsAreAsHighAsTheirLines() {
+			using (Form form = new p009::Demo.TMultilineListBox.Form1()) {
+				form.Show();
+				ListBox single = (ListBox)Field(form, "multilineListBox1");
+				ListBox four = (ListBox)Field(form, "multilineListBox9");
+				System.Drawing.Font title = (System.Drawing.Font)four.GetType().GetProperty("ItemFont").GetValue(four, null);
+				System.Drawing.Font line = (System.Drawing.Font)four.GetType().GetProperty("SubItemFont").GetValue(four, null);
+				Assert.Equal(title.Height + 3 * line.Height + 4, four.ItemHeight);
+				title = (System.Drawing.Font)single.GetType().GetProperty("ItemFont").GetValue(single, null);
+				Assert.Equal(title.Height + 4, single.ItemHeight);
+				// the row under a point, as the sample's MouseUp handler reports it
+				ListBox seven = (ListBox)Field(form, "multilineListBox7");
+				Assert.Equal(1, seven.IndexFromPoint(5, seven.ItemHeight + 2));
+			}
+		}
+
+		[Fact]
+		public void RadioListBoxChecksTheItemSelectedOrWhoseButtonIsClicked() {
+			using (Form form = new p009::Demo.RadioListBox.Form1()) {
+				form.Show();
+				// CheckOnSelection: selecting checks
+				ListBox three = (ListBox)Field(form, "radioListBox3");
+				three.SelectedIndex = 2;
+				Assert.Equal(2, Field(three, "checkedIndex"));
+				// otherwise only a click on the radio button checks
+				ListBox one = (ListBox)Field(form, "radioListBox1");
+				Call(one, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, one.ItemHeight * 3 + 4, 0));
+				Assert.Equal(3, Field(one, "checkedIndex"));
+				Call(one, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 80, one.ItemHeight * 5 + 4, 0));
+				Assert.Equal(3, Field(one, "checkedIndex"));
+			}
+		}
+
+		[Fact]
+		public void ListViewSampleMovesAProgressBarOverTheSubItemItNames() {
+			using (Form form = new p009::Demo.TListView.Form1()) {
+				form.Show();
+				Application.DoEvents();
+				ListView list = (ListView)Field(form, "listViewEx1");
+				Control bar = (Control)Field(form, "progressBar0");
+				Assert.Equal(list.Items[0].SubItems[1].Bounds, bar.Bounds);
+				((Button)Field(form, "buttonEx7")).PerformClick();
+				Assert.Equal(list.Items[9].SubItems[1].Bounds, bar.Bounds);
+				// moved, not copied: six bars over six sub-items
+				Assert.Equal(6, ((Hashtable)Field(list, "embeddedControls")).Count);
+			}
+		}
+
+		[Fact]
+		public void ExplorerTreeShowsTheFoldersOfTheRootOnDemandAndTheSampleDescribesTheNodePicked() {
+			using (Form form = new p009::Demo.TExplorerTree.Form1()) {
+				form.Show();
+				TreeView tree = (TreeView)Field(form, "explorerTree");
+				TreeNode root = tree.Nodes[0];
+				Assert.Equal("/", root.Text);
+				root.Collapse();
+				root.Expand();
+				string[] folders = Directory.GetDirectories("/");
+				Array.Sort(folders);
+				Assert.Equal(folders.Length, root.Nodes.Count);
+				Assert.Equal(Path.GetFileName(folders[0]), root.Nodes[0].Text);
+				// a folder not yet expanded holds only its placeholder
+				Assert.Equal(1, root.Nodes[0].Nodes.Count);
+				tree.SelectedNode = Find(root.Nodes, "etc");
+				ListBox list = (ListBox)Field(form, "listBox");
+				Assert.Equal("Path: /etc", list.Items[0]);
+				Assert.Equal("DisplayName: etc", list.Items[1]);
+				Assert.True(list.Items.Contains("Folder"));
+				ContextMenu menu = (ContextMenu)Call(tree, "NodeMenu", tree.SelectedNode);
+				Assert.Equal("Custom Menu 1 for: etc", menu.MenuItems[0].Text);
+				Assert.Equal(4, menu.MenuItems.Count);
+			}
+		}
+	}
+}
