@@ -12,7 +12,7 @@ namespace RComponent.WinForm.WinControls
 	{
 		private ImageListEx imageList;
 		private Font itemFont;
-		private int numberOfLines;
+		private int numberOfLines = 1;
 		private Color selectionGradientEndColor = Color.Empty;
 		private Color selectionGradientStartColor = Color.Empty;
 		private Color separatorLineColor = Color.Empty;
@@ -20,6 +20,112 @@ namespace RComponent.WinForm.WinControls
 		private int subItemLeftMargin;
 		private OfficeListBoxItemCollection officeListBoxItems;
 		private PopupMenu poupMenu = new PopupMenu();
+
+		private Hashtable menuSubItems = new Hashtable();
+
+		public OfficeListBox()
+		{
+			this.DrawMode = DrawMode.OwnerDrawFixed;
+		}
+
+		/// <summary>
+		/// An item has NumberOfLines lines: its title, then one sub item a line; when there are
+		/// more sub items than lines, the last line is "More..." and opens PoupMenu with the rest.
+		/// </summary>
+		private int LineHeight
+		{
+			get { return Math.Max(1, (this.ItemHeight - 4) / Math.Max(1, this.numberOfLines)); }
+		}
+
+		private int ShownSubItems(OfficeListBoxItem item)
+		{
+			int lines = Math.Max(0, this.numberOfLines - 1);
+			return item.SubItems.Count > lines ? Math.Max(0, lines - 1) : item.SubItems.Count;
+		}
+
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			if (e.Index < 0 || e.Index >= this.Items.Count)
+			{
+				return;
+			}
+			Graphics g = e.Graphics;
+			Rectangle bounds = e.Bounds;
+			OfficeListBoxItem item = (OfficeListBoxItem) this.Items[e.Index];
+			bool selected = (e.State & DrawItemState.Selected) == DrawItemState.Selected;
+			ListDrawing.Back(g, bounds, item.BackColor.IsEmpty ? this.BackColor : item.BackColor, false, null, Color.Empty, Color.Empty);
+			if (selected)
+			{
+				Color start = this.selectionGradientStartColor.IsEmpty ? Color.FromArgb(255, 244, 204) : this.selectionGradientStartColor;
+				Color end = this.selectionGradientEndColor.IsEmpty ? Color.FromArgb(255, 208, 145) : this.selectionGradientEndColor;
+				ListDrawing.Gradient(g, bounds, start, end);
+			}
+			using (Pen pen = new Pen(this.separatorLineColor.IsEmpty ? SystemColors.ControlDark : this.separatorLineColor))
+			{
+				g.DrawLine(pen, bounds.X, bounds.Bottom - 1, bounds.Right, bounds.Bottom - 1);
+			}
+			int line = this.LineHeight;
+			Rectangle row = new Rectangle(bounds.X + 2, bounds.Y + 2, bounds.Width - 4, line);
+			int x = row.X + ListDrawing.Image(g, this.imageList, item.ImageIndex, row.X, row) + 4;
+			Color fore = item.TextColor.IsEmpty ? this.ForeColor : item.TextColor;
+			ListDrawing.Text(g, item.Text, this.itemFont != null ? this.itemFont : this.Font, fore, new Rectangle(x, row.Y, row.Right - x, line));
+			int shown = ShownSubItems(item);
+			for (int i = 0; i <= shown && i < item.SubItems.Count; i++)
+			{
+				row.Y += line;
+				x = row.X + this.subItemLeftMargin;
+				string text = "More...";
+				Color color = SystemColors.HotTrack;
+				if (i < shown)
+				{
+					OfficeListBoxSubItem subItem = (OfficeListBoxSubItem) item.SubItems[i];
+					x += ListDrawing.Image(g, this.subItemImageList, subItem.ImageIndex, x, row) + 4;
+					text = subItem.Text;
+					color = subItem.TextColor.IsEmpty ? color : subItem.TextColor;
+				}
+				ListDrawing.Text(g, text, this.Font, color, new Rectangle(x, row.Y, row.Right - x, line));
+			}
+		}
+
+		/// <summary>
+		/// A click on a sub item's line raises its Click; on "More..." it shows the sub items
+		/// that have no line in PoupMenu.
+		/// </summary>
+		protected override void OnMouseUp(MouseEventArgs e)
+		{
+			base.OnMouseUp(e);
+			int index = this.IndexFromPoint(e.X, e.Y);
+			if (index < 0 || e.Button != MouseButtons.Left)
+			{
+				return;
+			}
+			OfficeListBoxItem item = (OfficeListBoxItem) this.Items[index];
+			Rectangle bounds = this.GetItemRectangle(index);
+			int line = (e.Y - bounds.Y - 2) / this.LineHeight - 1;
+			int shown = ShownSubItems(item);
+			if (line >= 0 && line < shown)
+			{
+				((OfficeListBoxSubItem) item.SubItems[line]).PerformClick();
+			}
+			else if (line == shown && shown < item.SubItems.Count)
+			{
+				this.poupMenu.MenuItems.Clear();
+				this.menuSubItems.Clear();
+				for (int i = shown; i < item.SubItems.Count; i++)
+				{
+					PopupMenuItem menuItem = new PopupMenuItem(((OfficeListBoxSubItem) item.SubItems[i]).Text);
+					menuItem.Click += new EventHandler(this.OnMenuItemClick);
+					this.menuSubItems[menuItem] = item.SubItems[i];
+					this.poupMenu.MenuItems.Add(menuItem);
+				}
+				this.poupMenu.Show(this, new Point(e.X, e.Y));
+			}
+		}
+
+		private void OnMenuItemClick(object sender, EventArgs e)
+		{
+			((OfficeListBoxSubItem) this.menuSubItems[sender]).PerformClick();
+		}
 
 		public ImageListEx ImageList
 		{

@@ -32,6 +32,17 @@ namespace RComponent.WinForm.WinControls
 
 		public event EventHandler Click;
 
+		/// <summary>
+		/// Raises Click, as a click on the sub item in its list does.
+		/// </summary>
+		internal void PerformClick()
+		{
+			if (Click != null)
+			{
+				Click(this, EventArgs.Empty);
+			}
+		}
+
 		public override string ToString()
 		{
 			return this.text;
