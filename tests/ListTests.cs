@@ -158,5 +158,29 @@ namespace Samples.Tests {
 				Assert.Equal(4, menu.MenuItems.Count);
 			}
 		}
+
+		private object clicked;
+
+		private void SubItemClicked(object sender, EventArgs e) {
+			clicked = sender;
+		}
+
+		[Fact]
+		public void OfficeListBoxRaisesTheClickOfTheSubItemOnTheLineClicked() {
+			using (Form form = new p009::Demo.OfficeListBox.Form1()) {
+				form.Show();
+				ListBox list = (ListBox)Field(form, "officeListBox1");
+				// the sample's handler shows a message box: the test takes the click instead
+				object subItem = Field(form, "officeListBoxSubItem2");
+				subItem.GetType().GetField("Click", Private).SetValue(subItem, new EventHandler(this.SubItemClicked));
+				// five lines of (87 - 4) / 5 = 16 pixels: the title, then Canada, United States...
+				Call(list, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 60, 2 + 2 * 16 + 8, 0));
+				Assert.Same(subItem, clicked);
+				// the title line raises nothing
+				clicked = null;
+				Call(list, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 60, 8, 0));
+				Assert.Null(clicked);
+			}
+		}
 	}
 }
