@@ -182,5 +182,24 @@ namespace Samples.Tests {
 				Assert.Null(clicked);
 			}
 		}
+
+		[Fact]
+		public void TreeViewAlphaBlendedIconsShowsEachEmbeddedBarBesideItsNodeWhileTheNodeShows() {
+			using (Form form = new p009::Demo.TreeViewAlphaBlendedIcons.Form1()) {
+				form.Show();
+				Application.DoEvents();
+				TreeView tree = (TreeView)Field(form, "treeViewEx1");
+				Control bar = (Control)Field(form, "progressBar2");
+				TreeNode node = Find(tree.Nodes, "Another Embedded Control");
+				Assert.False(bar.Visible);
+				node.Parent.Expand();
+				tree.Refresh();
+				Application.DoEvents();
+				Assert.True(bar.Visible);
+				Assert.Equal(node.Bounds.Right + 4, bar.Left);
+				node.Parent.Collapse();
+				Assert.False(bar.Visible);
+			}
+		}
 	}
 }

@@ -28,7 +28,11 @@ namespace RComponent.WinForm.WinControls
 		public Color HotTrackingBackColor
 		{
 			get { return this.hotTrackingBackColor; }
-			set { this.hotTrackingBackColor = value; }
+			set
+			{
+				this.hotTrackingBackColor = value;
+				this.DrawMode = TreeViewDrawMode.OwnerDrawText;
+			}
 		}
 
 		public ImageListEx ImageListEx
@@ -52,7 +56,11 @@ namespace RComponent.WinForm.WinControls
 		public Color SelectedItemColor
 		{
 			get { return this.selectedItemColor; }
-			set { this.selectedItemColor = value; }
+			set
+			{
+				this.selectedItemColor = value;
+				this.DrawMode = TreeViewDrawMode.OwnerDrawText;
+			}
 		}
 
 		public bool SupportEmbeddedControls
@@ -71,14 +79,95 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		/// <summary>
-		/// Shows a control at the right of a node's text.
+		/// Shows a control at the right of a node's text, while the node is shown.
 		/// </summary>
 		public void AddEmbeddedControl(TreeNode node, Control control)
 		{
 			this.embeddedControls[node] = control;
-			Rectangle bounds = node.Bounds;
-			control.Location = new Point(bounds.Right + 4, bounds.Top);
+			control.Visible = false;
 			this.Controls.Add(control);
+			// the tree has each shown node drawn, which places the controls
+			this.DrawMode = TreeViewDrawMode.OwnerDrawText;
+		}
+
+		/// <summary>
+		/// The selected node is drawn in SelectedItemColor, the node under the mouse in
+		/// HotTrackingBackColor; the others as the tree draws them.
+		/// </summary>
+		protected override void OnDrawNode(DrawTreeNodeEventArgs e)
+		{
+			Color back = Color.Empty;
+			if (e.Node == this.SelectedNode && (this.Focused || !this.HideSelection))
+			{
+				back = this.selectedItemColor;
+			}
+			else if (e.Node == this.hotNode)
+			{
+				back = this.hotTrackingBackColor;
+			}
+			e.DrawDefault = back.IsEmpty;
+			base.OnDrawNode(e);
+			if (!back.IsEmpty && !e.Bounds.IsEmpty)
+			{
+				using (SolidBrush brush = new SolidBrush(back))
+				{
+					e.Graphics.FillRectangle(brush, e.Bounds);
+				}
+				TextRenderer.DrawText(e.Graphics, e.Node.Text, e.Node.NodeFont != null ? e.Node.NodeFont : this.Font, e.Bounds, this.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix);
+			}
+			PlaceEmbeddedControls();
+		}
+
+		private TreeNode hotNode;
+
+		protected override void OnMouseMove(MouseEventArgs e)
+		{
+			base.OnMouseMove(e);
+			TreeNode node = this.GetNodeAt(e.X, e.Y);
+			if (node != this.hotNode && !this.hotTrackingBackColor.IsEmpty)
+			{
+				this.hotNode = node;
+				this.Invalidate();
+			}
+		}
+
+		protected override void OnMouseLeave(EventArgs e)
+		{
+			base.OnMouseLeave(e);
+			if (this.hotNode != null)
+			{
+				this.hotNode = null;
+				this.Invalidate();
+			}
+		}
+
+		protected override void OnAfterCollapse(TreeViewEventArgs e)
+		{
+			base.OnAfterCollapse(e);
+			PlaceEmbeddedControls();
+		}
+
+		private void PlaceEmbeddedControls()
+		{
+			foreach (DictionaryEntry entry in this.embeddedControls)
+			{
+				TreeNode node = (TreeNode) entry.Key;
+				Control control = (Control) entry.Value;
+				bool visible = node.TreeView == this && node.IsVisible;
+				if (visible)
+				{
+					Rectangle bounds = node.Bounds;
+					Point location = new Point(bounds.Right + 4, bounds.Top + (bounds.Height - control.Height) / 2);
+					if (control.Location != location)
+					{
+						control.Location = location;
+					}
+				}
+				if (control.Visible != visible)
+				{
+					control.Visible = visible;
+				}
+			}
 		}
 
 		private TreeNode anchor;
