@@ -8,22 +8,50 @@ using System.IO;
 
 namespace RComponent.WinForm.WinControls
 {
-	public class ExplorerTree : TreeView, ISupportInitialize
+	public class ExplorerTree : TreeViewEx, ISupportInitialize
 	{
-		private EnhancedSelection enhancedSelection;
 		private string fileExtensionsFilter = string.Empty;
 		private bool hideFilesWithoutExtension;
 		private bool hideZipFolders;
-		private Color hotTrackingBackColor;
-		private bool integralHeight;
-		private bool multiSelection;
 		private bool optimisticFiltering;
-		private Color selectedItemColor;
 		private TreeNodeFlags treeNodeFlags = TreeNodeFlags.ShowName;
 
 		public event ExplorerTreeContextMenuEventHandler OnContextMenu;
 
 		public event SelectedExplorerNodeChangeEventHandler SelectedExplorerNodeChange;
+
+		public ExplorerTree()
+		{
+			this.ImageList = Icons();
+		}
+
+		/// <summary>
+		/// The icons of the nodes: 0 a folder, 1 a file (as TreeNodeData.GetIconIndex gives them).
+		/// </summary>
+		private static ImageList Icons()
+		{
+			ImageList list = new ImageList();
+			list.ColorDepth = ColorDepth.Depth32Bit;
+			list.ImageSize = new Size(16, 16);
+			Bitmap folder = new Bitmap(16, 16);
+			using (Graphics g = Graphics.FromImage(folder))
+			{
+				g.FillRectangle(Brushes.Goldenrod, 1, 3, 6, 3);
+				g.FillRectangle(Brushes.Gold, 1, 5, 14, 9);
+				g.DrawRectangle(Pens.DarkGoldenrod, 1, 5, 13, 8);
+			}
+			Bitmap file = new Bitmap(16, 16);
+			using (Graphics g = Graphics.FromImage(file))
+			{
+				g.FillRectangle(Brushes.White, 3, 1, 10, 14);
+				g.DrawRectangle(Pens.Gray, 3, 1, 9, 13);
+				g.DrawLine(Pens.Gray, 5, 5, 10, 5);
+				g.DrawLine(Pens.Gray, 5, 8, 10, 8);
+			}
+			list.Images.Add(folder);
+			list.Images.Add(file);
+			return list;
+		}
 
 		public void BeginInit()
 		{
@@ -80,6 +108,8 @@ namespace RComponent.WinForm.WinControls
 			}
 			TreeNode node = new TreeNode(treeNodeFlags == TreeNodeFlags.ShowPath ? path : name);
 			node.Tag = path;
+			node.ImageIndex = folder ? 0 : 1;
+			node.SelectedImageIndex = node.ImageIndex;
 			if (folder)
 			{
 				// a placeholder child until the node is first expanded
@@ -192,12 +222,6 @@ namespace RComponent.WinForm.WinControls
 			return true;
 		}
 
-		public EnhancedSelection EnhancedSelection
-		{
-			get { return this.enhancedSelection; }
-			set { this.enhancedSelection = value; }
-		}
-
 		public string FileExtensionsFilter
 		{
 			get { return this.fileExtensionsFilter; }
@@ -216,34 +240,10 @@ namespace RComponent.WinForm.WinControls
 			set { this.hideZipFolders = value; }
 		}
 
-		public Color HotTrackingBackColor
-		{
-			get { return this.hotTrackingBackColor; }
-			set { this.hotTrackingBackColor = value; }
-		}
-
-		public bool IntegralHeight
-		{
-			get { return this.integralHeight; }
-			set { this.integralHeight = value; }
-		}
-
-		public bool MultiSelection
-		{
-			get { return this.multiSelection; }
-			set { this.multiSelection = value; }
-		}
-
 		public bool OptimisticFiltering
 		{
 			get { return this.optimisticFiltering; }
 			set { this.optimisticFiltering = value; }
-		}
-
-		public Color SelectedItemColor
-		{
-			get { return this.selectedItemColor; }
-			set { this.selectedItemColor = value; }
 		}
 
 		public TreeNodeFlags TreeNodeFlags
