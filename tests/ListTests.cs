@@ -95,6 +95,15 @@ namespace Samples.Tests {
 				Assert.Equal(title.Height + 3 * line.Height + 4, four.ItemHeight);
 				title = (System.Drawing.Font)single.GetType().GetProperty("ItemFont").GetValue(single, null);
 				Assert.Equal(title.Height + 4, single.ItemHeight);
+				// a click on a check box: checked, then indeterminate (as that list allows), then not
+				object item = ((IList)four.GetType().GetProperty("Items", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).GetValue(four, null))[0];
+				MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, 8, 8, 0);
+				Call(four, "OnMouseDown", click);
+				Assert.Equal(CheckState.Checked, Call(four, "CheckStateOf", item));
+				Call(four, "OnMouseDown", click);
+				Assert.Equal(CheckState.Indeterminate, Call(four, "CheckStateOf", item));
+				Call(four, "OnMouseDown", click);
+				Assert.Equal(CheckState.Unchecked, Call(four, "CheckStateOf", item));
 				// the row under a point, as the sample's MouseUp handler reports it
 				ListBox seven = (ListBox)Field(form, "multilineListBox7");
 				Assert.Equal(1, seven.IndexFromPoint(5, seven.ItemHeight + 2));

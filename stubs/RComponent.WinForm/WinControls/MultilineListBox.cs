@@ -123,7 +123,20 @@ namespace RComponent.WinForm.WinControls
 			int x = bounds.X + 4;
 			if (this.showCheckBoxes)
 			{
-				ControlPaint.DrawCheckBox(g, x, bounds.Y + 4 + this.extraVerticalMargin, 13, 13, ButtonState.Flat);
+				CheckState check = CheckStateOf(item);
+				ButtonState state = ButtonState.Flat;
+				if (check != CheckState.Unchecked)
+				{
+					state |= ButtonState.Checked;
+				}
+				if (check == CheckState.Indeterminate)
+				{
+					ControlPaint.DrawMixedCheckBox(g, x, bounds.Y + 4 + this.extraVerticalMargin, 13, 13, state);
+				}
+				else
+				{
+					ControlPaint.DrawCheckBox(g, x, bounds.Y + 4 + this.extraVerticalMargin, 13, 13, state);
+				}
 				x += 17;
 			}
 			int y = bounds.Y + 2 + this.extraVerticalMargin;
@@ -143,6 +156,44 @@ namespace RComponent.WinForm.WinControls
 				}
 				y += this.LineFont.Height;
 			}
+		}
+
+		private Hashtable checkStates = new Hashtable();
+
+		internal CheckState CheckStateOf(MultilineListBoxItem item)
+		{
+			object state = this.checkStates[item];
+			return state == null ? CheckState.Unchecked : (CheckState) state;
+		}
+
+		/// <summary>
+		/// A click on an item's check box turns it to checked, then (with
+		/// UseCheckBoxIndeterminateState) indeterminate, then unchecked.
+		/// </summary>
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			base.OnMouseDown(e);
+			int index = this.IndexFromPoint(e.X, e.Y);
+			if (!this.showCheckBoxes || index < 0 || e.X > 4 + 13)
+			{
+				return;
+			}
+			MultilineListBoxItem item = this.Items[index];
+			CheckState state = CheckStateOf(item);
+			if (state == CheckState.Unchecked)
+			{
+				state = CheckState.Checked;
+			}
+			else if (state == CheckState.Checked && this.useCheckBoxIndeterminateState)
+			{
+				state = CheckState.Indeterminate;
+			}
+			else
+			{
+				state = CheckState.Unchecked;
+			}
+			this.checkStates[item] = state;
+			this.Invalidate(this.GetItemRectangle(index));
 		}
 
 		public Color DividerLineColor
