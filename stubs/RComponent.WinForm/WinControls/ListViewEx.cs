@@ -55,6 +55,9 @@ namespace RComponent.WinForm.WinControls
 			this.View = View.Details;
 			this.OwnerDraw = true;
 			this.FullRowSelect = true;
+			// Mono raises these events without calling their On... methods
+			this.ColumnWidthChanging += new ColumnWidthChangingEventHandler(this.OnColumnWidthChanging);
+			this.ColumnWidthChanged += new ColumnWidthChangedEventHandler(this.OnColumnWidthChanged);
 		}
 
 		protected override void OnHandleCreated(EventArgs e)
@@ -118,11 +121,10 @@ namespace RComponent.WinForm.WinControls
 
 		/// <summary>
 		/// A drag of a column's edge raises ColumnResizeStart when the width first changes and
-		/// ColumnResizeEnd once it has changed.
+		/// ColumnResizeEnd once the button is released.
 		/// </summary>
-		protected override void OnColumnWidthChanging(ColumnWidthChangingEventArgs e)
+		private void OnColumnWidthChanging(object sender, ColumnWidthChangingEventArgs e)
 		{
-			base.OnColumnWidthChanging(e);
 			if (!this.resizingColumn)
 			{
 				this.resizingColumn = true;
@@ -133,10 +135,10 @@ namespace RComponent.WinForm.WinControls
 			}
 		}
 
-		protected override void OnColumnWidthChanged(ColumnWidthChangedEventArgs e)
+		private void OnColumnWidthChanged(object sender, ColumnWidthChangedEventArgs e)
 		{
-			base.OnColumnWidthChanged(e);
-			if (this.resizingColumn)
+			// the list tells of changes while the mouse still drags: the drag ends with the button
+			if (this.resizingColumn && Control.MouseButtons == MouseButtons.None)
 			{
 				this.resizingColumn = false;
 				if (ColumnResizeEnd != null)
