@@ -230,7 +230,10 @@ namespace RComponent.WinForm.WinControls
 				}
 			}
 			embeddedControls[subItem] = control;
-			this.Controls.Add(control);
+			if (control.Parent != this)
+			{
+				this.Controls.Add(control);
+			}
 			PlaceEmbeddedControls();
 		}
 
@@ -259,16 +262,15 @@ namespace RComponent.WinForm.WinControls
 			{
 				Rectangle bounds = ((ListViewItem.ListViewSubItem) entry.Key).Bounds;
 				Control control = (Control) entry.Value;
+				// a row scrolled under the header or out of the list puts its control out of sight
+				// (under Mono a child hidden while the list paints does not show again)
+				if (this.TopItem == null || bounds.Top < this.TopItem.Bounds.Top || bounds.Top >= this.ClientSize.Height)
+				{
+					bounds.Y = -bounds.Height - 100;
+				}
 				if (control.Bounds != bounds)
 				{
 					control.Bounds = bounds;
-				}
-				// a row scrolled under the header or out of the list hides its control
-				bool visible = this.TopItem != null && bounds.Top >= this.TopItem.Bounds.Top && bounds.Top < this.ClientSize.Height;
-				if (control.Visible != visible)
-				{
-					control.Visible = visible;
-					control.BringToFront();
 				}
 			}
 		}
