@@ -136,6 +136,11 @@ namespace Samples.Tests {
 				Control bar = (Control)Field(form, "progressBar0");
 				Assert.Equal(list.Items[0].SubItems[1].Bounds, bar.Bounds);
 				((Button)Field(form, "buttonEx7")).PerformClick();
+				// row 9 is below the list's bottom: its bar waits out of sight until it scrolls in
+				Assert.True(bar.Bottom < 0);
+				list.EnsureVisible(9);
+				list.Refresh();
+				Application.DoEvents();
 				Assert.Equal(list.Items[9].SubItems[1].Bounds, bar.Bounds);
 				// moved, not copied: six bars over six sub-items
 				Assert.Equal(6, ((Hashtable)Field(list, "embeddedControls")).Count);
