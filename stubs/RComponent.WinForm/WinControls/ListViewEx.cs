@@ -149,14 +149,29 @@ namespace RComponent.WinForm.WinControls
 			PlaceEmbeddedControls();
 		}
 
+		/// <summary>
+		/// The header in HeaderBackColor and HeaderForeColor when they are set, else as the list
+		/// draws it.
+		/// </summary>
 		protected override void OnDrawColumnHeader(DrawListViewColumnHeaderEventArgs e)
 		{
-			if (this.headerNumberOfLines <= 1)
+			if (this.headerBackColor.IsEmpty && this.headerForeColor.IsEmpty && this.headerNumberOfLines <= 1)
 			{
 				e.DrawDefault = true;
 				return;
 			}
-			e.DrawBackground();
+			if (this.headerBackColor.IsEmpty)
+			{
+				e.DrawBackground();
+			}
+			else
+			{
+				using (SolidBrush brush = new SolidBrush(this.headerBackColor))
+				{
+					e.Graphics.FillRectangle(brush, e.Bounds);
+				}
+				ControlPaint.DrawBorder3D(e.Graphics, e.Bounds, Border3DStyle.Etched, Border3DSide.Right);
+			}
 			Rectangle bounds = new Rectangle(e.Bounds.X + 4, e.Bounds.Y, e.Bounds.Width - 6, e.Bounds.Height);
 			TextRenderer.DrawText(e.Graphics, e.Header.Text, this.Font, bounds, this.headerForeColor.IsEmpty ? this.ForeColor : this.headerForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
 		}
@@ -184,8 +199,19 @@ namespace RComponent.WinForm.WinControls
 			{
 				back = this.sortedColumnBackColor.IsEmpty ? Color.FromArgb(247, 247, 247) : this.sortedColumnBackColor;
 			}
+			Color rowFore = Color.Empty;
+			if (this.checkBookLookEnabled)
+			{
+				// the look of a cheque book: even rows in their colours, odd rows in their text colour
+				bool even = item.Index % 2 == 0;
+				if (even && !this.checkBookEvenRowBackColor.IsEmpty)
+				{
+					back = this.checkBookEvenRowBackColor;
+				}
+				rowFore = even ? this.checkBookEvenRowForeColor : this.checkBookOddRowForeColor;
+			}
 			Color selectedBack = this.Focused || this.selectedItemUnfocusBackColor.IsEmpty ? this.selectedItemBackColor : this.selectedItemUnfocusBackColor;
-			Color fore = item.ForeColor;
+			Color fore = rowFore.IsEmpty ? item.ForeColor : rowFore;
 			if (selected)
 			{
 				if (!this.selectedItemForeColor.IsEmpty)
