@@ -97,24 +97,38 @@ namespace RComponent.WinForm.WinControls
 		protected override void OnDrawNode(DrawTreeNodeEventArgs e)
 		{
 			Color back = Color.Empty;
+			Color fore = this.ForeColor;
 			if (e.Node == this.SelectedNode && (this.Focused || !this.HideSelection))
 			{
-				back = this.selectedItemColor;
+				back = this.selectedItemColor.IsEmpty ? SystemColors.Highlight : this.selectedItemColor;
+				fore = this.selectedItemColor.IsEmpty ? SystemColors.HighlightText : this.ForeColor;
 			}
-			else if (e.Node == this.hotNode)
+			else if (e.Node == this.hotNode && !this.hotTrackingBackColor.IsEmpty)
 			{
 				back = this.hotTrackingBackColor;
 			}
-			e.DrawDefault = back.IsEmpty;
+			else if (!e.Node.BackColor.IsEmpty)
+			{
+				back = e.Node.BackColor;
+				fore = e.Node.ForeColor.IsEmpty ? this.ForeColor : e.Node.ForeColor;
+			}
 			base.OnDrawNode(e);
-			if (!back.IsEmpty && !e.Bounds.IsEmpty)
+			if (e.Bounds.IsEmpty)
+			{
+				return;
+			}
+			if (!back.IsEmpty)
 			{
 				using (SolidBrush brush = new SolidBrush(back))
 				{
 					e.Graphics.FillRectangle(brush, e.Bounds);
 				}
-				TextRenderer.DrawText(e.Graphics, e.Node.Text, e.Node.NodeFont != null ? e.Node.NodeFont : this.Font, e.Bounds, this.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix);
 			}
+			else if (!e.Node.ForeColor.IsEmpty)
+			{
+				fore = e.Node.ForeColor;
+			}
+			TextRenderer.DrawText(e.Graphics, e.Node.Text, e.Node.NodeFont != null ? e.Node.NodeFont : this.Font, e.Bounds, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix);
 			PlaceEmbeddedControls();
 		}
 
