@@ -38,7 +38,11 @@ namespace RComponent.WinForm.WinControls
 		public ImageListEx ImageListEx
 		{
 			get { return this.imageListEx; }
-			set { this.imageListEx = value; }
+			set
+			{
+				this.imageListEx = value;
+				this.ImageList = value == null ? null : ImageListOf(value);
+			}
 		}
 
 		public bool IntegralHeight
@@ -67,6 +71,22 @@ namespace RComponent.WinForm.WinControls
 		{
 			get { return this.supportEmbeddedControls; }
 			set { this.supportEmbeddedControls = value; }
+		}
+
+		/// <summary>
+		/// The tree shows the icons of an ImageListEx (with their alpha) from an ImageList of its
+		/// images and size.
+		/// </summary>
+		private static ImageList ImageListOf(ImageListEx images)
+		{
+			ImageList list = new ImageList();
+			list.ColorDepth = ColorDepth.Depth32Bit;
+			list.ImageSize = images.ImageSize;
+			foreach (Image image in images.Images)
+			{
+				list.Images.Add(image);
+			}
+			return list;
 		}
 
 		/// <summary>
