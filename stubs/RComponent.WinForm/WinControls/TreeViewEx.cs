@@ -28,13 +28,21 @@ namespace RComponent.WinForm.WinControls
 		public Color HotTrackingBackColor
 		{
 			get { return this.hotTrackingBackColor; }
-			set { this.hotTrackingBackColor = value; }
+			set
+			{
+				this.hotTrackingBackColor = value;
+				this.DrawMode = TreeViewDrawMode.OwnerDrawText;
+			}
 		}
 
 		public ImageListEx ImageListEx
 		{
 			get { return this.imageListEx; }
-			set { this.imageListEx = value; }
+			set
+			{
+				this.imageListEx = value;
+				this.ImageList = value == null ? null : ImageListOf(value);
+			}
 		}
 
 		public bool IntegralHeight
@@ -52,13 +60,33 @@ namespace RComponent.WinForm.WinControls
 		public Color SelectedItemColor
 		{
 			get { return this.selectedItemColor; }
-			set { this.selectedItemColor = value; }
+			set
+			{
+				this.selectedItemColor = value;
+				this.DrawMode = TreeViewDrawMode.OwnerDrawText;
+			}
 		}
 
 		public bool SupportEmbeddedControls
 		{
 			get { return this.supportEmbeddedControls; }
 			set { this.supportEmbeddedControls = value; }
+		}
+
+		/// <summary>
+		/// The tree shows the icons of an ImageListEx (with their alpha) from an ImageList of its
+		/// images and size.
+		/// </summary>
+		private static ImageList ImageListOf(ImageListEx images)
+		{
+			ImageList list = new ImageList();
+			list.ColorDepth = ColorDepth.Depth32Bit;
+			list.ImageSize = images.ImageSize;
+			foreach (Image image in images.Images)
+			{
+				list.Images.Add(image);
+			}
+			return list;
 		}
 
 		/// <summary>
@@ -71,38 +99,204 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		/// <summary>
-		/// Shows a control at the right of a node's text.
+		/// Shows a control at the right of a node's text, while the node is shown.
 		/// </summary>
 		public void AddEmbeddedControl(TreeNode node, Control control)
 		{
 			this.embeddedControls[node] = control;
-			Rectangle bounds = node.Bounds;
-			control.Location = new Point(bounds.Right + 4, bounds.Top);
+			control.Visible = false;
 			this.Controls.Add(control);
+			// the tree has each shown node drawn, which places the controls
+			this.DrawMode = TreeViewDrawMode.OwnerDrawText;
 		}
+
+		/// <summary>
+		/// The selected node is drawn in SelectedItemColor, the node under the mouse in
+		/// HotTrackingBackColor; the others as the tree draws them.
+		/// </summary>
+		protected override void OnDrawNode(DrawTreeNodeEventArgs e)
+		{
+			Color back = Color.Empty;
+			Color fore = this.ForeColor;
+			if (e.Node == this.SelectedNode && (this.Focused || !this.HideSelection))
+			{
+				back = this.selectedItemColor.IsEmpty ? SystemColors.Highlight : this.selectedItemColor;
+				fore = this.selectedItemColor.IsEmpty ? SystemColors.HighlightText : this.ForeColor;
+			}
+			else if (e.Node == this.hotNode && !this.hotTrackingBackColor.IsEmpty)
+			{
+				back = this.hotTrackingBackColor;
+			}
+			else if (!e.Node.BackColor.IsEmpty)
+			{
+				back = e.Node.BackColor;
+				fore = e.Node.ForeColor.IsEmpty ? this.ForeColor : e.Node.ForeColor;
+			}
+			base.OnDrawNode(e);
+			if (e.Bounds.IsEmpty)
+			{
+				return;
+			}
+			if (!back.IsEmpty)
+			{
+				using (SolidBrush brush = new SolidBrush(back))
+				{
+					e.Graphics.FillRectangle(brush, e.Bounds);
+				}
+			}
+			else if (!e.Node.ForeColor.IsEmpty)
+			{
+				fore = e.Node.ForeColor;
+			}
+			TextRenderer.DrawText(e.Graphics, e.Node.Text, e.Node.NodeFont != null ? e.Node.NodeFont : this.Font, e.Bounds, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix);
+			PlaceEmbeddedControls();
+		}
+
+		private TreeNode hotNode;
+
+		protected override void OnMouseMove(MouseEventArgs e)
+		{
+			base.OnMouseMove(e);
+			TreeNode node = this.GetNodeAt(e.X, e.Y);
+			if (node != this.hotNode && !this.hotTrackingBackColor.IsEmpty)
+			{
+				this.hotNode = node;
+				this.Invalidate();
+			}
+		}
+
+		protected override void OnMouseLeave(EventArgs e)
+		{
+			base.OnMouseLeave(e);
+			if (this.hotNode != null)
+			{
+				this.hotNode = null;
+				this.Invalidate();
+			}
+		}
+
+		protected override void OnAfterCollapse(TreeViewEventArgs e)
+		{
+			base.OnAfterCollapse(e);
+			PlaceEmbeddedControls();
+		}
+
+		private void PlaceEmbeddedControls()
+		{
+			foreach (DictionaryEntry entry in this.embeddedControls)
+			{
+				TreeNode node = (TreeNode) entry.Key;
+				Control control = (Control) entry.Value;
+				bool visible = node.TreeView == this && node.IsVisible;
+				if (visible)
+				{
+					Rectangle bounds = node.Bounds;
+					Point location = new Point(bounds.Right + 4, bounds.Top + (bounds.Height - control.Height) / 2);
+					if (control.Location != location)
+					{
+						control.Location = location;
+					}
+				}
+				if (control.Visible != visible)
+				{
+					control.Visible = visible;
+				}
+			}
+		}
+
+		private TreeNode anchor;
+		private bool picked;
+		private ArrayList painted = new ArrayList();
 
 		protected override void OnAfterSelect(TreeViewEventArgs e)
 		{
 			if (e.Node != null)
 			{
-				if (this.multiSelection && (Control.ModifierKeys & Keys.Control) == Keys.Control)
+				this.picked = true;
+				Pick(e.Node, Control.ModifierKeys);
+			}
+			base.OnAfterSelect(e);
+		}
+
+		/// <summary>
+		/// A Control click on the node already selected takes it out of (or back into) the
+		/// selection: the tree raises no AfterSelect for it.
+		/// </summary>
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			this.picked = false;
+			base.OnMouseDown(e);
+			TreeNode node = this.GetNodeAt(e.X, e.Y);
+			if (!this.picked && node != null && node == this.SelectedNode && (Control.ModifierKeys & Keys.Control) == Keys.Control)
+			{
+				Pick(node, Keys.Control);
+			}
+		}
+
+		/// <summary>
+		/// With MultiSelection, Control adds a node to the selection or takes it out, Shift selects
+		/// the shown nodes from the last node picked to this one; else the node is selected alone.
+		/// </summary>
+		internal void Pick(TreeNode node, Keys modifiers)
+		{
+			bool control = this.multiSelection && (modifiers & Keys.Control) == Keys.Control;
+			bool shift = this.multiSelection && (modifiers & Keys.Shift) == Keys.Shift && this.anchor != null && this.anchor.TreeView == this;
+			if (control)
+			{
+				if (this.selectedNodes.Contains(node))
 				{
-					if (this.selectedNodes.Contains(e.Node))
-					{
-						this.selectedNodes.Remove(e.Node);
-					}
-					else
-					{
-						this.selectedNodes.Add(e.Node);
-					}
+					this.selectedNodes.Remove(node);
 				}
 				else
 				{
-					this.selectedNodes.Clear();
-					this.selectedNodes.Add(e.Node);
+					this.selectedNodes.Add(node);
+				}
+				this.anchor = node;
+			}
+			else if (shift)
+			{
+				this.selectedNodes.Clear();
+				bool down = this.anchor.Bounds.Top <= node.Bounds.Top;
+				for (TreeNode n = this.anchor; n != null; n = down ? n.NextVisibleNode : n.PrevVisibleNode)
+				{
+					this.selectedNodes.Add(n);
+					if (n == node)
+					{
+						break;
+					}
 				}
 			}
-			base.OnAfterSelect(e);
+			else
+			{
+				this.selectedNodes.Clear();
+				this.selectedNodes.Add(node);
+				this.anchor = node;
+			}
+			PaintSelection();
+		}
+
+		/// <summary>
+		/// The selected nodes other than the tree's own selected node are shown in the selection
+		/// colour (SelectedItemColor, else the system's highlight).
+		/// </summary>
+		private void PaintSelection()
+		{
+			foreach (TreeNode node in this.painted)
+			{
+				node.BackColor = Color.Empty;
+				node.ForeColor = Color.Empty;
+			}
+			this.painted.Clear();
+			foreach (TreeNode node in this.selectedNodes)
+			{
+				if (node == this.SelectedNode)
+				{
+					continue;
+				}
+				node.BackColor = this.selectedItemColor.IsEmpty ? SystemColors.Highlight : this.selectedItemColor;
+				node.ForeColor = this.selectedItemColor.IsEmpty ? SystemColors.HighlightText : this.ForeColor;
+				this.painted.Add(node);
+			}
 		}
 	}
 }
