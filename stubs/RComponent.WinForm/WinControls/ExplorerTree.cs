@@ -74,6 +74,11 @@ namespace RComponent.WinForm.WinControls
 		/// </summary>
 		public void InsertRootFolder(string path, bool expand)
 		{
+			// a drive path ("C:\...") names a folder under this machine's one root
+			if (Path.DirectorySeparatorChar == '/' && path.Length >= 2 && path[1] == ':')
+			{
+				path = "/" + path.Substring(2).Replace('\\', '/').TrimStart('/');
+			}
 			if (!Directory.Exists(path))
 			{
 				return;
