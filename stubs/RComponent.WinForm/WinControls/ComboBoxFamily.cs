@@ -1,5 +1,5 @@
 // Helpers of the vendor's combo boxes and pickers (no vendor class of their own): the drop-down
-// window in which a combo box shows its view, the completion of typed text from a list or from the
+// window in which a combo box shows its view, the base of the combo boxes that host a view, the completion of typed text from a list or from the
 // file system, and the colour grid of the colour pickers.
 using System;
 using System.Collections;
@@ -9,6 +9,65 @@ using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls
 {
+	/// <summary>
+	/// The base of the combo boxes that host a view (ExplorerTree, ListViewEx, TreeViewEx, DataGrid,
+	/// MultilineListBox): the view drops down in place of the box's own list, and the text chosen in
+	/// it (or given) is drawn by the box between its buttons.
+	/// </summary>
+	public abstract class ViewComboBox : ComboBox
+	{
+		internal ComboDropDown dropDown;
+		private string text = string.Empty;
+
+		protected ViewComboBox()
+		{
+			this.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.DrawMode = DrawMode.OwnerDrawFixed;
+		}
+
+		internal void HostView(Control view)
+		{
+			this.dropDown = new ComboDropDown(this, view, true);
+		}
+
+		/// <summary>
+		/// The bar under the dropped view: shown, in the plain colours, resizable; a box with settings
+		/// of its own gives them.
+		/// </summary>
+		internal virtual void SetBar()
+		{
+			this.dropDown.SetBar(true, Color.Empty, Color.Empty, Color.Empty, DropDownResizeMode.Resizable);
+		}
+
+		internal virtual LeftRightAlignment DropDownSide
+		{
+			get { return LeftRightAlignment.Left; }
+		}
+
+		protected override void OnDropDown(EventArgs e)
+		{
+			base.OnDropDown(e);
+			this.SetBar();
+			this.dropDown.ShowLater(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), this.DropDownSide);
+		}
+
+		public override string Text
+		{
+			get { return this.text; }
+			set
+			{
+				this.text = value == null ? string.Empty : value;
+				this.Invalidate();
+				this.OnTextChanged(EventArgs.Empty);
+			}
+		}
+
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			ComboText.Draw(this, e, this.text);
+		}
+	}
+
 	/// <summary>
 	/// A drop-down window under a combo box, holding a view in place of the combo box's own list.
 	/// </summary>

@@ -7,7 +7,7 @@ using System.Collections;
 
 namespace RComponent.WinForm.WinControls
 {
-	public class ListViewComboBox : ComboBox
+	public class ListViewComboBox : ViewComboBox
 	{
 		private ArrayList buttons = new ArrayList();
 		private int buttonsWidth;
@@ -22,48 +22,24 @@ namespace RComponent.WinForm.WinControls
 		private ListViewEx listView = new ListViewEx();
 		private Color resizeBarColor;
 		private Color resizeGripColor;
-		private ComboDropDown dropDown;
 
-		/// <summary>
-		/// The view drops down in place of the box's own list.
-		/// </summary>
-		protected override void OnDropDown(EventArgs e)
+		internal override void SetBar()
 		{
-			base.OnDropDown(e);
 			this.dropDown.SetBar(true, this.resizeBarColor, this.resizeGripColor, this.closeButtonForeColor, this.dropDownResizeMode);
-			this.dropDown.ShowLater(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), this.dropDownAlignment);
 		}
 
-		private string text = string.Empty;
-
-		/// <summary>
-		/// The text chosen in the drop-down (or given), drawn by the box between its buttons.
-		/// </summary>
-		public override string Text
+		internal override LeftRightAlignment DropDownSide
 		{
-			get { return this.text; }
-			set
-			{
-				this.text = value == null ? string.Empty : value;
-				this.Invalidate();
-				this.OnTextChanged(EventArgs.Empty);
-			}
-		}
-
-		protected override void OnDrawItem(DrawItemEventArgs e)
-		{
-			ComboText.Draw(this, e, this.text);
+			get { return this.dropDownAlignment; }
 		}
 
 		public ListViewComboBox()
 		{
-			this.DropDownStyle = ComboBoxStyle.DropDownList;
-			this.DrawMode = DrawMode.OwnerDrawFixed;
 			this.listView.View = View.Details;
 			this.listView.FullRowSelect = true;
 			this.listView.SelectedIndexChanged += new EventHandler(this.ListViewSelectedIndexChanged);
 			this.listView.ItemChecked += new ItemCheckedEventHandler(this.ListViewItemChecked);
-			this.dropDown = new ComboDropDown(this, this.listView, true);
+			this.HostView(this.listView);
 		}
 
 		private string ColumnText(ListViewItem item)

@@ -7,51 +7,22 @@ using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls
 {
-	public class MultilineListComboBox : ComboBox
+	public class MultilineListComboBox : ViewComboBox
 	{
 		private Color customBorderColor = Color.Empty;
 		private DropDownCloseMode dropDownCloseMode;
 		private DropDownResizeMode dropDownResizeMode;
 		private MultilineListBox multilineList = new MultilineListBox();
-		private ComboDropDown dropDown;
 
-		/// <summary>
-		/// The view drops down in place of the box's own list.
-		/// </summary>
-		protected override void OnDropDown(EventArgs e)
+		internal override void SetBar()
 		{
-			base.OnDropDown(e);
 			this.dropDown.SetBar(true, Color.Empty, Color.Empty, Color.Empty, this.dropDownResizeMode);
-			this.dropDown.ShowLater(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
-		}
-
-		private string text = string.Empty;
-
-		/// <summary>
-		/// The text chosen in the drop-down (or given), drawn by the box between its buttons.
-		/// </summary>
-		public override string Text
-		{
-			get { return this.text; }
-			set
-			{
-				this.text = value == null ? string.Empty : value;
-				this.Invalidate();
-				this.OnTextChanged(EventArgs.Empty);
-			}
-		}
-
-		protected override void OnDrawItem(DrawItemEventArgs e)
-		{
-			ComboText.Draw(this, e, this.text);
 		}
 
 		public MultilineListComboBox()
 		{
-			this.DropDownStyle = ComboBoxStyle.DropDownList;
-			this.DrawMode = DrawMode.OwnerDrawFixed;
 			this.multilineList.SelectedIndexChanged += new EventHandler(this.ListSelectedIndexChanged);
-			this.dropDown = new ComboDropDown(this, this.multilineList, true);
+			this.HostView(this.multilineList);
 		}
 
 		/// <summary>
@@ -60,7 +31,7 @@ namespace RComponent.WinForm.WinControls
 		protected override void OnHandleCreated(EventArgs e)
 		{
 			base.OnHandleCreated(e);
-			if (this.text.Length == 0)
+			if (this.Text.Length == 0)
 			{
 				this.ListSelectedIndexChanged(this.multilineList, e);
 			}

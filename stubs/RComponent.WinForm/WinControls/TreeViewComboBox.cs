@@ -8,7 +8,7 @@ using System.Collections;
 
 namespace RComponent.WinForm.WinControls
 {
-	public class TreeViewComboBox : ComboBox
+	public class TreeViewComboBox : ViewComboBox
 	{
 		private TreeViewComboBoxDisplayMode displayMode;
 		private DropDownCloseMode dropDownCloseMode;
@@ -16,45 +16,16 @@ namespace RComponent.WinForm.WinControls
 		private bool showResizeBar = true;
 		private ArrayList buttons = new ArrayList();
 		private TreeViewEx treeView = new TreeViewEx();
-		private ComboDropDown dropDown;
 
-		/// <summary>
-		/// The view drops down in place of the box's own list.
-		/// </summary>
-		protected override void OnDropDown(EventArgs e)
+		internal override void SetBar()
 		{
-			base.OnDropDown(e);
 			this.dropDown.SetBar(this.showResizeBar, Color.Empty, Color.Empty, Color.Empty, DropDownResizeMode.Resizable);
-			this.dropDown.ShowLater(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
-		}
-
-		private string text = string.Empty;
-
-		/// <summary>
-		/// The text chosen in the drop-down (or given), drawn by the box between its buttons.
-		/// </summary>
-		public override string Text
-		{
-			get { return this.text; }
-			set
-			{
-				this.text = value == null ? string.Empty : value;
-				this.Invalidate();
-				this.OnTextChanged(EventArgs.Empty);
-			}
-		}
-
-		protected override void OnDrawItem(DrawItemEventArgs e)
-		{
-			ComboText.Draw(this, e, this.text);
 		}
 
 		public TreeViewComboBox()
 		{
-			this.DropDownStyle = ComboBoxStyle.DropDownList;
-			this.DrawMode = DrawMode.OwnerDrawFixed;
 			this.treeView.AfterSelect += new TreeViewEventHandler(this.TreeViewAfterSelect);
-			this.dropDown = new ComboDropDown(this, this.treeView, true);
+			this.HostView(this.treeView);
 		}
 
 		private void TreeViewAfterSelect(object sender, TreeViewEventArgs e)
@@ -68,7 +39,7 @@ namespace RComponent.WinForm.WinControls
 		protected override void OnHandleCreated(EventArgs e)
 		{
 			base.OnHandleCreated(e);
-			if (this.text.Length == 0 && this.treeView.SelectedNode != null)
+			if (this.Text.Length == 0 && this.treeView.SelectedNode != null)
 			{
 				this.TreeViewAfterSelect(this.treeView, new TreeViewEventArgs(this.treeView.SelectedNode));
 			}
