@@ -145,9 +145,14 @@ namespace Samples.Tests {
 		public void FontComboBoxListsThisMachinesFontsAndSetsTheSampleFont() {
 			Form form = Open(new p009::Demo.TFontComboBox.Form1());
 			ComboBox combo = (ComboBox)Field(form, "fontComboBox1");
-			Assert.Equal(FontFamily.Families.Length, combo.Items.Count);
+			System.Collections.Hashtable families = new System.Collections.Hashtable();
+			foreach (FontFamily family in FontFamily.Families) {
+				families[family.Name] = family;
+			}
+			// each family once, sorted
+			Assert.Equal(families.Count, combo.Items.Count);
 			for (int i = 1; i < combo.Items.Count; i++) {
-				Assert.True(string.Compare((string)combo.Items[i - 1], (string)combo.Items[i]) <= 0);
+				Assert.True(string.Compare((string)combo.Items[i - 1], (string)combo.Items[i]) < 0);
 			}
 			combo.SelectedIndex = 3;
 			Assert.Equal((string)combo.Items[3], ((Label)Field(form, "label1")).Font.Name);

@@ -1,4 +1,4 @@
-// Replaces the vendor's FontComboBox: a ComboBox listing the installed font families, each name drawn in
+// Replaces the vendor's FontComboBox: a ComboBox listing the installed font families once each, each name drawn in
 // its own family's font unless told otherwise.
 using System.Drawing;
 using System.Windows.Forms;
@@ -19,7 +19,11 @@ namespace RComponent.WinForm.WinControls
 			System.Collections.ArrayList names = new System.Collections.ArrayList();
 			foreach (FontFamily family in FontFamily.Families)
 			{
-				names.Add(family.Name);
+				// Mono names a family once for each of its style files: list it once
+				if (!names.Contains(family.Name))
+				{
+					names.Add(family.Name);
+				}
 			}
 			names.Sort();
 			this.Items.AddRange(names.ToArray());
