@@ -38,6 +38,35 @@ namespace Samples.Tests {
 		}
 
 		[Fact]
+		public void FtpCommandWindowListsAFolderChangeWhileTheMainWindowAnswersAndOpensAgainAfterClosing() {
+			p002::Example.ftp.FtpForm form = ConnectedFtpForm();
+			MenuItem menu = (MenuItem)Field(form, "menuItemViewFtpCommands");
+			Call(form, "menuItemViewFtpCommands_Click", menu, EventArgs.Empty);
+			Form commands = PumpUntilCommandWindow(form);
+			// on the main window's thread, which goes on listing
+			Assert.False(commands.InvokeRequired);
+			ListView list = (ListView)Field(form, "listView");
+			Select(list, "docs");
+			Call(form, "ChangeToSelectedDirectory");
+			PumpUntilListed(list, "notes.txt 3");
+			TextBox text = (TextBox)Field(commands, "textBoxCommands");
+			DateTime end = DateTime.Now.AddSeconds(15);
+			while (!text.Text.Contains("CWD docs") && DateTime.Now < end)
+				Pump();
+			Assert.Contains("CWD docs", text.Text);
+
+			// unticking the menu item closes it; closing the window itself clears the check
+			Call(form, "menuItemViewFtpCommands_Click", menu, EventArgs.Empty);
+			Assert.True(commands.IsDisposed);
+			Call(form, "menuItemViewFtpCommands_Click", menu, EventArgs.Empty);
+			commands = PumpUntilCommandWindow(form);
+			commands.Close();
+			Assert.False(menu.Checked);
+			Assert.Null(Field(form, "ftpCommandForm"));
+			form.Dispose();
+		}
+
+		[Fact]
 		public void FtpUploadAndDownloadGiveTheSameBytesWithProgress() {
 			Run.NewFolder();
 			byte[] bytes = new byte[300000];
@@ -227,6 +256,14 @@ namespace Samples.Tests {
 			PumpUntil(form, "currentRemotePathName", "/");
 			PumpUntilListed((ListView)Field(form, "listView"), "docs 1, latest 2, readme.txt 3");
 			return form;
+		}
+
+		private static Form PumpUntilCommandWindow(p002::Example.ftp.FtpForm form) {
+			DateTime end = DateTime.Now.AddSeconds(15);
+			while ((Field(form, "ftpCommandForm") == null || !((Form)Field(form, "ftpCommandForm")).Visible) && DateTime.Now < end)
+				Pump();
+			Assert.True(((Form)Field(form, "ftpCommandForm")).Visible);
+			return (Form)Field(form, "ftpCommandForm");
 		}
 
 		private static ListViewItem Select(ListView list, string name) {

@@ -1,18 +1,21 @@
 namespace Example.ftp
 {
 	using System;
+	using System.Threading;
 	using System.Windows.Forms;
 
 	using RComponent.Net.Ftp;
 
 	/// <summary>
-	/// Shows the commands the FtpClient sends and the replies it receives, while it is open. It
-	/// runs on a thread of its own (FtpForm), so each line is passed to that thread.
+	/// Shows the commands the FtpClient sends and the replies it receives, while it is open. The
+	/// window lives on the main window's thread and the client traces on others, so each line is
+	/// passed to the window's thread.
 	/// </summary>
 	public class FtpCommandForm : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.TextBox textBoxCommands;
 		private FtpClient ftpClient;
+		private ManualResetEvent closed = new ManualResetEvent(false);
 
 		public FtpCommandForm(FtpClient ftpClient)
 		{
@@ -56,14 +59,23 @@ namespace Example.ftp
 		}
 
 		/// <summary>
-		/// FtpForm runs this window "modal on its own thread" so that the main window stays usable;
-		/// Mono's modal loop would disable every window, so the window runs a message loop of its
-		/// own on the calling thread instead.
+		/// FtpForm calls this on a thread of its own, to wait there as in a modal call while the main
+		/// window stays usable. Mono's X11 driver serves every window from one connection, so a
+		/// second message loop on that thread deadlocks with the main window's: the window is shown,
+		/// not modally, on the thread of the client's synchronizing object (the main window), and
+		/// this returns when it closes.
 		/// </summary>
 		public new DialogResult ShowDialog()
 		{
-			Application.Run(this);
+			ftpClient.SynchronizingObject.BeginInvoke(new MethodInvoker(this.Show), null);
+			closed.WaitOne();
 			return DialogResult;
+		}
+
+		protected override void OnClosed(EventArgs e)
+		{
+			base.OnClosed(e);
+			closed.Set();
 		}
 
 		private void OnTrace(object sender, FtpTraceEventArgs e)
