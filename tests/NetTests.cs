@@ -17,6 +17,7 @@ namespace Samples.Tests {
 	// $TMPDIR/samples-servers/smtp, POP3 on 110 for pop3.sohu.com (a hosts entry).
 	public class NetTests {
 		private static readonly string serverFolder = Path.Combine(Path.GetTempPath(), "samples-servers");
+		private string message;
 
 		[Fact]
 		public void FtpWindowListsTheFolderWithIconsAndChangesIntoASubfolderAndBack() {
@@ -150,16 +151,19 @@ namespace Samples.Tests {
 		}
 
 		[Fact]
-		public void DnsWindowShowsTheDecodedReply() {
+		public void DnsWindowShowsTheSendErrorOfANameWithAnEmptyLabelThenTheDecodedReply() {
 			p002::Example.Dns.DnsSample form = new p002::Example.Dns.DnsSample();
 			IntPtr handle = form.Handle;
-			((TextBox)Field(form, "textBoxDomainName")).Text = "ftp.example.test";
 			((ComboBox)Field(form, "comboBoxQueryType")).Text = "A";
-			Button query = (Button)Field(form, "buttonQuery");
-			Call(form, "buttonQuery_Click", query, EventArgs.Empty);
-			DateTime end = DateTime.Now.AddSeconds(15);
-			while (query.Text != "Query" && DateTime.Now < end)
-				Pump();
+			// a name with an empty label reaches the sample's error message; the next query works
+			System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer();
+			closer.Interval = 100;
+			closer.Tick += new EventHandler(this.CloseMessage);
+			closer.Start();
+			Query(form, "www..example.test");
+			closer.Stop();
+			Assert.StartsWith("An error occurred sending the query." + Environment.NewLine + "\"www..example.test\"", message);
+			Query(form, "ftp.example.test");
 
 			string result = ((TextBox)Field(form, "textBoxResult")).Text;
 			Assert.StartsWith("Sending query to 127.0.0.1" + Environment.NewLine + "Awaiting query response" + Environment.NewLine, result);
@@ -168,6 +172,25 @@ namespace Samples.Tests {
 			Assert.Contains("ftp.example.test.\t300\tIN\tCNAME\twww.example.test.", result);
 			Assert.Contains("www.example.test.\t300\tIN\tA\t127.0.0.10", result);
 			form.Dispose();
+		}
+
+		private void CloseMessage(object sender, EventArgs e) {
+			foreach (Form open in Application.OpenForms) {
+				if (open.GetType().Name == "MessageBoxForm") {
+					message = (string)Field(open, "msgbox_text");
+					open.Close();
+					return;
+				}
+			}
+		}
+
+		private static void Query(p002::Example.Dns.DnsSample form, string name) {
+			((TextBox)Field(form, "textBoxDomainName")).Text = name;
+			Button query = (Button)Field(form, "buttonQuery");
+			Call(form, "buttonQuery_Click", query, EventArgs.Empty);
+			DateTime end = DateTime.Now.AddSeconds(15);
+			while (query.Text != "Query" && DateTime.Now < end)
+				Pump();
 		}
 
 		[Fact]

@@ -64,7 +64,7 @@ namespace RComponent.Net.DNS
 		public IAsyncResult BeginSend(DnsMessage message)
 		{
 			NetAsyncResult result = new NetAsyncResult(this, "send", null, null, null);
-			result.Result = message.ToBytes();
+			result.Result = message;
 			lastQueryId = message.Id;
 			ThreadPool.QueueUserWorkItem(new WaitCallback(this.Send), result);
 			return result;
@@ -100,7 +100,7 @@ namespace RComponent.Net.DNS
 			NetAsyncResult result = (NetAsyncResult)state;
 			try
 			{
-				byte[] data = (byte[])result.Result;
+				byte[] data = ((DnsMessage)result.Result).ToBytes();
 				udpClient.Send(data, data.Length);
 				result.Result = null;
 			}
