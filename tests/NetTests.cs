@@ -17,6 +17,7 @@ namespace Samples.Tests {
 	// $TMPDIR/samples-servers/smtp, POP3 on 110 for pop3.sohu.com (a hosts entry).
 	public class NetTests {
 		private static readonly string serverFolder = Path.Combine(Path.GetTempPath(), "samples-servers");
+		private string message;
 
 		[Fact]
 		public void FtpWindowListsTheFolderWithIconsAndChangesIntoASubfolderAndBack() {
@@ -34,6 +35,35 @@ namespace Samples.Tests {
 			Call(form, "ChangeToSelectedDirectory");
 			PumpUntil(form, "currentRemotePathName", "/");
 			PumpUntilListed(list, "docs 1, latest 2, readme.txt 3");
+			form.Dispose();
+		}
+
+		[Fact]
+		public void FtpCommandWindowListsAFolderChangeWhileTheMainWindowAnswersAndOpensAgainAfterClosing() {
+			p002::Example.ftp.FtpForm form = ConnectedFtpForm();
+			MenuItem menu = (MenuItem)Field(form, "menuItemViewFtpCommands");
+			Call(form, "menuItemViewFtpCommands_Click", menu, EventArgs.Empty);
+			Form commands = PumpUntilCommandWindow(form);
+			// on the main window's thread, which goes on listing
+			Assert.False(commands.InvokeRequired);
+			ListView list = (ListView)Field(form, "listView");
+			Select(list, "docs");
+			Call(form, "ChangeToSelectedDirectory");
+			PumpUntilListed(list, "notes.txt 3");
+			TextBox text = (TextBox)Field(commands, "textBoxCommands");
+			DateTime end = DateTime.Now.AddSeconds(15);
+			while (!text.Text.Contains("CWD docs") && DateTime.Now < end)
+				Pump();
+			Assert.Contains("CWD docs", text.Text);
+
+			// unticking the menu item closes it; closing the window itself clears the check
+			Call(form, "menuItemViewFtpCommands_Click", menu, EventArgs.Empty);
+			Assert.True(commands.IsDisposed);
+			Call(form, "menuItemViewFtpCommands_Click", menu, EventArgs.Empty);
+			commands = PumpUntilCommandWindow(form);
+			commands.Close();
+			Assert.False(menu.Checked);
+			Assert.Null(Field(form, "ftpCommandForm"));
 			form.Dispose();
 		}
 
@@ -121,16 +151,19 @@ namespace Samples.Tests {
 		}
 
 		[Fact]
-		public void DnsWindowShowsTheDecodedReply() {
+		public void DnsWindowShowsTheSendErrorOfANameWithAnEmptyLabelThenTheDecodedReply() {
 			p002::Example.Dns.DnsSample form = new p002::Example.Dns.DnsSample();
 			IntPtr handle = form.Handle;
-			((TextBox)Field(form, "textBoxDomainName")).Text = "ftp.example.test";
 			((ComboBox)Field(form, "comboBoxQueryType")).Text = "A";
-			Button query = (Button)Field(form, "buttonQuery");
-			Call(form, "buttonQuery_Click", query, EventArgs.Empty);
-			DateTime end = DateTime.Now.AddSeconds(15);
-			while (query.Text != "Query" && DateTime.Now < end)
-				Pump();
+			// a name with an empty label reaches the sample's error message; the next query works
+			System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer();
+			closer.Interval = 100;
+			closer.Tick += new EventHandler(this.CloseMessage);
+			closer.Start();
+			Query(form, "www..example.test");
+			closer.Stop();
+			Assert.StartsWith("An error occurred sending the query." + Environment.NewLine + "\"www..example.test\"", message);
+			Query(form, "ftp.example.test");
 
 			string result = ((TextBox)Field(form, "textBoxResult")).Text;
 			Assert.StartsWith("Sending query to 127.0.0.1" + Environment.NewLine + "Awaiting query response" + Environment.NewLine, result);
@@ -139,6 +172,25 @@ namespace Samples.Tests {
 			Assert.Contains("ftp.example.test.\t300\tIN\tCNAME\twww.example.test.", result);
 			Assert.Contains("www.example.test.\t300\tIN\tA\t127.0.0.10", result);
 			form.Dispose();
+		}
+
+		private void CloseMessage(object sender, EventArgs e) {
+			foreach (Form open in Application.OpenForms) {
+				if (open.GetType().Name == "MessageBoxForm") {
+					message = (string)Field(open, "msgbox_text");
+					open.Close();
+					return;
+				}
+			}
+		}
+
+		private static void Query(p002::Example.Dns.DnsSample form, string name) {
+			((TextBox)Field(form, "textBoxDomainName")).Text = name;
+			Button query = (Button)Field(form, "buttonQuery");
+			Call(form, "buttonQuery_Click", query, EventArgs.Empty);
+			DateTime end = DateTime.Now.AddSeconds(15);
+			while (query.Text != "Query" && DateTime.Now < end)
+				Pump();
 		}
 
 		[Fact]
@@ -227,6 +279,14 @@ namespace Samples.Tests {
 			PumpUntil(form, "currentRemotePathName", "/");
 			PumpUntilListed((ListView)Field(form, "listView"), "docs 1, latest 2, readme.txt 3");
 			return form;
+		}
+
+		private static Form PumpUntilCommandWindow(p002::Example.ftp.FtpForm form) {
+			DateTime end = DateTime.Now.AddSeconds(15);
+			while ((Field(form, "ftpCommandForm") == null || !((Form)Field(form, "ftpCommandForm")).Visible) && DateTime.Now < end)
+				Pump();
+			Assert.True(((Form)Field(form, "ftpCommandForm")).Visible);
+			return (Form)Field(form, "ftpCommandForm");
 		}
 
 		private static ListViewItem Select(ListView list, string name) {
