@@ -142,6 +142,32 @@ namespace Samples.Tests {
 		}
 
 		[Fact]
+		public void ComboBoxDataBindingListsTheFruitsOfEmployeeMdb() {
+			// the rows of Employee.mdb, which the build puts beside the program
+			string[] fruits = new string[] { "Apple", "Banana", "Cherry", "Grape", "Orange", "Pear" };
+			Form form = Open(new p009::Demo.ComboBoxDataBinding.Form1());
+			ComboBox tab = (ComboBox)Field(form, "textComboBox1");
+			Assert.Equal(fruits, Texts(tab, tab.Items));
+			ComboBox bar = (ComboBox)Field(form, "comboTest");
+			Assert.Equal(fruits, Texts(bar, bar.Items));
+			// the rebar that the form makes 4 high grows to show the tool bar holding it
+			Assert.True(bar.Parent.Bottom <= ((Control)Field(form, "rebar1")).Height);
+			ListBox list = (ListBox)Field(form, "listBoxEx1");
+			Assert.Equal(0, list.Items.Count);
+			((Button)Field(form, "buttonEx1")).PerformClick();
+			Assert.Equal(fruits, Texts(list, list.Items));
+			form.Close();
+		}
+
+		private static string[] Texts(ListControl control, System.Collections.IList items) {
+			string[] texts = new string[items.Count];
+			for (int i = 0; i < items.Count; i++) {
+				texts[i] = control.GetItemText(items[i]);
+			}
+			return texts;
+		}
+
+		[Fact]
 		public void FontComboBoxListsThisMachinesFontsAndSetsTheSampleFont() {
 			Form form = Open(new p009::Demo.TFontComboBox.Form1());
 			ComboBox combo = (ComboBox)Field(form, "fontComboBox1");

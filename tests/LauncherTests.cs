@@ -64,11 +64,6 @@ namespace Samples.Tests {
 					leaves++;
 					p009::Demo.Info info = (p009::Demo.Info)leaf.Tag;
 					Assert.Equal(leaf.Text, info.name);
-					// Mono has no OLE DB: the form's connection throws when made and again from its
-					// finalizer, which would end the test process (README).
-					if (info.name == "ComboBoxDataBinding") {
-						continue;
-					}
 					int before = shown.Count;
 					try {
 						runOneItem.Invoke(launcher, new object[] { info });
@@ -85,7 +80,7 @@ namespace Samples.Tests {
 			launcher.Close();
 			Assert.Equal(67, leaves);
 			Assert.Equal(new string[0], (string[])failed.ToArray(typeof(string)));
-			Assert.Equal(66, shown.Count);
+			Assert.Equal(67, shown.Count);
 			Assert.True(shown.Contains("Demo.Editors.Form1"));
 		}
 

@@ -116,6 +116,19 @@ namespace RComponent.WinForm.CommandBars
 			base.OnPaint(e);
 		}
 
+		// Like a Windows rebar it is never lower than its bands: a smaller height given to it
+		// (ComboBoxDataBinding's 4) grows to theirs, once its window is made and the bands have
+		// their own heights.
+		protected override void OnLayout(LayoutEventArgs levent)
+		{
+			base.OnLayout(levent);
+			int height = this.GetRebarHeight();
+			if(this.IsHandleCreated && height > this.Height)
+			{
+				this.Height = height;
+			}
+		}
+
 		public void BeginInit()
 		{
 		}

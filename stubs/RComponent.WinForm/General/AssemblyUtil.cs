@@ -10,10 +10,11 @@ namespace RComponent.WinForm.General
 		{
 		}
 
-		// The folder of the assembly that defines the given type.
+		// The folder of the assembly that defines the given type: the one it was loaded from (its
+		// code base), not a shadow copy of it (the test runner's), so files beside it are found.
 		public static string GetAssemblyPath(Type type)
 		{
-			return Path.GetDirectoryName(type.Assembly.Location);
+			return Path.GetDirectoryName(new Uri(type.Assembly.CodeBase).LocalPath);
 		}
 	}
 }
