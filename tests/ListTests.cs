@@ -152,6 +152,8 @@ namespace Samples.Tests {
 			using (Form form = new p009::Demo.TExplorerTree.Form1()) {
 				form.Show();
 				TreeView tree = (TreeView)Field(form, "explorerTree");
+				// the root the form inserted, and no other
+				Assert.Single(tree.Nodes);
 				TreeNode root = tree.Nodes[0];
 				Assert.Equal("/", root.Text);
 				root.Collapse();

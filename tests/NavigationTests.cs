@@ -305,6 +305,28 @@ namespace Samples.Tests {
 		}
 
 		[Fact]
+		public void NavigationBarComputerTreesShowTheFoldersOfTheRootOnceShown() {
+			Open(new p009::Demo.NavigationBar.Form1());
+			string[] folders = Directory.GetDirectories("/");
+			Array.Sort(folders);
+			for (int i = 1; i <= 4; i++) {
+				// each tree sits in its bar's first panel (Mail), which bars 2 and 4 open on no button
+				((NavigationBar)Field("navigationBar" + i)).SelectedPanelIndex = 0;
+				Application.DoEvents();
+				TreeView tree = (TreeView)Field("explorerTree" + i);
+				Assert.Single(tree.Nodes);
+				TreeNode root = tree.Nodes[0];
+				Assert.Equal("/", root.Text);
+				Assert.True(root.IsExpanded);
+				Assert.Equal(folders.Length, root.Nodes.Count);
+				Assert.Equal(Path.GetFileName(folders[0]), root.Nodes[0].Text);
+				// the folders below are read when opened
+				Assert.Single(root.Nodes[0].Nodes);
+				Assert.Null(root.Nodes[0].Nodes[0].Tag);
+			}
+		}
+
+		[Fact]
 		public void ToolBoxOpensTheTabClickedWithTheItemsItsLoadAdded() {
 			Open(new p009::Demo.ToolBox.Form1());
 			RToolBox box = (RToolBox)Field("rToolBox1");

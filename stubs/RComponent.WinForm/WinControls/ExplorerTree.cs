@@ -15,6 +15,7 @@ namespace RComponent.WinForm.WinControls
 		private bool hideZipFolders;
 		private bool optimisticFiltering;
 		private TreeNodeFlags treeNodeFlags = TreeNodeFlags.ShowName;
+		private bool rootAsked;
 
 		public event ExplorerTreeContextMenuEventHandler OnContextMenu;
 
@@ -62,6 +63,18 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		/// <summary>
+		/// A tree whose form inserted no root by the time it is shown shows the file system from its root.
+		/// </summary>
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			if (!rootAsked)
+			{
+				InsertRootFolder(true);
+			}
+		}
+
+		/// <summary>
 		/// Inserts the root of the file system ("/") as a root node.
 		/// </summary>
 		public void InsertRootFolder(bool expand)
@@ -74,6 +87,7 @@ namespace RComponent.WinForm.WinControls
 		/// </summary>
 		public void InsertRootFolder(string path, bool expand)
 		{
+			rootAsked = true;
 			// a drive path ("C:\...") names a folder under this machine's one root
 			if (Path.DirectorySeparatorChar == '/' && path.Length >= 2 && path[1] == ':')
 			{
