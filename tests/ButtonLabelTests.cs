@@ -271,6 +271,19 @@ namespace Samples.Tests {
 		}
 
 		[Fact]
+		public void OfficePanel2SampleBottomPanelsHoldTheirControls() {
+			p009::Demo.OfficePanel2.Form1 form = new p009::Demo.OfficePanel2.Form1();
+			// officePanel4 to 6 take the default size: their controls lie inside it
+			for (int i = 4; i <= 6; i++) {
+				OfficePanel panel = (OfficePanel)Field(form, "officePanel" + i);
+				Assert.Equal(new Size(200, 208), panel.Size);
+				foreach (Control control in panel.Controls) {
+					Assert.True(control.Bottom <= panel.Height, control.Name + " is cut off");
+				}
+			}
+		}
+
+		[Fact]
 		public void ProgressBarExFillsItsValuesShareOfTheRange() {
 			ProgressBarEx bar = new ProgressBarEx();
 			bar.Minimum = 50;

@@ -155,6 +155,12 @@ namespace RComponent.WinForm.WinControls
 			this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
 		}
 
+		// The size the designer leaves out: the sample's rows of panels are 200 wide and 208 high.
+		protected override Size DefaultSize
+		{
+			get { return new Size(200, 208); }
+		}
+
 		private Font HeaderFontOrDefault
 		{
 			get { return this.headerFont != null ? this.headerFont : new Font(this.Font, FontStyle.Bold); }
