@@ -327,6 +327,42 @@ namespace Samples.Tests {
 		}
 
 		[Fact]
+		public void ToolBoxSwapsAnItemDraggedOntoAnotherOfItsTab() {
+			Open(new p009::Demo.ToolBox.Form1());
+			RToolBox box = (RToolBox)Field("rToolBox1");
+			// tab 0's bar, then its items in rows of 20 + 2 under it: Pointer, Tab Item 1, Tab Item 2
+			Click(box, 20, 5);
+			Mouse(box, "OnMouseDown", MouseButtons.Left, 40, 19 + 22 + 5);
+			Mouse(box, "OnMouseMove", MouseButtons.Left, 40, 19 + 44 + 5);
+			Mouse(box, "OnMouseUp", MouseButtons.Left, 40, 19 + 44 + 5);
+			Assert.Equal("Tab Item 2", ((RToolBoxItem)box[0].Items[1]).Text);
+			Assert.Equal("Tab Item 1", ((RToolBoxItem)box[0].Items[2]).Text);
+		}
+
+		[Fact]
+		public void ToolBoxRenamesARenamableItemInPlace() {
+			Open(new p009::Demo.ToolBox.Form1());
+			RToolBox box = (RToolBox)Field("rToolBox1");
+			Click(box, 20, 5);
+			// a second click on the selected "Tab Item 2" opens its editor, all its text selected
+			Click(box, 40, 19 + 44 + 5);
+			Assert.Empty(box.Controls);
+			Click(box, 40, 19 + 44 + 5);
+			TextBox editor = (TextBox)box.Controls[0];
+			Assert.Equal("Tab Item 2", editor.SelectedText);
+			Assert.Equal(box.ItemSelectedColor, editor.BackColor);
+			editor.Text = "Hammer";
+			editor.GetType().GetMethod("OnKeyDown", Private).Invoke(editor, new object[] { new KeyEventArgs(Keys.Enter) });
+			Assert.Equal("Hammer", ((RToolBoxItem)box[0].Items[2]).Text);
+			Assert.Empty(box.Controls);
+			// "Pointer" may not be renamed: neither a second click nor F2 opens an editor
+			Click(box, 40, 19 + 5);
+			Click(box, 40, 19 + 5);
+			box.GetType().GetMethod("OnKeyDown", Private).Invoke(box, new object[] { new KeyEventArgs(Keys.F2) });
+			Assert.Empty(box.Controls);
+		}
+
+		[Fact]
 		public void ToolBoxOpensTheTabClickedWithTheItemsItsLoadAdded() {
 			Open(new p009::Demo.ToolBox.Form1());
 			RToolBox box = (RToolBox)Field("rToolBox1");

@@ -1,5 +1,6 @@
 // Replaces the vendor's RToolBox: a tool box like a form designer's, a Control holding tabs
-// (RToolBoxTab), each with its items; the tabs are reached by their index.
+// (RToolBoxTab), each with its items; the tabs are reached by their index. An item dragged onto
+// another of its tab swaps places with it; a renamable item is renamed in place (F2, or a second click).
 using System;
 using System.Collections;
 using System.Drawing;
@@ -146,11 +147,17 @@ namespace RComponent.WinForm.ToolBox
 			}
 		}
 
+		private RToolBoxItem pressedItem;
+		private bool pressedSelected;
+		private TextBox editor;
+
 		// A click on a bar selects that tab; a click on an item selects the item.
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			base.OnMouseDown(e);
 			object part = this.PartAt(new Point(e.X, e.Y));
+			this.pressedItem = part as RToolBoxItem;
+			this.pressedSelected = part != null && part == this.selectedItem && e.Clicks == 1;
 			if(part is RToolBoxTab)
 			{
 				this.SelectedTabIndex = this.tabs.IndexOf(part);
@@ -160,6 +167,98 @@ namespace RComponent.WinForm.ToolBox
 				this.selectedItem = (RToolBoxItem)part;
 				this.Invalidate();
 			}
+		}
+
+		// Letting go of an item dragged onto another of its tab swaps the two; a second click on the
+		// selected item renames it.
+		protected override void OnMouseUp(MouseEventArgs e)
+		{
+			base.OnMouseUp(e);
+			RToolBoxItem item = this.PartAt(new Point(e.X, e.Y)) as RToolBoxItem;
+			if(this.allowSwappingByDragDrop && this.pressedItem != null && item != null && item != this.pressedItem)
+			{
+				ArrayList items = ((RToolBoxTab)this.tabs[this.selectedTabIndex]).Items;
+				int from = items.IndexOf(this.pressedItem);
+				items[items.IndexOf(item)] = this.pressedItem;
+				items[from] = item;
+				this.Invalidate();
+			}
+			else if(item != null && item == this.pressedItem && this.pressedSelected)
+			{
+				this.BeginRename();
+			}
+			this.pressedItem = null;
+		}
+
+		protected override void OnKeyDown(KeyEventArgs e)
+		{
+			base.OnKeyDown(e);
+			if(e.KeyCode == Keys.F2)
+			{
+				this.BeginRename();
+			}
+		}
+
+		// Renames the selected item, if it allows it, in a text box over its row: Enter or leaving
+		// the box keeps the new text, Escape the old one.
+		private void BeginRename()
+		{
+			ArrayList bounds = new ArrayList();
+			int index = this.Layout(bounds).IndexOf(this.selectedItem);
+			if(this.editor != null || index < 0 || !this.selectedItem.AllowRename)
+			{
+				return;
+			}
+			this.editor = new TextBox();
+			this.editor.Tag = this.selectedItem;
+			Rectangle row = (Rectangle)bounds[index];
+			this.editor.Bounds = new Rectangle(row.X + 18, row.Y, row.Width - 18, row.Height);
+			this.editor.Text = this.selectedItem.Text;
+			if(this.useItemColorInRename)
+			{
+				this.editor.BackColor = this.itemSelectedColor;
+				this.editor.ForeColor = this.itemSelectedTextColor;
+			}
+			this.editor.KeyDown += new KeyEventHandler(this.EditorKeyDown);
+			this.editor.LostFocus += new EventHandler(this.EditorLostFocus);
+			this.Controls.Add(this.editor);
+			this.editor.Focus();
+			this.editor.Select(this.selectAllTextWhileRenaming ? 0 : this.editor.TextLength, this.selectAllTextWhileRenaming ? this.editor.TextLength : 0);
+		}
+
+		private void EditorKeyDown(object sender, KeyEventArgs e)
+		{
+			if(e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape)
+			{
+				e.Handled = true;
+				this.EndRename(e.KeyCode == Keys.Enter);
+			}
+		}
+
+		private void EditorLostFocus(object sender, EventArgs e)
+		{
+			this.EndRename(true);
+		}
+
+		private void EndRename(bool keep)
+		{
+			TextBox box = this.editor;
+			if(box == null)
+			{
+				return;
+			}
+			this.editor = null;
+			if(keep)
+			{
+				((RToolBoxItem)box.Tag).Text = box.Text;
+			}
+			if(box.Focused)
+			{
+				this.Focus();
+			}
+			this.Controls.Remove(box);
+			box.Dispose();
+			this.Invalidate();
 		}
 
 		protected override void OnMouseMove(MouseEventArgs e)

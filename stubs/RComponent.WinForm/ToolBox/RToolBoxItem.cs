@@ -21,6 +21,12 @@ namespace RComponent.WinForm.ToolBox
 		public string Text
 		{
 			get { return this.text; }
+			set { this.text = value; }
+		}
+
+		public bool AllowRename
+		{
+			get { return this.allowRename; }
 		}
 
 		public object Tag
