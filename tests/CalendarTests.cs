@@ -171,6 +171,20 @@ namespace Samples.Tests {
 		}
 
 		[Fact]
+		public void DateTimePickerExTakesKeysOnlyOnceItsCheckBoxAllowsIt() {
+			Open(new p009::Demo.DateTimePickerEx.Form1());
+			DateTimePickerEx picker = (DateTimePickerEx)Field("dateTimePickerEx2");
+			DateTime start = picker.Value;
+			Call(picker, "OnKeyDown", new KeyEventArgs(Keys.Right));
+			Call(picker, "OnKeyDown", new KeyEventArgs(Keys.Up));
+			Assert.Equal(start, picker.Value);
+			((CheckBox)Field("checkBoxEx2")).Checked = true;
+			Call(picker, "OnKeyDown", new KeyEventArgs(Keys.Right));
+			Call(picker, "OnKeyDown", new KeyEventArgs(Keys.Up));
+			Assert.NotEqual(start, picker.Value);
+		}
+
+		[Fact]
 		public void NullableDateTimePickerTakesNullFromDeleteAndFromItsBinding() {
 			Open(new p009::Demo.DateTimePickerEx.Form1());
 			NullableDateTimePicker picker = (NullableDateTimePicker)Field("nullableDateTimePicker1");

@@ -1,5 +1,5 @@
 // Replaces the vendor's DateTimePickerEx: a DateTimePicker drawn in its own formats whose button drops down
-// a calendar (date formats) or a TimePicker (time formats), with keyboard editing that can be turned off.
+// a calendar (date formats) or a TimePicker (time formats); keys edit it once AllowKeyboardEditing is set.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -8,7 +8,7 @@ namespace RComponent.WinForm.WinControls
 {
 	public class DateTimePickerEx : DateTimePicker
 	{
-		private bool allowKeyboardEditing = true;
+		private bool allowKeyboardEditing;
 		private DropDownCloseMode dropDownCloseMode;
 		private int dropDownHeight;
 		private int dropDownWidth;
