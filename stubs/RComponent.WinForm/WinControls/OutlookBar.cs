@@ -227,10 +227,15 @@ namespace RComponent.WinForm.WinControls
 					{
 						g.DrawRectangle(pen, r.X, r.Y, r.Width - 1, r.Height - 1);
 					}
+					if (this.headerStyle == OutlookBarHeaderStyle.ButtonedHeader)
+					{
+						ControlPaint.DrawBorder3D(g, Rectangle.Inflate(r, -1, -1), Border3DStyle.RaisedInner);
+					}
 				}
 				else
 				{
-					ButtonState state = this.headerStyle == OutlookBarHeaderStyle.ButtonedHeader || i != this.hotHeader ? ButtonState.Normal : ButtonState.Flat;
+					// Normal headers are flat, the hot one raised; ButtonedHeader raises them all
+					ButtonState state = this.headerStyle == OutlookBarHeaderStyle.ButtonedHeader || i == this.hotHeader ? ButtonState.Normal : ButtonState.Flat;
 					ControlPaint.DrawButton(g, r, state);
 				}
 				using (StringFormat format = new StringFormat())

@@ -1,6 +1,6 @@
 // Replaces the vendor's ProgressBarEx: a ProgressBar that draws the part of its Value between
-// Minimum and Maximum in one of its bar types (gradient, gradient tube, LED blocks, separator bars,
-// line, Bezier ...), with its border and an optional text; Value and steps are the base's.
+// Minimum and Maximum in one of its bar types (plain filled bar, gradient, gradient tube, LED blocks,
+// separator bars, line, Bezier ...), with its border and an optional text; Value and steps are the base's.
 using System;
 using System.Drawing.Drawing2D;
 using System.ComponentModel;
@@ -210,6 +210,12 @@ namespace RComponent.WinForm.WinControls
 		{
 			switch(this.progressBarType)
 			{
+				case ProgressBarType.Standard:
+					using(SolidBrush brush = new SolidBrush(fore))
+					{
+						g.FillRectangle(brush, fill);
+					}
+					break;
 				case ProgressBarType.Gradient:
 				case ProgressBarType.LineGradient:
 					if(this.progressBarType == ProgressBarType.LineGradient)

@@ -3,6 +3,7 @@ namespace RComponent.WinForm.WinControls
 {
 	public enum ProgressBarType
 	{
+		Standard,
 		Bezier,
 		ExProgressBar2,
 		Gradient,

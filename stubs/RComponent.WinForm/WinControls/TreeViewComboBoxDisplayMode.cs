@@ -3,6 +3,7 @@ namespace RComponent.WinForm.WinControls
 {
 	public enum TreeViewComboBoxDisplayMode
 	{
+		Normal,
 		FullPath
 	}
 }
