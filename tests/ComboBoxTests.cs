@@ -37,6 +37,12 @@ namespace Samples.Tests {
 			return form;
 		}
 
+		private static Form OpenAdvancedComboBox() {
+			// the form reads DataSet.xml from the working folder: the launcher's
+			Directory.SetCurrentDirectory(Path.GetDirectoryName(new Uri(typeof(p009::Demo.DemoLunch).Assembly.CodeBase).LocalPath));
+			return Open(new p009::Demo.TAdvancedComboBoxes.Form1());
+		}
+
 		[Fact]
 		public void CheckBoxComboBoxTicksAnItemInItsDropDownAndLogsTheChange() {
 			Form form = Open(new p009::Demo.CheckBoxComboBox.Form1());
@@ -164,10 +170,15 @@ namespace Samples.Tests {
 		}
 
 		[Fact]
-		public void AdvancedComboBoxShowsTheFullPathOfTheNodeChosenInItsTree() {
-			// the form reads DataSet.xml from the working folder: the launcher's
-			Directory.SetCurrentDirectory(Path.GetDirectoryName(new Uri(typeof(p009::Demo.DemoLunch).Assembly.CodeBase).LocalPath));
-			Form form = Open(new p009::Demo.TAdvancedComboBoxes.Form1());
+		public void AdvancedComboBoxTreesShowTheChosenNodeByItsTextOrItsFullPath() {
+			Form form = OpenAdvancedComboBox();
+			TreeViewComboBox plain = (TreeViewComboBox)Field(form, "treeViewComboBox1");
+			Call(plain, "OnDropDown", EventArgs.Empty);
+			Application.DoEvents();
+			plain.TreeView.SelectedNode = plain.TreeView.Nodes[0].Nodes[0].Nodes[0].Nodes[1];
+			Assert.Equal("Folder 2", plain.Text);
+			Call(Field(plain, "dropDown"), "Close");
+
 			TreeViewComboBox combo = (TreeViewComboBox)Field(form, "treeViewComboBox2");
 			Call(combo, "OnDropDown", EventArgs.Empty);
 			Application.DoEvents();
@@ -175,6 +186,29 @@ namespace Samples.Tests {
 			combo.TreeView.SelectedNode = node;
 			Assert.Equal(node.FullPath, combo.Text);
 			Assert.Equal(3, combo.Text.Split('\\').Length);
+			form.Close();
+		}
+
+		[Fact]
+		public void AdvancedComboBoxListViewAndDataGridBoxesShowTheRowChosenInThem() {
+			Form form = OpenAdvancedComboBox();
+			ListViewComboBox list = (ListViewComboBox)Field(form, "listViewComboBox2");
+			Call(list, "OnDropDown", EventArgs.Empty);
+			Application.DoEvents();
+			// a click chooses one row: the one chosen before is let go
+			list.ListView.SelectedItems.Clear();
+			list.ListView.FindItemWithText("Sweden").Selected = true;
+			Assert.Equal("Sweden", list.Text);
+			Call(Field(list, "dropDown"), "Close");
+
+			// the grid shows the data set's row: a click makes it current and opens the link to Fruits
+			DataGridComboBox grid = (DataGridComboBox)Field(form, "dataGridComboBox1");
+			Call(grid, "OnDropDown", EventArgs.Empty);
+			Application.DoEvents();
+			grid.DataGrid.CurrentCell = new DataGridCell(0, 0);
+			grid.DataGrid.NavigateTo(0, "Fruits");
+			grid.DataGrid.CurrentCell = new DataGridCell(1, 1);
+			Assert.Equal("Banana", grid.Text);
 			form.Close();
 		}
 	}

@@ -17,9 +17,20 @@ namespace RComponent.WinForm.WinControls
 			this.HostView(this.dataGrid);
 		}
 
+		/// <summary>
+		/// The grid stands in a drop-down window of its own, which gives it no binding context: it
+		/// takes the box's.
+		/// </summary>
+		protected override void OnBindingContextChanged(EventArgs e)
+		{
+			base.OnBindingContextChanged(e);
+			this.dataGrid.BindingContext = this.BindingContext;
+		}
+
 		private void GridCurrentCellChanged(object sender, EventArgs e)
 		{
-			if (this.dropDown.Visible)
+			// a data set shows first the list of its tables, which has no cells
+			if (this.dropDown.Visible && this.dataGrid.VisibleColumnCount > 0)
 			{
 				this.dropDown.Choose(Convert.ToString(this.dataGrid[this.dataGrid.CurrentCell]), this.dropDownCloseMode);
 			}

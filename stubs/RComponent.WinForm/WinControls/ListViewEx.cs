@@ -185,8 +185,8 @@ namespace RComponent.WinForm.WinControls
 
 		/// <summary>
 		/// A cell: the selection (EnhancedSelection or the selection colours), else the back of
-		/// the sorted column when PaintSortedColumnBackground, then the icon (first column) and
-		/// the text on as many lines as it has.
+		/// the sorted column when PaintSortedColumnBackground, then the check box and the icon
+		/// (first column) and the text on as many lines as it has.
 		/// </summary>
 		protected override void OnDrawSubItem(DrawListViewSubItemEventArgs e)
 		{
@@ -232,6 +232,12 @@ namespace RComponent.WinForm.WinControls
 				ListDrawing.Back(g, bounds, back, true, this.enhancedSelection, selectedBack, this.selectedItemBorderColor);
 			}
 			int x = bounds.X + 2;
+			if (e.ColumnIndex == 0 && this.CheckBoxes)
+			{
+				// where the list takes the clicks on it: the first 16 pixels of the row
+				ControlPaint.DrawCheckBox(g, bounds.X + 1, bounds.Y + (bounds.Height - 14) / 2, 14, 14, item.Checked ? ButtonState.Checked : ButtonState.Normal);
+				x += 16;
+			}
 			if (e.ColumnIndex == 0 && this.smallImageListEx != null)
 			{
 				x += ListDrawing.Image(g, this.smallImageListEx, item.ImageIndex, x, bounds) + 2;
