@@ -114,15 +114,18 @@ namespace RComponent.Win.RInstrument
 				g.RotateTransform(-90);
 				r = new Rectangle(0, 0, r.Height, r.Width);
 			}
-			float x = r.X + barIndent;
+			// a control narrower than BarIndent and BarWidth (Mono scales the form) gets the tank narrower
+			float scale = System.Math.Min(1f, (r.Width - 1f) / (barIndent + barWidth));
+			float x = r.X + barIndent * scale;
+			float width = barWidth * scale;
 			float start = r.Bottom - depth - 2;
 			float end = r.Top + depth + 2;
-			Cylinder(g, x, barWidth, end, start, depth, tankColor, false);
-			float liquid = System.Math.Min(indicatorWidth, barWidth - 6);
+			Cylinder(g, x, width, end, start, depth, tankColor, false);
+			float liquid = System.Math.Min(indicatorWidth, barWidth - 6) * scale;
 			float level = Draw.Position(NumberValue, minimum, maximum, start, end);
-			Cylinder(g, x + (barWidth - liquid) / 2, liquid, level, start, depth * liquid / barWidth, liquidColor, true);
+			Cylinder(g, x + (width - liquid) / 2, liquid, level, start, depth * liquid / width, liquidColor, true);
 			using (Pen rim = new Pen(Draw.Blend(tankColor, Color.Black, 0.5f)))
-				g.DrawEllipse(rim, x, end - depth, barWidth, depth * 2);
+				g.DrawEllipse(rim, x, end - depth, width, depth * 2);
 			bool ticksBefore = ticksPosition == SliderElementsPosition.Left || ticksPosition == SliderElementsPosition.Top;
 			bool labelsBefore = labelsPosition == SliderElementsPosition.Left || labelsPosition == SliderElementsPosition.Top;
 			Color normal = scaleColorMode == ScaleColorMode.Gradient ? Color.Green : ForeColor;
@@ -130,8 +133,8 @@ namespace RComponent.Win.RInstrument
 			Color danger = scaleColorMode == ScaleColorMode.Gradient ? Color.Red : ForeColor;
 			using (Font font = new Font(Font.FontFamily, 7f))
 			{
-				Draw.LinearScale(g, true, start, end, ticksBefore ? x - 4 : x + barWidth + 4, ticksBefore ? -1 : 1, minimum, maximum, 10, 2, normal, warning, danger, font);
-				Draw.Labels(g, true, start, end, labelsBefore ? x - 32 : x + barWidth + 32, labelsBefore ? -1 : 1, labels, font, ForeColor);
+				Draw.LinearScale(g, true, start, end, ticksBefore ? x - 4 : x + width + 4, ticksBefore ? -1 : 1, minimum, maximum, 10, 2, normal, warning, danger, font);
+				Draw.Labels(g, true, start, end, labelsBefore ? x - 32 : x + width + 32, labelsBefore ? -1 : 1, labels, font, ForeColor);
 			}
 			g.ResetTransform();
 		}
