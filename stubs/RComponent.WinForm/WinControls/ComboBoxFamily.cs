@@ -145,6 +145,9 @@ namespace RComponent.WinForm.WinControls
 			int width = size.Width;
 			this.host.Size = new Size(width, size.Height);
 			this.host.Control.Size = this.host.Size;
+			// the view keeps the owner's font, not the drop-down's larger one (Mono's tree would
+			// keep the widths it measured in the first)
+			this.dropDown.Font = this.owner.Font;
 			int x = alignment == LeftRightAlignment.Right ? this.owner.Width - width : 0;
 			this.dropDown.Show(this.owner, new Point(x, this.owner.Height));
 			this.host.Control.Location = Point.Empty;

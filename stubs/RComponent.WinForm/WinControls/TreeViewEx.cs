@@ -112,7 +112,8 @@ namespace RComponent.WinForm.WinControls
 
 		/// <summary>
 		/// The selected node is drawn in SelectedItemColor, the node under the mouse in
-		/// HotTrackingBackColor; the others as the tree draws them.
+		/// HotTrackingBackColor, a node of its own BackColor in it; the others on the tree's BackColor.
+		/// Each text stands on one line.
 		/// </summary>
 		protected override void OnDrawNode(DrawTreeNodeEventArgs e)
 		{
@@ -137,18 +138,16 @@ namespace RComponent.WinForm.WinControls
 			{
 				return;
 			}
-			if (!back.IsEmpty)
+			// Mono fills the node's bounds white first and hands the text's bounds a little lower right
+			using (SolidBrush brush = new SolidBrush(back.IsEmpty ? this.BackColor : back))
 			{
-				using (SolidBrush brush = new SolidBrush(back))
-				{
-					e.Graphics.FillRectangle(brush, e.Bounds);
-				}
+				e.Graphics.FillRectangle(brush, Rectangle.Union(e.Bounds, e.Node.Bounds));
 			}
-			else if (!e.Node.ForeColor.IsEmpty)
+			if (back.IsEmpty && !e.Node.ForeColor.IsEmpty)
 			{
 				fore = e.Node.ForeColor;
 			}
-			TextRenderer.DrawText(e.Graphics, e.Node.Text, e.Node.NodeFont != null ? e.Node.NodeFont : this.Font, e.Bounds, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix);
+			TextRenderer.DrawText(e.Graphics, e.Node.Text, e.Node.NodeFont != null ? e.Node.NodeFont : this.Font, e.Bounds, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine);
 			PlaceEmbeddedControls();
 		}
 
