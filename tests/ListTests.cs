@@ -198,6 +198,19 @@ namespace Samples.Tests {
 		}
 
 		[Fact]
+		public void OfficeListBoxHighlightsTheItemUnderTheMouseUntilTheMouseLeaves() {
+			using (Form form = new p009::Demo.OfficeListBox.Form1()) {
+				form.Show();
+				ListBox list = (ListBox)Field(form, "officeListBox3");
+				// items of 107 pixels: the second one, Continents
+				Call(list, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 60, 107 + 20, 0));
+				Assert.Equal(1, list.SelectedIndex);
+				Call(list, "OnMouseLeave", EventArgs.Empty);
+				Assert.Equal(-1, list.SelectedIndex);
+			}
+		}
+
+		[Fact]
 		public void TreeViewAlphaBlendedIconsShowsEachEmbeddedBarBesideItsNodeWhileTheNodeShows() {
 			using (Form form = new p009::Demo.TreeViewAlphaBlendedIcons.Form1()) {
 				form.Show();

@@ -122,6 +122,25 @@ namespace RComponent.WinForm.WinControls
 			}
 		}
 
+		/// <summary>
+		/// The item under the mouse is the one highlighted (selected); none once the mouse leaves.
+		/// </summary>
+		protected override void OnMouseMove(MouseEventArgs e)
+		{
+			base.OnMouseMove(e);
+			int index = this.IndexFromPoint(e.X, e.Y);
+			if (index != this.SelectedIndex)
+			{
+				this.SelectedIndex = index;
+			}
+		}
+
+		protected override void OnMouseLeave(EventArgs e)
+		{
+			base.OnMouseLeave(e);
+			this.SelectedIndex = -1;
+		}
+
 		private void OnMenuItemClick(object sender, EventArgs e)
 		{
 			((OfficeListBoxSubItem) this.menuSubItems[sender]).PerformClick();
