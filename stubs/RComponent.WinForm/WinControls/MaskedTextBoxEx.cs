@@ -9,13 +9,11 @@ namespace RComponent.WinForm.WinControls
 {
 	public class MaskedTextBoxEx : MaskedTextBox
 	{
-		private Color borderColor;
 		private ArrayList buttons = new ArrayList();
 		private int buttonsWidth;
 		private Color disableBackColor;
 		private Color disableBorderColor;
-		private bool drawRoundedCorners;
-		private Color hotTrackingBorderColor;
+		private BoxFrame frame;
 
 		private bool includeLiterals = true;
 		private bool includePrompt;
@@ -27,6 +25,7 @@ namespace RComponent.WinForm.WinControls
 		public MaskedTextBoxEx()
 		{
 			base.MaskInputRejected += new MaskInputRejectedEventHandler(this.OnBaseMaskInputRejected);
+			this.frame = new BoxFrame(this);
 		}
 
 		public bool IncludeLiterals
@@ -139,83 +138,6 @@ namespace RComponent.WinForm.WinControls
 			return ' ';
 		}
 
-		private Control painted;
-
-		/// <summary>
-		/// The box's frame is drawn on its parent, just around it: in BorderColor, or in
-		/// HotTrackingBorderColor while the box has the focus or the mouse.
-		/// </summary>
-		protected override void OnParentChanged(System.EventArgs e)
-		{
-			base.OnParentChanged(e);
-			if (this.painted != null)
-			{
-				this.painted.Paint -= new PaintEventHandler(this.PaintFrame);
-			}
-			this.painted = this.Parent;
-			if (this.painted != null)
-			{
-				this.painted.Paint += new PaintEventHandler(this.PaintFrame);
-			}
-		}
-
-		private void PaintFrame(object sender, PaintEventArgs e)
-		{
-			if (this.borderColor.IsEmpty || !this.Visible)
-			{
-				return;
-			}
-			bool hot = this.Focused || this.ClientRectangle.Contains(this.PointToClient(Control.MousePosition));
-			Rectangle frame = Rectangle.Inflate(this.Bounds, 1, 1);
-			using (Pen pen = new Pen(hot && !this.hotTrackingBorderColor.IsEmpty ? this.hotTrackingBorderColor : this.borderColor))
-			{
-				if (this.drawRoundedCorners)
-				{
-					frame.Inflate(1, 1);
-					e.Graphics.DrawLines(pen, new Point[] {
-						new Point(frame.Left + 2, frame.Top), new Point(frame.Right - 3, frame.Top), new Point(frame.Right - 1, frame.Top + 2),
-						new Point(frame.Right - 1, frame.Bottom - 3), new Point(frame.Right - 3, frame.Bottom - 1), new Point(frame.Left + 2, frame.Bottom - 1),
-						new Point(frame.Left, frame.Bottom - 3), new Point(frame.Left, frame.Top + 2), new Point(frame.Left + 2, frame.Top) });
-				}
-				else
-				{
-					e.Graphics.DrawRectangle(pen, frame.X, frame.Y, frame.Width - 1, frame.Height - 1);
-				}
-			}
-		}
-
-		private void InvalidateFrame()
-		{
-			if (this.Parent != null)
-			{
-				this.Parent.Invalidate(Rectangle.Inflate(this.Bounds, 3, 3));
-			}
-		}
-
-		protected override void OnMouseEnter(System.EventArgs e)
-		{
-			base.OnMouseEnter(e);
-			this.InvalidateFrame();
-		}
-
-		protected override void OnMouseLeave(System.EventArgs e)
-		{
-			base.OnMouseLeave(e);
-			this.InvalidateFrame();
-		}
-
-		protected override void OnEnter(System.EventArgs e)
-		{
-			base.OnEnter(e);
-			this.InvalidateFrame();
-		}
-
-		protected override void OnLeave(System.EventArgs e)
-		{
-			base.OnLeave(e);
-			this.InvalidateFrame();
-		}
-
 		private void OnMaskedTextBoxPropertyChange(MaskedTextBoxExProperty property)
 		{
 			if (MaskedTextBoxPropertyChange != null)
@@ -226,8 +148,8 @@ namespace RComponent.WinForm.WinControls
 
 		public Color BorderColor
 		{
-			get { return this.borderColor; }
-			set { this.borderColor = value; }
+			get { return this.frame.FrameColor; }
+			set { this.frame.FrameColor = value; }
 		}
 
 		public ArrayList Buttons
@@ -255,14 +177,14 @@ namespace RComponent.WinForm.WinControls
 
 		public bool DrawRoundedCorners
 		{
-			get { return this.drawRoundedCorners; }
-			set { this.drawRoundedCorners = value; }
+			get { return this.frame.Rounded; }
+			set { this.frame.Rounded = value; }
 		}
 
 		public Color HotTrackingBorderColor
 		{
-			get { return this.hotTrackingBorderColor; }
-			set { this.hotTrackingBorderColor = value; }
+			get { return this.frame.HotColor; }
+			set { this.frame.HotColor = value; }
 		}
 	}
 }

@@ -19,11 +19,34 @@ namespace RComponent.WinForm.WinControls
 		private bool shellAutoComplete;
 		private ShellAutoCompleteFlags shellAutoCompleteFlags;
 		private ShellCompletion shellCompletion = new ShellCompletion();
+		private BoxFrame frame;
+
+		public TextBoxEx()
+		{
+			this.frame = new BoxFrame(this);
+			this.ShowFrame();
+		}
+
+		/// <summary>
+		/// The frame in BorderColor (the plain dark edge colour when none is set), rounded where
+		/// asked, in HotTrackingBorderColor while the mouse is over the box or it has the focus; no
+		/// frame without DrawBorder, no hot colour with DisableHotTracking.
+		/// </summary>
+		private void ShowFrame()
+		{
+			this.frame.FrameColor = !this.drawBorder ? Color.Empty : this.borderColor.IsEmpty ? SystemColors.ControlDark : this.borderColor;
+			this.frame.HotColor = this.disableHotTracking ? Color.Empty : this.hotTrackingBorderColor;
+			this.frame.Rounded = this.drawRoundedCorners;
+		}
 
 		public Color BorderColor
 		{
 			get { return this.borderColor; }
-			set { this.borderColor = value; }
+			set
+			{
+				this.borderColor = value;
+				this.ShowFrame();
+			}
 		}
 
 		public Color DisableBackColor
@@ -41,25 +64,41 @@ namespace RComponent.WinForm.WinControls
 		public bool DisableHotTracking
 		{
 			get { return this.disableHotTracking; }
-			set { this.disableHotTracking = value; }
+			set
+			{
+				this.disableHotTracking = value;
+				this.ShowFrame();
+			}
 		}
 
 		public bool DrawBorder
 		{
 			get { return this.drawBorder; }
-			set { this.drawBorder = value; }
+			set
+			{
+				this.drawBorder = value;
+				this.ShowFrame();
+			}
 		}
 
 		public bool DrawRoundedCorners
 		{
 			get { return this.drawRoundedCorners; }
-			set { this.drawRoundedCorners = value; }
+			set
+			{
+				this.drawRoundedCorners = value;
+				this.ShowFrame();
+			}
 		}
 
 		public Color HotTrackingBorderColor
 		{
 			get { return this.hotTrackingBorderColor; }
-			set { this.hotTrackingBorderColor = value; }
+			set
+			{
+				this.hotTrackingBorderColor = value;
+				this.ShowFrame();
+			}
 		}
 
 		public bool ShellAutoComplete
