@@ -34,6 +34,15 @@ namespace Samples.Tests {
 			}
 		}
 
+		/// <summary>
+		/// A key message (WM_KEYDOWN 0x0100, WM_CHAR 0x0102) handled by the control as Mono hands it
+		/// one from the keyboard.
+		/// </summary>
+		private static void Key(Control control, int message, int key) {
+			Message m = Message.Create(control.Handle, message, (IntPtr)key, IntPtr.Zero);
+			typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { m });
+		}
+
 		private double changedTo;
 		private int dateChanges;
 		private char rejectedToken = ' ';
@@ -80,6 +89,35 @@ namespace Samples.Tests {
 		}
 
 		[Fact]
+		public void EditorsGroupSeparatorChangeKeepsTheNumbers() {
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+			try {
+				using (Form form = new p009::Demo.Editors.Form1()) {
+					IntegerTextBox box = (IntegerTextBox)Field(form, "integerTextBox1");
+					ListBox log = (ListBox)Field(form, "listBoxEx2");
+					box.LostFocusActions = LostFocusActions.ThousandSeparator;
+					Assert.Equal("12,345", box.Text);
+					((TextBox)Field(form, "textBoxEx1")).Text = ".";
+					Assert.Equal("12.345", box.Text);
+					Assert.Equal("To Long 12345", log.Items[0]);
+					box.Text = "";
+					Type(box, "98765");
+					typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
+					Assert.Equal("98.765", box.Text);
+					Assert.Equal("To Long 98765", log.Items[0]);
+
+					DoubleTextBox number = (DoubleTextBox)Field(form, "doubleTextBox1");
+					number.LostFocusActions = LostFocusActions.ThousandSeparator;
+					((TextBox)Field(form, "textBoxEx6")).Text = ".";
+					Assert.Equal(1234.56, number.Double);
+				}
+			} finally {
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
+		}
+
+		[Fact]
 		public void CalculatorComboBoxShowsWhatItsCalculatorComputes() {
 			using (Form form = new p009::Demo.Calculator.Form1()) {
 				CalculatorComboBox combo = (CalculatorComboBox)Field(form, "calculatorComboBox4");
@@ -101,6 +139,23 @@ namespace Samples.Tests {
 				Type(box, "a");
 				Assert.Equal("Mask Input Rejected at 1", log.Items[0]);
 				Assert.Equal("Current Character 9", log.Items[1]);
+			}
+		}
+
+		[Fact]
+		public void MaskTextBoxPromptCharBoxTakesBackSpaceAndANewChar() {
+			using (Form form = new p009::Demo.TMaskedTextBoxEx.Form1()) {
+				TextBox prompt = (TextBox)Field(form, "textBoxEx1");
+				MaskedTextBoxEx box = (MaskedTextBoxEx)Field(form, "maskedTextBoxEx1");
+				form.Show();
+				prompt.Focus();
+				Key(prompt, 0x0100, (int)Keys.End);
+				Key(prompt, 0x0100, (int)Keys.Back);
+				Key(prompt, 0x0102, '\b');
+				Assert.Equal("", prompt.Text);
+				Key(prompt, 0x0102, '#');
+				Assert.Equal('#', box.PromptChar);
+				Assert.Equal("(555) 012-3456", box.Text);
 			}
 		}
 

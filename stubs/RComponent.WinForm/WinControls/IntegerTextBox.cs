@@ -22,12 +22,7 @@ namespace RComponent.WinForm.WinControls
 		public char GroupSeparator
 		{
 			get { return this.groupSeparator; }
-			set
-			{
-				this.Text = this.Text.Replace(this.groupSeparator, value);
-				this.groupSeparator = value;
-				this.ChangeRule(TextBoxNumericBaseProperty.GroupSeparator);
-			}
+			set { this.ChangeGroupSeparator(value); }
 		}
 
 		public int MaxWholeDigits

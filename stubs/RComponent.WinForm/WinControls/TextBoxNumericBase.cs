@@ -227,6 +227,20 @@ namespace RComponent.WinForm.WinControls
 		}
 
 		/// <summary>
+		/// A new group separator: the number keeps its value and is shown again with it.
+		/// </summary>
+		protected void ChangeGroupSeparator(char value)
+		{
+			double number = this.Double;
+			this.groupSeparator = value;
+			if (this.Body(this.Text).Length > 0)
+			{
+				this.ShowNumber(number);
+			}
+			this.ChangeRule(TextBoxNumericBaseProperty.GroupSeparator);
+		}
+
+		/// <summary>
 		/// Whether a text (without prefix and suffix) is a number the rules allow, or the start of one.
 		/// A number beyond the minimum or maximum is refused once it can no more come back within them.
 		/// </summary>
@@ -351,7 +365,8 @@ namespace RComponent.WinForm.WinControls
 			{
 				decimals = decimals.PadRight(this.maxDecimalPlaces, '0');
 			}
-			if ((this.lostFocusActions & LostFocusActions.ThousandSeparator) != 0 && this.digitsInGroup > 0)
+			if ((this.lostFocusActions & LostFocusActions.ThousandSeparator) != 0 && this.digitsInGroup > 0
+				&& (this.groupSeparator != this.decimalPoint || this.maxDecimalPlaces == 0))
 			{
 				for (int i = whole.Length - this.digitsInGroup; i > 0; i -= this.digitsInGroup)
 				{
@@ -399,7 +414,7 @@ namespace RComponent.WinForm.WinControls
 				{
 					number.Append('-');
 				}
-				else if (c == this.decimalPoint)
+				else if (c == this.decimalPoint && (c != this.groupSeparator || this.maxDecimalPlaces > 0))
 				{
 					number.Append('.');
 				}
