@@ -74,6 +74,9 @@ namespace Samples.Tests {
 					if (shown.Count == before) {
 						failed.Add(info.name + ": not shown");
 					}
+					// a form shown modally is not disposed by its closing: left to the finalizers, its
+					// windows would be freed after the display is gone
+					((Form)Field(launcher, "form")).Dispose();
 				}
 			}
 			closer.Stop();

@@ -120,6 +120,14 @@ namespace RComponent.WinForm.WinControls
 			this.dropDown.Padding = Padding.Empty;
 			this.dropDown.Items.Add(this.host);
 			this.dropDown.Closed += new ToolStripDropDownClosedEventHandler(this.DropDownClosed);
+			owner.Disposed += new EventHandler(this.OwnerDisposed);
+		}
+
+		// The drop-down window and its view are the owner's: they go with it.
+		private void OwnerDisposed(object sender, EventArgs e)
+		{
+			this.dropDown.Dispose();
+			this.host.Dispose();
 		}
 
 		public bool Visible
