@@ -4,6 +4,7 @@
 // Compiled into 009_Demo, where it takes the place of System.Data's class (warning CS0436).
 using System;
 using System.ComponentModel;
+using System.Data.Common;
 using System.IO;
 
 namespace System.Data.OleDb
@@ -23,15 +24,9 @@ namespace System.Data.OleDb
 		{
 			get
 			{
-				foreach (string part in this.connectionString.Split(';'))
-				{
-					int i = part.IndexOf('=');
-					if (i > 0 && String.Compare(part.Substring(0, i).Trim(), "Data Source", true) == 0)
-					{
-						return part.Substring(i + 1).Trim().Replace('\\', Path.DirectorySeparatorChar);
-					}
-				}
-				return null;
+				DbConnectionStringBuilder builder = new DbConnectionStringBuilder();
+				builder.ConnectionString = this.connectionString;
+				return ((string)builder["Data Source"]).Replace('\\', Path.DirectorySeparatorChar);
 			}
 		}
 	}
