@@ -143,6 +143,16 @@ namespace Samples.Tests {
 		}
 
 		[Fact]
+		public void MaskTextBoxOutputTextHoldsThePromptAsItsBoxIsTicked() {
+			using (Form form = new p009::Demo.TMaskedTextBoxEx.Form1()) {
+				MaskedTextBoxEx box = (MaskedTextBoxEx)Field(form, "maskedTextBoxEx1");
+				box.Text = "";
+				Type(box, "21");
+				Assert.Equal("(21_) ___-____", box.OutputText);
+			}
+		}
+
+		[Fact]
 		public void MaskTextBoxPromptCharBoxTakesBackSpaceAndANewChar() {
 			using (Form form = new p009::Demo.TMaskedTextBoxEx.Form1()) {
 				TextBox prompt = (TextBox)Field(form, "textBoxEx1");

@@ -16,7 +16,7 @@ namespace RComponent.WinForm.WinControls
 		private BoxFrame frame;
 
 		private bool includeLiterals = true;
-		private bool includePrompt;
+		private bool includePrompt = true;
 
 		public new event HMaskInputRejectedEventHandler MaskInputRejected;
 
