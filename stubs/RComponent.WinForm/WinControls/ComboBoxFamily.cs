@@ -11,8 +11,8 @@ namespace RComponent.WinForm.WinControls
 {
 	/// <summary>
 	/// The base of the combo boxes that host a view (ExplorerTree, ListViewEx, TreeViewEx, DataGrid,
-	/// MultilineListBox): the view drops down in place of the box's own list, and the text chosen in
-	/// it (or given) is drawn by the box between its buttons.
+	/// MultilineListBox, RadioListBox): the view drops down in place of the box's own list, and the
+	/// text chosen in it (or given) is drawn by the box between its buttons.
 	/// </summary>
 	public abstract class ViewComboBox : ComboBox
 	{

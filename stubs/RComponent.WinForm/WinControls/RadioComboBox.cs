@@ -7,49 +7,20 @@ using System.Windows.Forms;
 
 namespace RComponent.WinForm.WinControls
 {
-	public class RadioComboBox : ComboBox
+	public class RadioComboBox : ViewComboBox
 	{
 		private bool showResizeBar = true;
 		private RadioListBox radioListBox = new RadioListBox();
-		private ComboDropDown dropDown;
-
-		private string text = string.Empty;
-
-		/// <summary>
-		/// The text chosen in the drop-down (or given), drawn by the box between its buttons.
-		/// </summary>
-		public override string Text
-		{
-			get { return this.text; }
-			set
-			{
-				this.text = value == null ? string.Empty : value;
-				this.Invalidate();
-				this.OnTextChanged(EventArgs.Empty);
-			}
-		}
-
-		protected override void OnDrawItem(DrawItemEventArgs e)
-		{
-			ComboText.Draw(this, e, this.text);
-		}
 
 		public RadioComboBox()
 		{
-			this.DropDownStyle = ComboBoxStyle.DropDownList;
-			this.DrawMode = DrawMode.OwnerDrawFixed;
 			this.radioListBox.SelectedIndexChanged += new EventHandler(this.ListSelectedIndexChanged);
-			this.dropDown = new ComboDropDown(this, this.radioListBox, true);
+			this.HostView(this.radioListBox);
 		}
 
-		/// <summary>
-		/// The list drops down in place of the box's own list.
-		/// </summary>
-		protected override void OnDropDown(EventArgs e)
+		internal override void SetBar()
 		{
-			base.OnDropDown(e);
 			this.dropDown.SetBar(this.showResizeBar, Color.Empty, Color.Empty, Color.Empty, DropDownResizeMode.Resizable);
-			this.dropDown.ShowLater(new Size(Math.Max(this.DropDownWidth, this.Width), this.DropDownHeight), LeftRightAlignment.Left);
 		}
 
 		private void ListSelectedIndexChanged(object sender, EventArgs e)
