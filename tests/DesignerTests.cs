@@ -21,6 +21,7 @@ namespace Samples.Tests {
 		private const int WM_KEYDOWN = 0x100, WM_MOUSEMOVE = 0x200, WM_LBUTTONDOWN = 0x201, WM_LBUTTONUP = 0x202;
 		private DesignerDemo demo;
 		private RDesigner designer;
+		private string answer;
 
 		public DesignerTests() {
 			demo = new DesignerDemo();
@@ -115,6 +116,36 @@ namespace Samples.Tests {
 			designer.LayoutXML = xml;
 			Assert.Equal("Saved", Form().Controls[0].Text);
 			Assert.Equal(new Rectangle(16, 16, 75, 23), Form().Controls[0].Bounds);
+
+			// File > Open From TXT while designing: a new form takes the layout, and design
+			// starts once, so a key is handled once
+			answer = file;
+			Timer opener = new Timer();
+			opener.Interval = 100;
+			opener.Tick += new EventHandler(this.AnswerOpenDialog);
+			opener.Start();
+			Item("miOpenForm").PerformClick();
+			opener.Stop();
+			Assert.Equal("Saved", Form().Controls[0].Text);
+			Assert.Single(((Delegate)typeof(RDesigner).GetField("KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(designer)).GetInvocationList());
+		}
+
+		private void AnswerOpenDialog(object sender, EventArgs e) {
+			foreach (Form open in Application.OpenForms) {
+				if (open.GetType().Name == "DialogForm") {
+					foreach (Control control in open.Controls) {
+						if (control is ComboBox && ((ComboBox)control).DropDownStyle == ComboBoxStyle.DropDown) {
+							control.Text = answer;
+						}
+					}
+					foreach (Control control in open.Controls) {
+						if (control is Button && control.Text == "Open") {
+							((Button)control).PerformClick();
+							return;
+						}
+					}
+				}
+			}
 		}
 
 		[Fact]

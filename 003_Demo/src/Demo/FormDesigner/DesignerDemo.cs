@@ -847,6 +847,10 @@ namespace Demo.FormDesigner
 				//close the designing form
 				if( designer1.DesignedForm != null )
 				{
+					if( designer1.Active )
+					{
+						EndDesign();
+					}
 					Form designedForm = designer1.DesignedForm.FindForm();
 					// DesignedForm is cleared before the old form is disposed, and it must be null
 					// here because NewDesignedForm below only creates a form when no form is
