@@ -28,7 +28,7 @@ namespace Samples.Tests {
 		public void Example004ListsManagersWithEmployeesAndEveryEmployee() {
 			Run.NewFolder();
 			string output = Run.Main(typeof(p004::Example.Example), "Example.Example", null);
-			Assert.Contains("Manager: Anna Walker\n\nManager: Ben Brooks\n\tEmployee (4): Dean Dalton (ReportsTo: 2)\n", output);
+			Assert.Contains("Manager: Anna Walker\n\tEmployee (3): Cleo Carter (ReportsTo: 1)\n\nManager: Ben Brooks\n\tEmployee (4): Dean Dalton (ReportsTo: 2)\n", output);
 			Assert.Contains("Employee (1): Anna Walker\nEmployee (2): Ben Brooks\nEmployee (3): Cleo Carter\nEmployee (4): Dean Dalton\n", output);
 			Assert.True(File.Exists("InheritAssociation.mdb"));
 		}

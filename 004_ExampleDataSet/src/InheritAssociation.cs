@@ -66,6 +66,7 @@ namespace Example
 
 				// associate the employee to the manager
 				employee.Manager = manager1;
+				employee.Save();
 				
 				// associate the employee to the manager
 				employee = new DataSet.Employee("Dalton", "Dean");
