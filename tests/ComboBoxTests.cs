@@ -59,6 +59,10 @@ namespace Samples.Tests {
 			Assert.Equal("Checked State Changed: New York to True", log.Items[0]);
 			Assert.Equal("HidDropDown event received...", log.Items[log.Items.Count - 1]);
 			Assert.Equal("New York, Otawa, Los Angeles", combo.Text);
+			// the first button of the button combo box ticks the first entry
+			combo.SetCheck(0, false);
+			((Button)Field(form, "buttonEx1")).PerformClick();
+			Assert.True(combo.GetCheck(0));
 			form.Close();
 		}
 

@@ -423,6 +423,7 @@ namespace Demo.CheckBoxComboBox
 			this.buttonEx1.Size = new System.Drawing.Size(20, 18);
 			this.buttonEx1.TabIndex = 0;
 			this.buttonEx1.VisualStyle = RComponent.WinForm.WinControls.VisualStyle.Flat;
+			this.buttonEx1.Click += new System.EventHandler(this.buttonEx1_Click);
 			// 
 			// buttonEx2
 			// 
