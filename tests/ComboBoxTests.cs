@@ -162,6 +162,9 @@ namespace Samples.Tests {
 			Assert.Equal(fruits, Texts(bar, bar.Items));
 			// the rebar that the form makes 4 high grows to show the tool bar holding it
 			Assert.True(bar.Parent.Bottom <= ((Control)Field(form, "rebar1")).Height);
+			// docked at the top, the rebar follows the form's width
+			form.Width += 150;
+			Assert.Equal(form.ClientSize.Width, ((Control)Field(form, "rebar1")).Width);
 			ListBox list = (ListBox)Field(form, "listBoxEx1");
 			Assert.Equal(0, list.Items.Count);
 			((Button)Field(form, "buttonEx1")).PerformClick();

@@ -542,6 +542,7 @@ namespace Demo.ComboBoxDataBinding
 			this.toolBarItemCombo.Visible = true;
 
 			this.Controls.Add(this.rebar1);
+			this.ResumeLayout(false);
 			#endregion InitializeToolbar
 		}
 
