@@ -194,7 +194,7 @@ namespace Demo.Forms
 			this.Name = "RBarCodeDemo";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "RComponent base RBarCode demo";
-			this.Load += new System.EventHandler(this.RBarCodeDemo_Load);
+			this.Shown += new System.EventHandler(this.RBarCodeDemo_Load);
 			this.tabControl1.ResumeLayout(false);
 			this.tabPage1.ResumeLayout(false);
 			this.tabPage2.ResumeLayout(false);
@@ -232,6 +232,7 @@ namespace Demo.Forms
 		/// </summary>
 		private void RBarCodeDemo_Load(object sender, System.EventArgs e)
 		{
+			pictureBox1.Refresh();
 			Graphics g = pictureBox1.CreateGraphics();
 			g.Clear(System.Drawing.Color.White);
 			rBarCode.DrawBarcode(g);
