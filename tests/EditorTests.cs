@@ -139,6 +139,11 @@ namespace Samples.Tests {
 				Type(box, "a");
 				Assert.Equal("Mask Input Rejected at 1", log.Items[0]);
 				Assert.Equal("Current Character 9", log.Items[1]);
+				// the later tabs' boxes log too
+				MaskedTextBoxEx zip = (MaskedTextBoxEx)Field(form, "maskedTextBoxEx5");
+				zip.SelectionStart = 0;
+				Type(zip, "a");
+				Assert.Equal("Mask Input Rejected at 0", log.Items[0]);
 			}
 		}
 

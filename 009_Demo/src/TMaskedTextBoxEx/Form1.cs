@@ -529,7 +529,10 @@ namespace Demo.TMaskedTextBoxEx
             this.maskedTextBoxEx5.Size = new System.Drawing.Size(232, 41);
             this.maskedTextBoxEx5.TabIndex = 4;
             this.maskedTextBoxEx5.Text = "12345-6789";
+            this.maskedTextBoxEx5.MaskInputRejected += new RComponent.WinForm.WinControls.HMaskInputRejectedEventHandler(this.OnMaskInputRejected);
             this.maskedTextBoxEx5.Validated += new System.EventHandler(this.OnMaskTextBox_Validated);
+            this.maskedTextBoxEx5.TextChanged += new System.EventHandler(this.OnTextChanged);
+            this.maskedTextBoxEx5.MaskedTextBoxPropertyChange += new RComponent.WinForm.WinControls.MaskedTextBoxExPropertyChangedEventHandler(this.OnPropertyChanged);
             // 
             // buttonEx4
             // 
@@ -620,7 +623,10 @@ namespace Demo.TMaskedTextBoxEx
             this.maskedTextBoxEx6.Size = new System.Drawing.Size(96, 29);
             this.maskedTextBoxEx6.TabIndex = 4;
             this.maskedTextBoxEx6.Text = "12:35";
+            this.maskedTextBoxEx6.MaskInputRejected += new RComponent.WinForm.WinControls.HMaskInputRejectedEventHandler(this.OnMaskInputRejected);
             this.maskedTextBoxEx6.Validated += new System.EventHandler(this.OnMaskTextBox_Validated);
+            this.maskedTextBoxEx6.TextChanged += new System.EventHandler(this.OnTextChanged);
+            this.maskedTextBoxEx6.MaskedTextBoxPropertyChange += new RComponent.WinForm.WinControls.MaskedTextBoxExPropertyChangedEventHandler(this.OnPropertyChanged);
             // 
             // tabPageEx7
             // 
@@ -660,7 +666,10 @@ namespace Demo.TMaskedTextBoxEx
             this.maskedTextBoxEx7.Size = new System.Drawing.Size(200, 29);
             this.maskedTextBoxEx7.TabIndex = 6;
             this.maskedTextBoxEx7.Text = "12/03/2005_02:45";
+            this.maskedTextBoxEx7.MaskInputRejected += new RComponent.WinForm.WinControls.HMaskInputRejectedEventHandler(this.OnMaskInputRejected);
             this.maskedTextBoxEx7.Validated += new System.EventHandler(this.OnMaskTextBox_Validated);
+            this.maskedTextBoxEx7.TextChanged += new System.EventHandler(this.OnTextChanged);
+            this.maskedTextBoxEx7.MaskedTextBoxPropertyChange += new RComponent.WinForm.WinControls.MaskedTextBoxExPropertyChangedEventHandler(this.OnPropertyChanged);
             // 
             // tabPageEx8
             // 
@@ -700,7 +709,10 @@ namespace Demo.TMaskedTextBoxEx
             this.maskedTextBoxEx8.Size = new System.Drawing.Size(164, 29);
             this.maskedTextBoxEx8.TabIndex = 2;
             this.maskedTextBoxEx8.Text = "$345,287.20";
+            this.maskedTextBoxEx8.MaskInputRejected += new RComponent.WinForm.WinControls.HMaskInputRejectedEventHandler(this.OnMaskInputRejected);
             this.maskedTextBoxEx8.Validated += new System.EventHandler(this.OnMaskTextBox_Validated);
+            this.maskedTextBoxEx8.TextChanged += new System.EventHandler(this.OnTextChanged);
+            this.maskedTextBoxEx8.MaskedTextBoxPropertyChange += new RComponent.WinForm.WinControls.MaskedTextBoxExPropertyChangedEventHandler(this.OnPropertyChanged);
             // 
             // tabPageEx9
             // 
@@ -740,7 +752,10 @@ namespace Demo.TMaskedTextBoxEx
             this.maskedTextBoxEx9.Size = new System.Drawing.Size(120, 29);
             this.maskedTextBoxEx9.TabIndex = 6;
             this.maskedTextBoxEx9.Text = "11/04/2003";
+            this.maskedTextBoxEx9.MaskInputRejected += new RComponent.WinForm.WinControls.HMaskInputRejectedEventHandler(this.OnMaskInputRejected);
             this.maskedTextBoxEx9.Validated += new System.EventHandler(this.OnMaskTextBox_Validated);
+            this.maskedTextBoxEx9.TextChanged += new System.EventHandler(this.OnTextChanged);
+            this.maskedTextBoxEx9.MaskedTextBoxPropertyChange += new RComponent.WinForm.WinControls.MaskedTextBoxExPropertyChangedEventHandler(this.OnPropertyChanged);
             // 
             // tabPageEx10
             // 
@@ -780,7 +795,10 @@ namespace Demo.TMaskedTextBoxEx
             this.maskedTextBoxEx10.Size = new System.Drawing.Size(96, 29);
             this.maskedTextBoxEx10.TabIndex = 6;
             this.maskedTextBoxEx10.Text = "01:02";
+            this.maskedTextBoxEx10.MaskInputRejected += new RComponent.WinForm.WinControls.HMaskInputRejectedEventHandler(this.OnMaskInputRejected);
             this.maskedTextBoxEx10.Validated += new System.EventHandler(this.OnMaskTextBox_Validated);
+            this.maskedTextBoxEx10.TextChanged += new System.EventHandler(this.OnTextChanged);
+            this.maskedTextBoxEx10.MaskedTextBoxPropertyChange += new RComponent.WinForm.WinControls.MaskedTextBoxExPropertyChangedEventHandler(this.OnPropertyChanged);
             // 
             // groupBoxEx1
             // 
