@@ -100,9 +100,7 @@ namespace Samples.Tests {
 		}
 
 		[Theory]
-		[InlineData("<Samples><Lists><ListView name=\"ListView\" ico=\"1\" description=\"List view\"/></Lists></Samples>", typeof(NullReferenceException))]
 		[InlineData("<?xml version=\"1.0\"?><Samples><Lists><ListView name=\"ListView\" ico=\"1\"/></Lists></Samples>", typeof(IndexOutOfRangeException))]
-		[InlineData("<?xml version=\"1.0\"?><Samples><Lists><!-- note --></Lists></Samples>", typeof(NullReferenceException))]
 		public void CatalogueOutOfShapeFailsAsXmlUtilReadsIt(string xml, Type error) {
 			Run.NewFolder();
 			File.WriteAllText("info.xml", xml);
@@ -110,14 +108,17 @@ namespace Samples.Tests {
 		}
 
 		[Fact]
-		public void CatalogueNodesBeforeTheRootOrBesideCategoriesBecomeNodes() {
+		public void CatalogueRootIsTheDocumentElementAndCommentsBesideCategoriesBecomeNodes() {
 			Run.NewFolder();
 			File.WriteAllText("info.xml", "<?xml version=\"1.0\"?><!-- c --><Samples><Lists/></Samples>");
-			Assert.Equal("#comment", p009::Demo.XmlUtil.ConvertXmlNodeToTreeNode("info.xml").Text);
-			File.WriteAllText("info.xml", "<?xml version=\"1.0\"?><Samples><!-- c --><Lists/></Samples>");
+			Assert.Equal("Samples", p009::Demo.XmlUtil.ConvertXmlNodeToTreeNode("info.xml").Text);
+			File.WriteAllText("info.xml", "<Samples><!-- c --><Lists><!-- note --><ListView name=\"ListView\" ico=\"1\" description=\"List view\"/></Lists></Samples>");
 			TreeNode root = p009::Demo.XmlUtil.ConvertXmlNodeToTreeNode("info.xml");
+			Assert.Equal("Samples", root.Text);
 			Assert.Equal("#comment", root.Nodes[0].Text);
 			Assert.Equal("Lists", root.Nodes[1].Text);
+			Assert.Equal(1, root.Nodes[1].Nodes.Count);
+			Assert.Equal("List view", ((p009::Demo.Info)root.Nodes[1].Nodes[0].Tag).description);
 		}
 	}
 }

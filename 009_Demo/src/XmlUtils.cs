@@ -19,11 +19,8 @@ namespace Demo
             xmldoc.XmlResolver = null;
             xmldoc.Load(xmlfile);
 
-            // Assumes exactly one node precedes the root element, such as an XML declaration; the
-            // next sibling is taken as the catalogue root. A file with no declaration or an extra
-            // comment shifts this.
-            XmlNode nd = xmldoc.ChildNodes[0];
-            nd = nd.NextSibling;
+            // The document element is taken as the catalogue root.
+            XmlNode nd = xmldoc.DocumentElement;
 
             TreeNode root = new TreeNode();
 
@@ -50,6 +47,8 @@ namespace Demo
                 for (int j = 0; j < ndtype.ChildNodes.Count; j++)
                 {
                     XmlNode ndleaf = ndtype.ChildNodes[j];
+                    if (ndleaf.NodeType != XmlNodeType.Element)
+                        continue;
 
                     TreeNode trleaf = new TreeNode();
 
