@@ -6,7 +6,7 @@ using RComponent.WinForm.WinControls;
 namespace Demo.Editors
 {
 	// The designer half of the form: the tab pages hold the controls that the Initialize* helpers
-	// and handlers of Form1.cs and Form1.2.cs work on.
+	// and handlers of Form1.cs and Form1.EditorOptions.cs work on.
 	public partial class Form1
 	{
 		#region Windows Form Designer generated code
