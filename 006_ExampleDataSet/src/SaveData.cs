@@ -22,23 +22,23 @@ namespace Example {
 				Session.DefaultSession.ConnectionString =
 					"Provider=Microsoft.Jet.OLEDB.4.0;User ID=Admin;Data Source=SaveData.mdb;" + 
 					"Mode=Share Deny None;";
-				String fileName = @"Provider=Microsoft.Jet.OLEDB.4.0;User ID=Admin;Data Source=.\Example1.mdb;Mode=Share Deny None";
+				String connectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;User ID=Admin;Data Source=.\Example1.mdb;Mode=Share Deny None";
 				// This assignment replaces the one above, so rows go to Example1.mdb in the
 				// working directory, not SaveData.mdb.
-				Session.DefaultSession.ConnectionString = fileName;
-				Customers application = new Customers();
-				application.Name = "Jane Sample";
-				application.CompanyName = "Sample Foods";
-				application.Phone = "555-0101";
-				application.Fax = "555-0102";
-				application.Save();
+				Session.DefaultSession.ConnectionString = connectionString;
+				Customers customer = new Customers();
+				customer.Name = "Jane Sample";
+				customer.CompanyName = "Sample Foods";
+				customer.Phone = "555-0101";
+				customer.Fax = "555-0102";
+				customer.Save();
 				// The same object is reused, so this second Save acts on the record already saved
 				// rather than adding a new customer.
-				application.Name = "John Sample";
-				application.CompanyName = "Harbor Goods";
-				application.Phone = "(555) 555-0103";
-				application.Fax = "(555) 555-0104";
-				application.Save();
+				customer.Name = "John Sample";
+				customer.CompanyName = "Harbor Goods";
+				customer.Phone = "(555) 555-0103";
+				customer.Fax = "(555) 555-0104";
+				customer.Save();
 
 				// Listing happens after both saves, so it reflects whatever the two Save calls
 				// left in the table.
