@@ -16,17 +16,15 @@ namespace Example
 			host.Username="user1@sohu.com";
 			host.Password="password";
 
-			POP3Client wapper = new POP3Client(host);
-			Mail mail=null;
+			POP3Client client = new POP3Client(host);
 
 			// Downloads every waiting message before the loop, so the loop only reads what is
 			// already in memory.
-			wapper.LoadAllMails();
+			client.LoadAllMails();
 
 			// Prints each body in server order.
-			foreach(Mail tempMail in wapper.Mails)
+			foreach(Mail mail in client.Mails)
 			{
-				mail=tempMail;
 				Console.WriteLine(mail.Body);
 			}
 
