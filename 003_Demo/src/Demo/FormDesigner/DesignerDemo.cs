@@ -688,9 +688,9 @@ namespace Demo.FormDesigner
 		{
 			// The designer host supplies the menu command service. The verb it adds runs
 			// OnMenuCommand.
-			IMenuCommandService mCService = (IMenuCommandService)designer1.DesignerHost.GetService(typeof(IMenuCommandService));
+			IMenuCommandService menuCommandService = (IMenuCommandService)designer1.DesignerHost.GetService(typeof(IMenuCommandService));
 			DesignerVerb verbAbout = new DesignerVerb("About RTDesign", new EventHandler(OnMenuCommand));
-			mCService.AddVerb(verbAbout);
+			menuCommandService.AddVerb(verbAbout);
 		}
 
 		private void OnMenuCommand(object sender, EventArgs e)
