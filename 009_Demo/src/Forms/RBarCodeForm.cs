@@ -194,7 +194,7 @@ namespace Demo.Forms
 			this.Name = "RBarCodeDemo";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "RComponent base RBarCode demo";
-			this.Shown += new System.EventHandler(this.RBarCodeDemo_Load);
+			this.Shown += new System.EventHandler(this.RBarCodeDemo_Shown);
 			this.tabControl1.ResumeLayout(false);
 			this.tabPage1.ResumeLayout(false);
 			this.tabPage2.ResumeLayout(false);
@@ -230,7 +230,7 @@ namespace Demo.Forms
 		/// Change is wired after the starting property values in InitializeComponent, so those
 		/// values never trigger a draw; this draws the first barcode.
 		/// </summary>
-		private void RBarCodeDemo_Load(object sender, System.EventArgs e)
+		private void RBarCodeDemo_Shown(object sender, System.EventArgs e)
 		{
 			pictureBox1.Refresh();
 			Graphics g = pictureBox1.CreateGraphics();
