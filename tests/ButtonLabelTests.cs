@@ -8,7 +8,7 @@ namespace Samples.Tests {
 	using RComponent.WinForm.WinControls;
 	using Xunit;
 
-	// The samples of buttons, labels, group boxes, panels and tool tips (issue 8): each form built
+	// The samples of buttons, labels, group boxes, panels and tool tips: each form built
 	// as the launcher builds it, a user action done through its controls, the sample's own result
 	// checked; then the rules the controls draw and hit-test by.
 	public class ButtonLabelTests {

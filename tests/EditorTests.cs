@@ -9,7 +9,7 @@ namespace Samples.Tests {
 	using RComponent.WinForm.WinControls;
 	using Xunit;
 
-	// The edit controls of part 009 (issue 11): each sample form built as the launcher's runOneItem
+	// The edit controls of part 009: each sample form built as the launcher's runOneItem
 	// builds it, a key typed into a control, the sample's handler's result checked; then the rules.
 	public class EditorTests {
 		private static object Field(object obj, string name) {
