@@ -10,7 +10,7 @@ namespace Demo.AutoComboBoxes
 {
 	public class Form1 : System.Windows.Forms.Form
 	{
-		#region Heabder
+		#region Header
 
 		#region Variables
 

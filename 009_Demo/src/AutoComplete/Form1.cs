@@ -15,7 +15,7 @@ namespace Demo.AutoComplete
 	/// </summary>
 	public class Form1 : System.Windows.Forms.Form
 	{
-		#region Heabder
+		#region Header
 
 		#region Variables
 

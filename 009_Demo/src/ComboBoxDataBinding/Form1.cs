@@ -128,7 +128,7 @@ namespace Demo.ComboBoxDataBinding
 
 		#endregion designer
 
-		#region Clearner up any resources being used.
+		#region Clean up any resources being used.
 
 		protected override void Dispose( bool disposing )
 		{
@@ -142,7 +142,7 @@ namespace Demo.ComboBoxDataBinding
 			base.Dispose( disposing );
 		}
 
-		#endregion Clearner up any resources being used.
+		#endregion Clean up any resources being used.
 
 		#region InitializeComponent
 

@@ -218,8 +218,8 @@ namespace Demo.Forms {
 		private void Transform_Click(object sender, System.EventArgs e) {
 			// Builds a new converter per click and replaces the right editor's whole text, so
 			// edits made there are lost.
-			RCSharp2VB enginc = new RCSharp2VB();
-			vbCodeEditor.Text = enginc.Execute(CSCodeEditor.Text);
+			RCSharp2VB converter = new RCSharp2VB();
+			vbCodeEditor.Text = converter.Execute(CSCodeEditor.Text);
 		}
 	}
 }

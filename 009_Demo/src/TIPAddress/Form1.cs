@@ -158,34 +158,34 @@ namespace Demo.TIPAddress
 
 		private void ipAddressCtrl1_AddressChange(RComponent.WinForm.WinControls.IPAddressCtrl ipAddressCtrl, RComponent.WinForm.WinControls.AddressChangeEventArgs e)
 		{
-			this.OnAdressChanged(ipAddressCtrl, e);
+			this.OnAddressChanged(ipAddressCtrl, e);
 		}
 
 		private void ipAddressCtrl2_AddressChange(RComponent.WinForm.WinControls.IPAddressCtrl ipAddressCtrl, RComponent.WinForm.WinControls.AddressChangeEventArgs e)
 		{
-			this.OnAdressChanged(ipAddressCtrl, e);
+			this.OnAddressChanged(ipAddressCtrl, e);
 		}
 
 		private void ipAddressCtrl3_AddressChange(RComponent.WinForm.WinControls.IPAddressCtrl ipAddressCtrl, RComponent.WinForm.WinControls.AddressChangeEventArgs e)
 		{
-			this.OnAdressChanged(ipAddressCtrl, e);
+			this.OnAddressChanged(ipAddressCtrl, e);
 		}
 
 		private void ipAddressCtrl4_AddressChange(RComponent.WinForm.WinControls.IPAddressCtrl ipAddressCtrl, RComponent.WinForm.WinControls.AddressChangeEventArgs e)
 		{
-			this.OnAdressChanged(ipAddressCtrl, e);
+			this.OnAddressChanged(ipAddressCtrl, e);
 		}
 
 		private void ipAddressCtrl5_AddressChange(RComponent.WinForm.WinControls.IPAddressCtrl ipAddressCtrl, RComponent.WinForm.WinControls.AddressChangeEventArgs e)
 		{
-			this.OnAdressChanged(ipAddressCtrl, e);			
+			this.OnAddressChanged(ipAddressCtrl, e);			
 		}
 
 		/// <summary>
 		/// All five AddressChange handlers share this method, and the control argument tells which
 		/// box fired.
 		/// </summary>
-		private void OnAdressChanged(RComponent.WinForm.WinControls.IPAddressCtrl ipAddressCtrl, RComponent.WinForm.WinControls.AddressChangeEventArgs e)
+		private void OnAddressChanged(RComponent.WinForm.WinControls.IPAddressCtrl ipAddressCtrl, RComponent.WinForm.WinControls.AddressChangeEventArgs e)
 		{
 			string str = ipAddressCtrl.Name + " Address: " + ipAddressCtrl.Text + " Field Changed: " + e.Field.ToString();
 			// Inserting at index 0 keeps the newest change at the top of the log.

@@ -1099,8 +1099,8 @@ namespace Demo.TMaskedTextBoxEx
 		{
 			// A direct cast, so this handler may only be wired to MaskedTextBoxEx controls; any
 			// other sender throws InvalidCastException. All ten fields use it.
-			MaskedTextBoxEx maksedTb = (MaskedTextBoxEx)sender;
-			string text1 = maksedTb.OutputText;
+			MaskedTextBoxEx maskedTb = (MaskedTextBoxEx)sender;
+			string text1 = maskedTb.OutputText;
 			// The log is not cleared here. The validation line is stacked above whatever is
 			// already listed.
 			listBoxEx1.Items.Insert(0, string.Empty);		
