@@ -37,15 +37,15 @@ namespace RComponent.DataObject {
 			}
 			Session session = Session.DefaultSession;
 			IDbCommand command = session.CreateCommand();
-			string oid = Session.AddParameter(command, owner);
+			string ownerParameter = Session.AddParameter(command, owner);
 			string where;
 			if (counterpart is FieldInfo) {
-				where = "[" + counterpart.Name + "] = " + oid;
+				where = "[" + counterpart.Name + "] = " + ownerParameter;
 			} else {
 				string ownerColumn = Session.RootType(owner.GetType()).Name;
 				string elementColumn = Session.RootType(elementType).Name;
 				string table = session.LinkTable(association, ownerColumn, elementColumn);
-				where = "Oid IN (SELECT [" + elementColumn + "] FROM [" + table + "] WHERE [" + ownerColumn + "] = " + oid + ")";
+				where = "Oid IN (SELECT [" + elementColumn + "] FROM [" + table + "] WHERE [" + ownerColumn + "] = " + ownerParameter + ")";
 			}
 			session.Select(list, elementType, command, where, Session.Loaded(owner));
 		}

@@ -250,10 +250,10 @@ namespace RComponent.DataObject {
 			string values = AddParameter(command, obj.GetType().FullName);
 			string sets = "ObjectType = " + values;
 			foreach (MemberInfo member in members) {
-				string name = AddParameter(command, GetValue(obj, member));
+				string parameter = AddParameter(command, GetValue(obj, member));
 				names += ", [" + member.Name + "]";
-				values += ", " + name;
-				sets += ", [" + member.Name + "] = " + name;
+				values += ", " + parameter;
+				sets += ", [" + member.Name + "] = " + parameter;
 			}
 			if (obj.Oid == 0) {
 				command.CommandText = "INSERT INTO [" + table + "] (" + names + ") VALUES (" + values + ")";

@@ -38,7 +38,7 @@ namespace RComponent.WinForm.WinControls
 		{
 			if (e.KeyCode == Keys.Enter)
 			{
-				this.Apend();
+				this.Append();
 			}
 			base.OnKeyDown(e);
 		}
@@ -46,7 +46,7 @@ namespace RComponent.WinForm.WinControls
 		/// <summary>
 		/// Appends the text to the list unless it is empty or listed already.
 		/// </summary>
-		private void Apend()
+		private void Append()
 		{
 			string text = this.Text.Trim();
 			if (text.Length == 0 || this.FindStringExact(text) >= 0)

@@ -349,7 +349,7 @@ namespace RComponent.WinForm.WinControls
 			{
 				key = "Back";
 			}
-			else if (e.KeyChar == (char) 27)
+			else if (e.KeyChar == (char)Keys.Escape)
 			{
 				key = "C";
 			}

@@ -258,10 +258,10 @@ namespace RComponent.WinForm.WinControls
 			{
 				this.PaintButton(g, i);
 			}
-			Rectangle first = this.GetButton(1);
-			Rectangle last = this.GetButton(2);
-			Rectangle text = this.IsVertical ? Rectangle.FromLTRB(client.Left, first.Bottom, client.Right, last.Top)
-				: Rectangle.FromLTRB(first.Right, client.Top, last.Left, client.Bottom);
+			Rectangle previous = this.GetButton(1);
+			Rectangle next = this.GetButton(2);
+			Rectangle text = this.IsVertical ? Rectangle.FromLTRB(client.Left, previous.Bottom, client.Right, next.Top)
+				: Rectangle.FromLTRB(previous.Right, client.Top, next.Left, client.Bottom);
 			Color textColor = !this.Enabled ? SystemColors.GrayText : (this.textColor == Color.Empty ? this.ForeColor : this.textColor);
 			using (StringFormat format = new StringFormat())
 			using (SolidBrush brush = new SolidBrush(textColor))
