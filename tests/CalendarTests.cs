@@ -96,8 +96,8 @@ namespace Samples.Tests {
 		public void MonthCalendarArrowScrollsByScrollChangeToAMonthStartingMidWeek() {
 			Open(new p009::Demo.MonthCalendar.Form1());
 			MonthCalendarEx calendar = (MonthCalendarEx)Field("monthCalendarEx13");
-			Rectangle title = (Rectangle)typeof(MonthCalendarEx).GetMethod("ArrowBounds", Private).Invoke(calendar, new object[] { 1 });
-			Point arrow = new Point(title.X + title.Width / 2, title.Y + title.Height / 2);
+			Rectangle arrowBounds = (Rectangle)typeof(MonthCalendarEx).GetMethod("ArrowBounds", Private).Invoke(calendar, new object[] { 1 });
+			Point arrow = new Point(arrowBounds.X + arrowBounds.Width / 2, arrowBounds.Y + arrowBounds.Height / 2);
 			Press(calendar, arrow);
 			Release(calendar, arrow);
 			// May 2001 starts on a Tuesday
