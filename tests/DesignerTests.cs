@@ -78,7 +78,7 @@ namespace Samples.Tests {
 
 		[Fact]
 		public void CopyAndPasteMakesADuplicateBesideTheOriginal() {
-			Control check = Place("CheckBox", 16, 16);
+			Place("CheckBox", 16, 16);
 			Item("miCopy").PerformClick();
 			Item("miPaste").PerformClick();
 			Assert.Equal(2, Form().Controls.Count);
